@@ -1,0 +1,24 @@
+using System.Diagnostics;
+using FlatSharp.Attributes;
+
+namespace GBFRDataTools.Entities;
+
+/// <summary>
+/// Only used as a nested table, so no standalone serializer is generated for it.
+/// </summary>
+[DebuggerTypeProxy(typeof(ModelInfo_A10))]
+[FlatBufferTable(BuildSerializer = false)]
+public class ModelInfo_A10
+{
+    [FlatBufferItem(index: 0)]
+    public virtual uint UnkId { get; set; }
+
+    [FlatBufferItem(index: 1)]
+    public virtual float A2 { get; set; }
+
+    [FlatBufferItem(index: 2)]
+    public virtual sbyte A3 { get; set; }
+
+    [FlatBufferItem(index: 3)]
+    public virtual sbyte A4 { get; set; }
+}
