@@ -37,6 +37,18 @@ public class Vec3
 [FlatBufferStruct]
 public class Quaternion
 {
+    public Quaternion()
+    {
+    }
+
+    protected Quaternion(FlatSharp.FlatBufferDeserializationContext context)
+    {
+    }
+
+    protected void OnFlatSharpDeserialized(FlatSharp.FlatBufferDeserializationContext context)
+    {
+    }
+
 	[FlatBufferItem(0)]
 	public virtual float X { get; set; }
 

@@ -198,7 +198,7 @@ namespace FlatSharp.Compiler.Generated.N2C70DAB2E742D8D3EF5227F5D42A0C7ECEB669C6
             public void Insert(int index, GBFRDataTools.Entities.MeshBufferLocator item) => FSThrow.NotMutable_DeserializedVector();
             public void RemoveAt(int index) => FSThrow.NotMutable_DeserializedVector();
             public bool Remove(GBFRDataTools.Entities.MeshBufferLocator item) => FSThrow.NotMutable_DeserializedVector();
-            FlatSharp.Internal.IInputBuffer IFlatBufferDeserializedVector.InputBuffer => this.buffer;
+            FlatSharp.IInputBuffer IFlatBufferDeserializedVector.InputBuffer => this.buffer;
             int IFlatBufferDeserializedVector.ItemSize => 16;
             int IFlatBufferDeserializedVector.OffsetBase => this.offset;
             object IFlatBufferDeserializedVector.ItemAt(int index) => this.SafeParseItem(index);
@@ -374,7 +374,7 @@ namespace FlatSharp.Compiler.Generated.N2C70DAB2E742D8D3EF5227F5D42A0C7ECEB669C6
             public void Insert(int index, GBFRDataTools.Entities.MeshBufferLocator item) => FSThrow.NotMutable_DeserializedVector();
             public void RemoveAt(int index) => FSThrow.NotMutable_DeserializedVector();
             public bool Remove(GBFRDataTools.Entities.MeshBufferLocator item) => FSThrow.NotMutable_DeserializedVector();
-            FlatSharp.Internal.IInputBuffer IFlatBufferDeserializedVector.InputBuffer => this.buffer;
+            FlatSharp.IInputBuffer IFlatBufferDeserializedVector.InputBuffer => this.buffer;
             int IFlatBufferDeserializedVector.ItemSize => 16;
             int IFlatBufferDeserializedVector.OffsetBase => this.offset;
             object IFlatBufferDeserializedVector.ItemAt(int index) => this.ProgressiveGet(index);

@@ -21,12 +21,12 @@ namespace FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB1069
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, System.Span<byte> span, string value, int offset, FlatSharp.Internal.SerializationContext context, FlatSharp.Internal.TableFieldContext fieldContext)
-            where TSpanWriter : FlatSharp.Internal.ISpanWriter
+            where TSpanWriter : FlatSharp.ISpanWriter
             => FlatSharp.Internal.SpanWriterExtensions.WriteString(spanWriter, span, value, offset, context);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         internal static string Parse<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth)
-            where TInputBuffer : FlatSharp.Internal.IInputBuffer
+            where TInputBuffer : FlatSharp.IInputBuffer
             => FlatSharp.Internal.InputBufferExtensions.ReadString(buffer, offset);
     }
     

@@ -248,7 +248,7 @@ namespace FlatSharp.Compiler.Generated.N8156DDBF7FFB3F7BF32C368C30B0442DF2F5DE68
         /// memory, because it still holds the source bytes.
         /// </summary>
         [System.Diagnostics.DebuggerDisplay("Lazy ModelMaterialSet")]
-        internal sealed class tableReader_0c9a87c623fe48deb35e021dd300bd95_Lazy<TInputBuffer> : GBFRDataTools.FlatBuffers.ModelMaterialSet, FlatSharp.IFlatBufferDeserializedObject, FlatSharp.Internal.IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : IInputBuffer
+        internal sealed class tableReader_0c9a87c623fe48deb35e021dd300bd95_Lazy<TInputBuffer> : GBFRDataTools.FlatBuffers.ModelMaterialSet, FlatSharp.IFlatBufferDeserializedObject, FlatSharp.IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : IInputBuffer
         {
             /// <summary>
             /// A single shared context is used for all Lazy instances. It is passed to the base
@@ -495,7 +495,7 @@ namespace FlatSharp.Compiler.Generated.N8156DDBF7FFB3F7BF32C368C30B0442DF2F5DE68
         /// </summary>
         [System.Diagnostics.DebuggerDisplay("Progressive ModelMaterialSet")]
 
-        internal sealed class tableReader_0c9a87c623fe48deb35e021dd300bd95_Progressive<TInputBuffer> : GBFRDataTools.FlatBuffers.ModelMaterialSet, FlatSharp.IFlatBufferDeserializedObject, FlatSharp.Internal.IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : IInputBuffer
+        internal sealed class tableReader_0c9a87c623fe48deb35e021dd300bd95_Progressive<TInputBuffer> : GBFRDataTools.FlatBuffers.ModelMaterialSet, FlatSharp.IFlatBufferDeserializedObject, FlatSharp.IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : IInputBuffer
         {
             private static readonly FlatBufferDeserializationContext __CtorContext = new FlatBufferDeserializationContext(FlatBufferDeserializationOption.Progressive);
 
@@ -806,7 +806,7 @@ namespace FlatSharp.Compiler.Generated.N8156DDBF7FFB3F7BF32C368C30B0442DF2F5DE68
         /// </summary>
         [System.Diagnostics.DebuggerDisplay("Greedy ModelMaterialSet")]
 
-        internal sealed class tableReader_0c9a87c623fe48deb35e021dd300bd95_Greedy<TInputBuffer> : GBFRDataTools.FlatBuffers.ModelMaterialSet, FlatSharp.IFlatBufferDeserializedObject, FlatSharp.Internal.IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : IInputBuffer
+        internal sealed class tableReader_0c9a87c623fe48deb35e021dd300bd95_Greedy<TInputBuffer> : GBFRDataTools.FlatBuffers.ModelMaterialSet, FlatSharp.IFlatBufferDeserializedObject, FlatSharp.IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : IInputBuffer
         {
             private static readonly FlatBufferDeserializationContext __CtorContext = new FlatBufferDeserializationContext(FlatBufferDeserializationOption.Greedy);
 
@@ -1042,7 +1042,7 @@ namespace FlatSharp.Compiler.Generated.N8156DDBF7FFB3F7BF32C368C30B0442DF2F5DE68
         /// </summary>
         [System.Diagnostics.DebuggerDisplay("GreedyMutable ModelMaterialSet")]
 
-        internal sealed class tableReader_0c9a87c623fe48deb35e021dd300bd95_GreedyMutable<TInputBuffer> : GBFRDataTools.FlatBuffers.ModelMaterialSet, FlatSharp.IFlatBufferDeserializedObject, FlatSharp.Internal.IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : IInputBuffer
+        internal sealed class tableReader_0c9a87c623fe48deb35e021dd300bd95_GreedyMutable<TInputBuffer> : GBFRDataTools.FlatBuffers.ModelMaterialSet, FlatSharp.IFlatBufferDeserializedObject, FlatSharp.IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : IInputBuffer
         {
             private static readonly FlatBufferDeserializationContext __CtorContext = new FlatBufferDeserializationContext(FlatBufferDeserializationOption.GreedyMutable);
 

@@ -145,7 +145,7 @@ namespace FlatSharp.Compiler.Generated.N8CCF97CDBC5A430E111C4DDD9D9DE1A1E8573C42
         /// GetOrCreate.
         /// </summary>
         [global::System.Diagnostics.DebuggerDisplay("Lazy [ Material ], Count = {Count}")]
-        internal sealed class GeneratedVector_88051111c82ed39d259c36d33604f00d_Lazy<TInputBuffer> : global::System.Collections.Generic.IList<GBFRDataTools.Entities.Material>, global::FlatSharp.Internal.IFlatBufferDeserializedVector, global::IPoolableObject
+        internal sealed class GeneratedVector_88051111c82ed39d259c36d33604f00d_Lazy<TInputBuffer> : global::System.Collections.Generic.IList<GBFRDataTools.Entities.Material>, global::FlatSharp.Internal.IFlatBufferDeserializedVector, global::FlatSharp.IPoolableObject
             where TInputBuffer : IInputBuffer
         {
             private int offset;
@@ -321,7 +321,7 @@ namespace FlatSharp.Compiler.Generated.N8CCF97CDBC5A430E111C4DDD9D9DE1A1E8573C42
         /// rented from ArrayPool. Rows are rented only for indexes that are actually read.
         /// </summary>
         [global::System.Diagnostics.DebuggerDisplay("Progressive [ Material ], Count = {Count}")]
-        internal sealed class GeneratedVector_88051111c82ed39d259c36d33604f00d_Progressive<TInputBuffer> : global::System.Collections.Generic.IList<GBFRDataTools.Entities.Material>, global::FlatSharp.Internal.IFlatBufferDeserializedVector, global::IPoolableObject
+        internal sealed class GeneratedVector_88051111c82ed39d259c36d33604f00d_Progressive<TInputBuffer> : global::System.Collections.Generic.IList<GBFRDataTools.Entities.Material>, global::FlatSharp.Internal.IFlatBufferDeserializedVector, global::FlatSharp.IPoolableObject
             where TInputBuffer : IInputBuffer
         {
             private const uint ChunkSize = 32;
@@ -575,7 +575,7 @@ namespace FlatSharp.Compiler.Generated.N8CCF97CDBC5A430E111C4DDD9D9DE1A1E8573C42
         /// after that.
         /// </summary>
         [global::System.Diagnostics.DebuggerDisplay("Greedy [ Material ], Count = {Count}")]
-        internal sealed class GeneratedVector_88051111c82ed39d259c36d33604f00d_Greedy<TInputBuffer> : global::System.Collections.Generic.IList<GBFRDataTools.Entities.Material>, global::IPoolableObject
+        internal sealed class GeneratedVector_88051111c82ed39d259c36d33604f00d_Greedy<TInputBuffer> : global::System.Collections.Generic.IList<GBFRDataTools.Entities.Material>, global::FlatSharp.IPoolableObject
             where TInputBuffer : IInputBuffer
         {
             private readonly List<FlatSharp.Compiler.Generated.NA03DDBF9EAC5E60EFA9F5705C90DDC3CC6F50D3DAB16C9497749BD09B327CA9C.Helpers.tableReader_c32b042ccbda48bf84607d9e362d077f_Greedy<TInputBuffer>> list;
@@ -710,7 +710,7 @@ namespace FlatSharp.Compiler.Generated.N8CCF97CDBC5A430E111C4DDD9D9DE1A1E8573C42
         /// only the in-memory list, never the buffer it was read from.
         /// </summary>
         [global::System.Diagnostics.DebuggerDisplay("GreedyMutable [ Material ], Count = {Count}")]
-        internal sealed class GeneratedVector_88051111c82ed39d259c36d33604f00d_GreedyMutable<TInputBuffer> : global::System.Collections.Generic.IList<GBFRDataTools.Entities.Material>, global::IPoolableObject
+        internal sealed class GeneratedVector_88051111c82ed39d259c36d33604f00d_GreedyMutable<TInputBuffer> : global::System.Collections.Generic.IList<GBFRDataTools.Entities.Material>, global::FlatSharp.IPoolableObject
             where TInputBuffer : IInputBuffer
         {
             private global::FlatSharp.Internal.TableFieldContext fieldContext;

@@ -201,7 +201,7 @@ namespace FlatSharp.Compiler.Generated.NFD1129E167ECF3A3C61762DBABACB74D66A648C5
         /// </summary>
         [global::System.Runtime.CompilerServices.CompilerGenerated]
         [global::System.Diagnostics.DebuggerDisplay("Lazy SubMeshInfo")]
-        internal sealed class tableReader_4fef60f37d4b4c36b70f1ebabba4f66a_Lazy<TInputBuffer> : global::GBFRDataTools.Entities.SubMeshInfo, global::FlatSharp.IFlatBufferDeserializedObject, global::FlatSharp.Internal.IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : global::FlatSharp.IInputBuffer
+        internal sealed class tableReader_4fef60f37d4b4c36b70f1ebabba4f66a_Lazy<TInputBuffer> : global::GBFRDataTools.Entities.SubMeshInfo, global::FlatSharp.IFlatBufferDeserializedObject, global::FlatSharp.IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             private bool __isRoot;
             private TInputBuffer __buffer;
@@ -346,7 +346,7 @@ namespace FlatSharp.Compiler.Generated.NFD1129E167ECF3A3C61762DBABACB74D66A648C5
         /// </summary>
         [global::System.Runtime.CompilerServices.CompilerGenerated]
         [global::System.Diagnostics.DebuggerDisplay("Progressive SubMeshInfo")]
-        internal sealed class tableReader_4fef60f37d4b4c36b70f1ebabba4f66a_Progressive<TInputBuffer> : global::GBFRDataTools.Entities.SubMeshInfo, global::FlatSharp.IFlatBufferDeserializedObject, global::FlatSharp.Internal.IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : global::FlatSharp.IInputBuffer
+        internal sealed class tableReader_4fef60f37d4b4c36b70f1ebabba4f66a_Progressive<TInputBuffer> : global::GBFRDataTools.Entities.SubMeshInfo, global::FlatSharp.IFlatBufferDeserializedObject, global::FlatSharp.IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             private bool __isRoot;
             private TInputBuffer __buffer;
@@ -501,7 +501,7 @@ namespace FlatSharp.Compiler.Generated.NFD1129E167ECF3A3C61762DBABACB74D66A648C5
         /// </summary>
         [global::System.Runtime.CompilerServices.CompilerGenerated]
         [global::System.Diagnostics.DebuggerDisplay("Greedy SubMeshInfo")]
-        internal sealed class tableReader_4fef60f37d4b4c36b70f1ebabba4f66a_Greedy<TInputBuffer> : global::GBFRDataTools.Entities.SubMeshInfo, global::FlatSharp.IFlatBufferDeserializedObject, global::FlatSharp.Internal.IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : global::FlatSharp.IInputBuffer
+        internal sealed class tableReader_4fef60f37d4b4c36b70f1ebabba4f66a_Greedy<TInputBuffer> : global::GBFRDataTools.Entities.SubMeshInfo, global::FlatSharp.IFlatBufferDeserializedObject, global::FlatSharp.IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             private bool __isRoot;
 
@@ -639,7 +639,7 @@ namespace FlatSharp.Compiler.Generated.NFD1129E167ECF3A3C61762DBABACB74D66A648C5
         /// </summary>
         [global::System.Runtime.CompilerServices.CompilerGenerated]
         [global::System.Diagnostics.DebuggerDisplay("GreedyMutable SubMeshInfo")]
-        internal sealed class tableReader_4fef60f37d4b4c36b70f1ebabba4f66a_GreedyMutable<TInputBuffer> : global::GBFRDataTools.Entities.SubMeshInfo, global::FlatSharp.IFlatBufferDeserializedObject, global::FlatSharp.Internal.IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : global::FlatSharp.IInputBuffer
+        internal sealed class tableReader_4fef60f37d4b4c36b70f1ebabba4f66a_GreedyMutable<TInputBuffer> : global::GBFRDataTools.Entities.SubMeshInfo, global::FlatSharp.IFlatBufferDeserializedObject, global::FlatSharp.IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             private bool __isRoot;
 
