@@ -13,6 +13,18 @@ namespace GBFRDataTools.Entities
     [System.Diagnostics.DebuggerTypeProxy("GBFRDataTools.Entities.FileToChunkIndexer")]
     public class FileToChunkIndexer
     {
+        public FileToChunkIndexer()
+        {
+        }
+
+        protected FileToChunkIndexer(FlatBufferDeserializationContext context)
+        {
+        }
+
+        protected void OnFlatSharpDeserialized(FlatBufferDeserializationContext context)
+        {
+        }
+
         [FlatBufferItem(0)]
         public virtual int ChunkEntryIndex { get; set; }
 

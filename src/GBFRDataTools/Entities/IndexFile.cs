@@ -30,6 +30,23 @@ namespace GBFRDataTools.Entities
             this.CachedChunkIndices = null;
         }
 
+        /// <summary>
+        /// Writes an index file to bytes and reads one back in any of the four read modes.
+        /// </summary>
+        public static ISerializer<IndexFile> Serializer { get; } = new FlatSharp.Internal.GeneratedSerializerAdapter<IndexFile>(new FlatSharp.Compiler.Generated.N12DFF882E22222F72CF312DD277B5D2F3E92E4A842AB13A96852352101F87407.Serializer());
+
+        /// <summary>
+        /// Used by the generated readers. It does not chain to the constructor above, whose
+        /// assignments would run the read-only readers' throwing setters.
+        /// </summary>
+        protected IndexFile(FlatBufferDeserializationContext context)
+        {
+        }
+
+        protected void OnFlatSharpDeserialized(FlatBufferDeserializationContext context)
+        {
+        }
+
 
 
         [FlatBufferItem(0)]

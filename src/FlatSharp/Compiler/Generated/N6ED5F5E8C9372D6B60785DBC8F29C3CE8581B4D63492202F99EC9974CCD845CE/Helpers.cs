@@ -8,7 +8,7 @@ namespace FlatSharp.Compiler.Generated.N6ED5F5E8C9372D6B60785DBC8F29C3CE8581B4D6
     internal static class Helpers
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        internal static int GetMaxSize(global::GBFRDataTools.FlatBuffers.DataChunk value)
+        internal static int GetMaxSize(global::GBFRDataTools.Entities.DataChunk value)
         {
             // 31 is the 24-byte record plus up to 7 bytes of padding, since the 8-byte FileOffset
             // may force the record onto an 8-byte boundary. For example, a record starting at
@@ -17,7 +17,7 @@ namespace FlatSharp.Compiler.Generated.N6ED5F5E8C9372D6B60785DBC8F29C3CE8581B4D6
             return 31;
         }
 
-        internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, global::System.Span<byte> span, global::GBFRDataTools.FlatBuffers.DataChunk value, int offset) where TSpanWriter : global::FlatSharp.ISpanWriter
+        internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, global::System.Span<byte> span, global::GBFRDataTools.Entities.DataChunk value, int offset) where TSpanWriter : global::FlatSharp.ISpanWriter
         {
             // The record is always exactly 24 bytes: an 8-byte FileOffset at 0, three 4-byte
             // values at 8, 12 and 16, then four single bytes at 20 to 23. The field offsets below
@@ -104,7 +104,7 @@ namespace FlatSharp.Compiler.Generated.N6ED5F5E8C9372D6B60785DBC8F29C3CE8581B4D6
         /// </summary>
         [global::System.Diagnostics.DebuggerDisplay("Lazy DataChunk")]
         internal sealed class structReader_bd64826429344fc2a684fd42184fa96a_Lazy<TInputBuffer> :
-            global::GBFRDataTools.FlatBuffers.DataChunk,
+            global::GBFRDataTools.Entities.DataChunk,
             global::FlatSharp.IFlatBufferDeserializedObject,
             global::FlatSharp.IPoolableObject,
             global::FlatSharp.Internal.IPoolableObjectDebug
@@ -168,7 +168,7 @@ namespace FlatSharp.Compiler.Generated.N6ED5F5E8C9372D6B60785DBC8F29C3CE8581B4D6
             {
             }
 
-            System.Type global::FlatSharp.IFlatBufferDeserializedObject.TableOrStructType => typeof(global::GBFRDataTools.FlatBuffers.DataChunk);
+            System.Type global::FlatSharp.IFlatBufferDeserializedObject.TableOrStructType => typeof(global::GBFRDataTools.Entities.DataChunk);
             global::FlatSharp.FlatBufferDeserializationContext global::FlatSharp.IFlatBufferDeserializedObject.DeserializationContext => __CtorContext;
 
             global::FlatSharp.IInputBuffer global::FlatSharp.IFlatBufferDeserializedObject.InputBuffer => this.__buffer;
@@ -373,7 +373,7 @@ namespace FlatSharp.Compiler.Generated.N6ED5F5E8C9372D6B60785DBC8F29C3CE8581B4D6
         /// </summary>
         [global::System.Diagnostics.DebuggerDisplay("Progressive DataChunk")]
         internal sealed class structReader_bd64826429344fc2a684fd42184fa96a_Progressive<TInputBuffer> :
-            global::GBFRDataTools.FlatBuffers.DataChunk,
+            global::GBFRDataTools.Entities.DataChunk,
             global::FlatSharp.IFlatBufferDeserializedObject,
             global::FlatSharp.IPoolableObject,
             global::FlatSharp.Internal.IPoolableObjectDebug
@@ -446,7 +446,7 @@ namespace FlatSharp.Compiler.Generated.N6ED5F5E8C9372D6B60785DBC8F29C3CE8581B4D6
             {
             }
 
-            System.Type global::FlatSharp.IFlatBufferDeserializedObject.TableOrStructType => typeof(global::GBFRDataTools.FlatBuffers.DataChunk);
+            System.Type global::FlatSharp.IFlatBufferDeserializedObject.TableOrStructType => typeof(global::GBFRDataTools.Entities.DataChunk);
             global::FlatSharp.FlatBufferDeserializationContext global::FlatSharp.IFlatBufferDeserializedObject.DeserializationContext => __CtorContext;
 
             global::FlatSharp.IInputBuffer global::FlatSharp.IFlatBufferDeserializedObject.InputBuffer => this.__buffer;
@@ -717,7 +717,7 @@ namespace FlatSharp.Compiler.Generated.N6ED5F5E8C9372D6B60785DBC8F29C3CE8581B4D6
         /// </summary>
         [global::System.Diagnostics.DebuggerDisplay("Greedy DataChunk")]
         internal sealed class structReader_bd64826429344fc2a684fd42184fa96a_Greedy<TInputBuffer> :
-            global::GBFRDataTools.FlatBuffers.DataChunk,
+            global::GBFRDataTools.Entities.DataChunk,
             global::FlatSharp.IFlatBufferDeserializedObject,
             global::FlatSharp.IPoolableObject,
             global::FlatSharp.Internal.IPoolableObjectDebug
@@ -786,7 +786,7 @@ namespace FlatSharp.Compiler.Generated.N6ED5F5E8C9372D6B60785DBC8F29C3CE8581B4D6
             {
             }
 
-            System.Type global::FlatSharp.IFlatBufferDeserializedObject.TableOrStructType => typeof(global::GBFRDataTools.FlatBuffers.DataChunk);
+            System.Type global::FlatSharp.IFlatBufferDeserializedObject.TableOrStructType => typeof(global::GBFRDataTools.Entities.DataChunk);
             global::FlatSharp.FlatBufferDeserializationContext global::FlatSharp.IFlatBufferDeserializedObject.DeserializationContext => __CtorContext;
 
             /// <summary>
@@ -981,7 +981,7 @@ namespace FlatSharp.Compiler.Generated.N6ED5F5E8C9372D6B60785DBC8F29C3CE8581B4D6
         /// </summary>
         [global::System.Diagnostics.DebuggerDisplay("GreedyMutable DataChunk")]
         internal sealed class structReader_bd64826429344fc2a684fd42184fa96a_GreedyMutable<TInputBuffer> :
-            global::GBFRDataTools.FlatBuffers.DataChunk,
+            global::GBFRDataTools.Entities.DataChunk,
             global::FlatSharp.IFlatBufferDeserializedObject,
             global::FlatSharp.IPoolableObject,
             global::FlatSharp.Internal.IPoolableObjectDebug
@@ -1048,7 +1048,7 @@ namespace FlatSharp.Compiler.Generated.N6ED5F5E8C9372D6B60785DBC8F29C3CE8581B4D6
             {
             }
 
-            System.Type global::FlatSharp.IFlatBufferDeserializedObject.TableOrStructType => typeof(global::GBFRDataTools.FlatBuffers.DataChunk);
+            System.Type global::FlatSharp.IFlatBufferDeserializedObject.TableOrStructType => typeof(global::GBFRDataTools.Entities.DataChunk);
             global::FlatSharp.FlatBufferDeserializationContext global::FlatSharp.IFlatBufferDeserializedObject.DeserializationContext => __CtorContext;
 
             global::FlatSharp.IInputBuffer global::FlatSharp.IFlatBufferDeserializedObject.InputBuffer => null;

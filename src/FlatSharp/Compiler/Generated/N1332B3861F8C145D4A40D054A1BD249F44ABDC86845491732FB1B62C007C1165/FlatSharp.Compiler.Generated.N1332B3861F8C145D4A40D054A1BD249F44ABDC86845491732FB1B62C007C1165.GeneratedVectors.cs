@@ -7,17 +7,18 @@ using System.Threading;
 using System.Buffers;
 using System.Collections;
 using FlatSharp;
+using FlatSharp.Internal;
 
 #pragma warning disable CS0162
 #pragma warning disable CS0219
 #pragma warning disable CS8073
 #pragma warning disable CS8981
 
-namespace FlatSharp.Compiler.Generated.N59158FCD041B43A5236BF2E01E090A51B38F34C965D1A7A90B11B6ADDA038694
+namespace FlatSharp.Compiler.Generated.N1332B3861F8C145D4A40D054A1BD249F44ABDC86845491732FB1B62C007C1165
 {
     internal static class Helpers
     {
-        internal static int GetMaxSize(global::System.Collections.Generic.IList<global::GBFRDataTools.FlatBuffers.DataChunk> value)
+        internal static int GetMaxSize(global::System.Collections.Generic.IList<global::GBFRDataTools.Entities.DataChunk> value)
         {
             unchecked
             {
@@ -27,7 +28,7 @@ namespace FlatSharp.Compiler.Generated.N59158FCD041B43A5236BF2E01E090A51B38F34C9
             }
         }
 
-        internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, global::System.Span<byte> span, global::System.Collections.Generic.IList<global::GBFRDataTools.FlatBuffers.DataChunk> value, int offset, FlatSharp.Internal.SerializationContext context)
+        internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, global::System.Span<byte> span, global::System.Collections.Generic.IList<global::GBFRDataTools.Entities.DataChunk> value, int offset, FlatSharp.Internal.SerializationContext context)
             where TSpanWriter : global::FlatSharp.ISpanWriter
         {
             var count = value.Count;
@@ -43,7 +44,7 @@ namespace FlatSharp.Compiler.Generated.N59158FCD041B43A5236BF2E01E090A51B38F34C9
 
             // The array and List branches only skip interface calls; all three loops must keep the
             // same 24-byte stride and order.
-            if (value is global::GBFRDataTools.FlatBuffers.DataChunk[] arrayValue)
+            if (value is global::GBFRDataTools.Entities.DataChunk[] arrayValue)
             {
                 for (int i = 0; i < arrayValue.Length; ++i)
                 {
@@ -57,7 +58,7 @@ namespace FlatSharp.Compiler.Generated.N59158FCD041B43A5236BF2E01E090A51B38F34C9
                 return;
             }
 
-            if (value is global::System.Collections.Generic.List<global::GBFRDataTools.FlatBuffers.DataChunk> listValue)
+            if (value is global::System.Collections.Generic.List<global::GBFRDataTools.Entities.DataChunk> listValue)
             {
                 for (int i = 0; i < listValue.Count; ++i)
                 {
@@ -80,7 +81,7 @@ namespace FlatSharp.Compiler.Generated.N59158FCD041B43A5236BF2E01E090A51B38F34C9
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        internal static global::System.Collections.Generic.IList<global::GBFRDataTools.FlatBuffers.DataChunk> Parse_Lazy<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth, FlatSharp.Internal.TableFieldContext fieldContext)
+        internal static global::System.Collections.Generic.IList<global::GBFRDataTools.Entities.DataChunk> Parse_Lazy<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth, FlatSharp.Internal.TableFieldContext fieldContext)
             where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             // The stored value is relative to its own position. Example: a field at 100 holding 40
@@ -89,21 +90,21 @@ namespace FlatSharp.Compiler.Generated.N59158FCD041B43A5236BF2E01E090A51B38F34C9
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        internal static global::System.Collections.Generic.IList<global::GBFRDataTools.FlatBuffers.DataChunk> Parse_Progressive<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth, FlatSharp.Internal.TableFieldContext fieldContext)
+        internal static global::System.Collections.Generic.IList<global::GBFRDataTools.Entities.DataChunk> Parse_Progressive<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth, FlatSharp.Internal.TableFieldContext fieldContext)
             where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             return GeneratedVector_13cb5251b364fc543d2f4da0a2f4d09e_Progressive<TInputBuffer>.GetOrCreate(buffer, offset + buffer.ReadUOffset(offset), remainingDepth, fieldContext);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        internal static global::System.Collections.Generic.IList<global::GBFRDataTools.FlatBuffers.DataChunk> Parse_Greedy<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth, FlatSharp.Internal.TableFieldContext fieldContext)
+        internal static global::System.Collections.Generic.IList<global::GBFRDataTools.Entities.DataChunk> Parse_Greedy<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth, FlatSharp.Internal.TableFieldContext fieldContext)
             where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             return GeneratedVector_13cb5251b364fc543d2f4da0a2f4d09e_Greedy<TInputBuffer>.GetOrCreate(buffer, offset + buffer.ReadUOffset(offset), remainingDepth, fieldContext);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        internal static global::System.Collections.Generic.IList<global::GBFRDataTools.FlatBuffers.DataChunk> Parse_GreedyMutable<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth, FlatSharp.Internal.TableFieldContext fieldContext)
+        internal static global::System.Collections.Generic.IList<global::GBFRDataTools.Entities.DataChunk> Parse_GreedyMutable<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth, FlatSharp.Internal.TableFieldContext fieldContext)
             where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             return GeneratedVector_13cb5251b364fc543d2f4da0a2f4d09e_GreedyMutable<TInputBuffer>.GetOrCreate(buffer, offset + buffer.ReadUOffset(offset), remainingDepth, fieldContext);
@@ -114,7 +115,7 @@ namespace FlatSharp.Compiler.Generated.N59158FCD041B43A5236BF2E01E090A51B38F34C9
         /// never be changed.
         /// </summary>
         [DebuggerDisplay("Lazy [ DataChunk ], Count = {Count}")]
-        internal sealed class GeneratedVector_13cb5251b364fc543d2f4da0a2f4d09e_Lazy<TInputBuffer> : global::System.Collections.Generic.IList<global::GBFRDataTools.FlatBuffers.DataChunk>, global::System.Collections.Generic.IReadOnlyList<global::GBFRDataTools.FlatBuffers.DataChunk>, global::FlatSharp.Internal.IFlatBufferDeserializedVector, IPoolableObject
+        internal sealed class GeneratedVector_13cb5251b364fc543d2f4da0a2f4d09e_Lazy<TInputBuffer> : global::System.Collections.Generic.IList<global::GBFRDataTools.Entities.DataChunk>, global::System.Collections.Generic.IReadOnlyList<global::GBFRDataTools.Entities.DataChunk>, global::FlatSharp.Internal.IFlatBufferDeserializedVector, IPoolableObject
             where TInputBuffer : FlatSharp.IInputBuffer
         {
             private int offset;
@@ -148,7 +149,7 @@ namespace FlatSharp.Compiler.Generated.N59158FCD041B43A5236BF2E01E090A51B38F34C9
                 return result;
             }
 
-            public global::GBFRDataTools.FlatBuffers.DataChunk this[int index]
+            public global::GBFRDataTools.Entities.DataChunk this[int index]
             {
                 get => this.SafeParseItem(index);
 
@@ -204,22 +205,22 @@ namespace FlatSharp.Compiler.Generated.N59158FCD041B43A5236BF2E01E090A51B38F34C9
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private void UnsafeWriteThrough(int index, global::GBFRDataTools.FlatBuffers.DataChunk value)
+            private void UnsafeWriteThrough(int index, global::GBFRDataTools.Entities.DataChunk value)
             {
                 global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
             }
 
-            public bool Contains(global::GBFRDataTools.FlatBuffers.DataChunk item) => global::FlatSharp.Internal.VectorsCommon.Contains(this, item);
-            public int IndexOf(global::GBFRDataTools.FlatBuffers.DataChunk item) => global::FlatSharp.Internal.VectorsCommon.IndexOf(this, item);
-            public void CopyTo(global::GBFRDataTools.FlatBuffers.DataChunk[] array, int arrayIndex) => global::FlatSharp.Internal.VectorsCommon.CopyTo(this, array, arrayIndex);
-            public global::System.Collections.Generic.IEnumerator<global::GBFRDataTools.FlatBuffers.DataChunk> GetEnumerator() => global::FlatSharp.Internal.VectorsCommon.GetEnumerator(this);
+            public bool Contains(global::GBFRDataTools.Entities.DataChunk item) => global::FlatSharp.Internal.VectorsCommon.Contains(this, item);
+            public int IndexOf(global::GBFRDataTools.Entities.DataChunk item) => global::FlatSharp.Internal.VectorsCommon.IndexOf(this, item);
+            public void CopyTo(global::GBFRDataTools.Entities.DataChunk[] array, int arrayIndex) => global::FlatSharp.Internal.VectorsCommon.CopyTo(this, array, arrayIndex);
+            public global::System.Collections.Generic.IEnumerator<global::GBFRDataTools.Entities.DataChunk> GetEnumerator() => global::FlatSharp.Internal.VectorsCommon.GetEnumerator(this);
             IEnumerator IEnumerable.GetEnumerator() => this.GetEnumerator();
             public bool IsReadOnly => true;
-            public void Add(global::GBFRDataTools.FlatBuffers.DataChunk item) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
+            public void Add(global::GBFRDataTools.Entities.DataChunk item) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
             public void Clear() => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
-            public void Insert(int index, global::GBFRDataTools.FlatBuffers.DataChunk item) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
+            public void Insert(int index, global::GBFRDataTools.Entities.DataChunk item) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
             public void RemoveAt(int index) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
-            public bool Remove(global::GBFRDataTools.FlatBuffers.DataChunk item) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
+            public bool Remove(global::GBFRDataTools.Entities.DataChunk item) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
 
             global::FlatSharp.IInputBuffer global::FlatSharp.Internal.IFlatBufferDeserializedVector.InputBuffer => this.buffer;
             int global::FlatSharp.Internal.IFlatBufferDeserializedVector.ItemSize => 24;
@@ -236,7 +237,7 @@ namespace FlatSharp.Compiler.Generated.N59158FCD041B43A5236BF2E01E090A51B38F34C9
         /// Vector type that progressively parses items, caching the results as they come in.
         /// </summary>
         [DebuggerDisplay("Progressive [ DataChunk ], Count = {Count}")]
-        internal sealed class GeneratedVector_13cb5251b364fc543d2f4da0a2f4d09e_Progressive<TInputBuffer> : global::System.Collections.Generic.IList<global::GBFRDataTools.FlatBuffers.DataChunk>, global::System.Collections.Generic.IReadOnlyList<global::GBFRDataTools.FlatBuffers.DataChunk>, global::FlatSharp.Internal.IFlatBufferDeserializedVector, IPoolableObject
+        internal sealed class GeneratedVector_13cb5251b364fc543d2f4da0a2f4d09e_Progressive<TInputBuffer> : global::System.Collections.Generic.IList<global::GBFRDataTools.Entities.DataChunk>, global::System.Collections.Generic.IReadOnlyList<global::GBFRDataTools.Entities.DataChunk>, global::FlatSharp.Internal.IFlatBufferDeserializedVector, IPoolableObject
             where TInputBuffer : FlatSharp.IInputBuffer
         {
             /// <summary>
@@ -278,7 +279,7 @@ namespace FlatSharp.Compiler.Generated.N59158FCD041B43A5236BF2E01E090A51B38F34C9
                 return result;
             }
 
-            public global::GBFRDataTools.FlatBuffers.DataChunk this[int index]
+            public global::GBFRDataTools.Entities.DataChunk this[int index]
             {
                 get => this.ProgressiveGet(index);
                 set => this.ProgressiveSet(index, value);
@@ -377,13 +378,13 @@ namespace FlatSharp.Compiler.Generated.N59158FCD041B43A5236BF2E01E090A51B38F34C9
                 return localValue;
             }
 
-            private void ProgressiveSet(int index, global::GBFRDataTools.FlatBuffers.DataChunk value)
+            private void ProgressiveSet(int index, global::GBFRDataTools.Entities.DataChunk value)
             {
                 this.InlineProgressiveSet(index, value);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private void InlineProgressiveSet(int index, global::GBFRDataTools.FlatBuffers.DataChunk value)
+            private void InlineProgressiveSet(int index, global::GBFRDataTools.Entities.DataChunk value)
             {
                 global::FlatSharp.Internal.VectorUtilities.CheckIndex(index, this.count);
                 this.UnsafeWriteThrough(index, value);
@@ -403,22 +404,22 @@ namespace FlatSharp.Compiler.Generated.N59158FCD041B43A5236BF2E01E090A51B38F34C9
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private void UnsafeWriteThrough(int index, global::GBFRDataTools.FlatBuffers.DataChunk value)
+            private void UnsafeWriteThrough(int index, global::GBFRDataTools.Entities.DataChunk value)
             {
                 global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
             }
 
-            public bool Contains(global::GBFRDataTools.FlatBuffers.DataChunk item) => global::FlatSharp.Internal.VectorsCommon.Contains(this, item);
-            public int IndexOf(global::GBFRDataTools.FlatBuffers.DataChunk item) => global::FlatSharp.Internal.VectorsCommon.IndexOf(this, item);
-            public void CopyTo(global::GBFRDataTools.FlatBuffers.DataChunk[] array, int arrayIndex) => global::FlatSharp.Internal.VectorsCommon.CopyTo(this, array, arrayIndex);
-            public global::System.Collections.Generic.IEnumerator<global::GBFRDataTools.FlatBuffers.DataChunk> GetEnumerator() => global::FlatSharp.Internal.VectorsCommon.GetEnumerator(this);
+            public bool Contains(global::GBFRDataTools.Entities.DataChunk item) => global::FlatSharp.Internal.VectorsCommon.Contains(this, item);
+            public int IndexOf(global::GBFRDataTools.Entities.DataChunk item) => global::FlatSharp.Internal.VectorsCommon.IndexOf(this, item);
+            public void CopyTo(global::GBFRDataTools.Entities.DataChunk[] array, int arrayIndex) => global::FlatSharp.Internal.VectorsCommon.CopyTo(this, array, arrayIndex);
+            public global::System.Collections.Generic.IEnumerator<global::GBFRDataTools.Entities.DataChunk> GetEnumerator() => global::FlatSharp.Internal.VectorsCommon.GetEnumerator(this);
             IEnumerator IEnumerable.GetEnumerator() => this.GetEnumerator();
             public bool IsReadOnly => true;
-            public void Add(global::GBFRDataTools.FlatBuffers.DataChunk item) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
+            public void Add(global::GBFRDataTools.Entities.DataChunk item) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
             public void Clear() => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
-            public void Insert(int index, global::GBFRDataTools.FlatBuffers.DataChunk item) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
+            public void Insert(int index, global::GBFRDataTools.Entities.DataChunk item) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
             public void RemoveAt(int index) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
-            public bool Remove(global::GBFRDataTools.FlatBuffers.DataChunk item) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
+            public bool Remove(global::GBFRDataTools.Entities.DataChunk item) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
 
             global::FlatSharp.IInputBuffer global::FlatSharp.Internal.IFlatBufferDeserializedVector.InputBuffer => this.buffer;
             int global::FlatSharp.Internal.IFlatBufferDeserializedVector.ItemSize => 24;
@@ -428,7 +429,7 @@ namespace FlatSharp.Compiler.Generated.N59158FCD041B43A5236BF2E01E090A51B38F34C9
         }
 
         [DebuggerDisplay("Greedy [ DataChunk ], Count = {Count}")]
-        internal sealed class GeneratedVector_13cb5251b364fc543d2f4da0a2f4d09e_Greedy<TInputBuffer> : global::System.Collections.Generic.IList<global::GBFRDataTools.FlatBuffers.DataChunk>, global::System.Collections.Generic.IReadOnlyList<global::GBFRDataTools.FlatBuffers.DataChunk>, IPoolableObject
+        internal sealed class GeneratedVector_13cb5251b364fc543d2f4da0a2f4d09e_Greedy<TInputBuffer> : global::System.Collections.Generic.IList<global::GBFRDataTools.Entities.DataChunk>, global::System.Collections.Generic.IReadOnlyList<global::GBFRDataTools.Entities.DataChunk>, IPoolableObject
             where TInputBuffer : FlatSharp.IInputBuffer
         {
             private readonly List<global::FlatSharp.Compiler.Generated.N6ED5F5E8C9372D6B60785DBC8F29C3CE8581B4D63492202F99EC9974CCD845CE.Helpers.structReader_bd64826429344fc2a684fd42184fa96a_Greedy<TInputBuffer>> list;
@@ -485,7 +486,7 @@ namespace FlatSharp.Compiler.Generated.N59158FCD041B43A5236BF2E01E090A51B38F34C9
                     }
                 }
             }
-            public global::GBFRDataTools.FlatBuffers.DataChunk this[int index]
+            public global::GBFRDataTools.Entities.DataChunk this[int index]
             {
                 get => GetItem(index);
                 set => SetItem(index, value);
@@ -499,30 +500,30 @@ namespace FlatSharp.Compiler.Generated.N59158FCD041B43A5236BF2E01E090A51B38F34C9
             /// rather than from CheckIndex.
             /// </summary>
             private global::FlatSharp.Compiler.Generated.N6ED5F5E8C9372D6B60785DBC8F29C3CE8581B4D63492202F99EC9974CCD845CE.Helpers.structReader_bd64826429344fc2a684fd42184fa96a_Greedy<TInputBuffer> GetItem(int index) => this.list[index];
-            private void SetItem(int index, global::GBFRDataTools.FlatBuffers.DataChunk value) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
+            private void SetItem(int index, global::GBFRDataTools.Entities.DataChunk value) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
 
-            public bool Contains(global::GBFRDataTools.FlatBuffers.DataChunk item) => global::FlatSharp.Internal.VectorsCommon.Contains(this, item);
-            public int IndexOf(global::GBFRDataTools.FlatBuffers.DataChunk item) => global::FlatSharp.Internal.VectorsCommon.IndexOf(this, item);
-            public void CopyTo(global::GBFRDataTools.FlatBuffers.DataChunk[] array, int arrayIndex) => global::FlatSharp.Internal.VectorsCommon.CopyTo(this, array, arrayIndex);
-            public global::System.Collections.Generic.IEnumerator<global::GBFRDataTools.FlatBuffers.DataChunk> GetEnumerator() => global::FlatSharp.Internal.VectorsCommon.GetEnumerator(this);
+            public bool Contains(global::GBFRDataTools.Entities.DataChunk item) => global::FlatSharp.Internal.VectorsCommon.Contains(this, item);
+            public int IndexOf(global::GBFRDataTools.Entities.DataChunk item) => global::FlatSharp.Internal.VectorsCommon.IndexOf(this, item);
+            public void CopyTo(global::GBFRDataTools.Entities.DataChunk[] array, int arrayIndex) => global::FlatSharp.Internal.VectorsCommon.CopyTo(this, array, arrayIndex);
+            public global::System.Collections.Generic.IEnumerator<global::GBFRDataTools.Entities.DataChunk> GetEnumerator() => global::FlatSharp.Internal.VectorsCommon.GetEnumerator(this);
             IEnumerator IEnumerable.GetEnumerator() => this.GetEnumerator();
             public bool IsReadOnly => true;
-            public void Add(global::GBFRDataTools.FlatBuffers.DataChunk item) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
+            public void Add(global::GBFRDataTools.Entities.DataChunk item) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
             public void Clear() => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
-            public void Insert(int index, global::GBFRDataTools.FlatBuffers.DataChunk item) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
+            public void Insert(int index, global::GBFRDataTools.Entities.DataChunk item) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
             public void RemoveAt(int index) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
-            public bool Remove(global::GBFRDataTools.FlatBuffers.DataChunk item) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
+            public bool Remove(global::GBFRDataTools.Entities.DataChunk item) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
         }
 
         /// <summary>
         /// Parses every item up front into a list that accepts adds, removes and sets.
         /// </summary>
         [DebuggerDisplay("GreedyMutable [ DataChunk ], Count = {Count}")]
-        internal sealed class GeneratedVector_13cb5251b364fc543d2f4da0a2f4d09e_GreedyMutable<TInputBuffer> : global::System.Collections.Generic.IList<global::GBFRDataTools.FlatBuffers.DataChunk>, global::System.Collections.Generic.IReadOnlyList<global::GBFRDataTools.FlatBuffers.DataChunk>, IPoolableObject
+        internal sealed class GeneratedVector_13cb5251b364fc543d2f4da0a2f4d09e_GreedyMutable<TInputBuffer> : global::System.Collections.Generic.IList<global::GBFRDataTools.Entities.DataChunk>, global::System.Collections.Generic.IReadOnlyList<global::GBFRDataTools.Entities.DataChunk>, IPoolableObject
             where TInputBuffer : FlatSharp.IInputBuffer
         {
             private global::FlatSharp.Internal.TableFieldContext fieldContext;
-            private readonly List<global::GBFRDataTools.FlatBuffers.DataChunk> list;
+            private readonly List<global::GBFRDataTools.Entities.DataChunk> list;
             private int inUse = 1;
 
             private GeneratedVector_13cb5251b364fc543d2f4da0a2f4d09e_GreedyMutable(int count)
@@ -551,7 +552,7 @@ namespace FlatSharp.Compiler.Generated.N59158FCD041B43A5236BF2E01E090A51B38F34C9
                     var value = global::FlatSharp.Compiler.Generated.N6ED5F5E8C9372D6B60785DBC8F29C3CE8581B4D63492202F99EC9974CCD845CE.Helpers.Parse_GreedyMutable<TInputBuffer>(buffer, offset, remainingDepth);
                     // Each parsed reader is stored as a DataChunk so the list can also hold items
                     // the caller adds.
-                    list.Add((global::GBFRDataTools.FlatBuffers.DataChunk)value);
+                    list.Add((global::GBFRDataTools.Entities.DataChunk)value);
                     offset += 24;
                 }
 
@@ -575,7 +576,7 @@ namespace FlatSharp.Compiler.Generated.N59158FCD041B43A5236BF2E01E090A51B38F34C9
                 }
             }
 
-            public global::GBFRDataTools.FlatBuffers.DataChunk this[int index]
+            public global::GBFRDataTools.Entities.DataChunk this[int index]
             {
                 [MethodImpl(MethodImplOptions.AggressiveInlining)]
                 get => this.GetItem(index);
@@ -589,21 +590,21 @@ namespace FlatSharp.Compiler.Generated.N59158FCD041B43A5236BF2E01E090A51B38F34C9
             public global::FlatSharp.FlatBufferDeserializationOption DeserializationOption => FlatBufferDeserializationOption.GreedyMutable;
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private global::GBFRDataTools.FlatBuffers.DataChunk GetItem(int index) => this.list[index];
+            private global::GBFRDataTools.Entities.DataChunk GetItem(int index) => this.list[index];
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            private void SetItem(int index, global::GBFRDataTools.FlatBuffers.DataChunk value) => this.list[index] = value;
+            private void SetItem(int index, global::GBFRDataTools.Entities.DataChunk value) => this.list[index] = value;
             /// <summary>
             /// Edits change only this list; the input buffer is never written.
             /// </summary>
-            public void Add(global::GBFRDataTools.FlatBuffers.DataChunk item) => this.list.Add(item);
+            public void Add(global::GBFRDataTools.Entities.DataChunk item) => this.list.Add(item);
             public void Clear() => this.list.Clear();
-            public void Insert(int index, global::GBFRDataTools.FlatBuffers.DataChunk item) => this.list.Insert(index, item);
+            public void Insert(int index, global::GBFRDataTools.Entities.DataChunk item) => this.list.Insert(index, item);
             public void RemoveAt(int index) => this.list.RemoveAt(index);
-            public bool Remove(global::GBFRDataTools.FlatBuffers.DataChunk item) => this.list.Remove(item);
-            public bool Contains(global::GBFRDataTools.FlatBuffers.DataChunk item) => global::FlatSharp.Internal.VectorsCommon.Contains(this, item);
-            public int IndexOf(global::GBFRDataTools.FlatBuffers.DataChunk item) => global::FlatSharp.Internal.VectorsCommon.IndexOf(this, item);
-            public void CopyTo(global::GBFRDataTools.FlatBuffers.DataChunk[] array, int arrayIndex) => global::FlatSharp.Internal.VectorsCommon.CopyTo(this, array, arrayIndex);
-            public global::System.Collections.Generic.IEnumerator<global::GBFRDataTools.FlatBuffers.DataChunk> GetEnumerator() => global::FlatSharp.Internal.VectorsCommon.GetEnumerator(this);
+            public bool Remove(global::GBFRDataTools.Entities.DataChunk item) => this.list.Remove(item);
+            public bool Contains(global::GBFRDataTools.Entities.DataChunk item) => global::FlatSharp.Internal.VectorsCommon.Contains(this, item);
+            public int IndexOf(global::GBFRDataTools.Entities.DataChunk item) => global::FlatSharp.Internal.VectorsCommon.IndexOf(this, item);
+            public void CopyTo(global::GBFRDataTools.Entities.DataChunk[] array, int arrayIndex) => global::FlatSharp.Internal.VectorsCommon.CopyTo(this, array, arrayIndex);
+            public global::System.Collections.Generic.IEnumerator<global::GBFRDataTools.Entities.DataChunk> GetEnumerator() => global::FlatSharp.Internal.VectorsCommon.GetEnumerator(this);
             IEnumerator IEnumerable.GetEnumerator() => this.GetEnumerator();
         }
     }
