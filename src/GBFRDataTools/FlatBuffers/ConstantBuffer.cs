@@ -8,6 +8,18 @@ using FlatSharp.Attributes;
 [FlatBufferTable]
 public class ConstantBuffer
 {
+	public ConstantBuffer()
+	{
+	}
+
+	protected ConstantBuffer(FlatSharp.FlatBufferDeserializationContext context)
+	{
+	}
+
+	protected void OnFlatSharpDeserialized(FlatSharp.FlatBufferDeserializationContext context)
+	{
+	}
+
 	[FlatBufferItem(0)]
 	public virtual sbyte Unk1 { get; set; }
 

@@ -5,6 +5,18 @@ using FlatSharp.Attributes;
 [FlatBufferTable]
 public class Material
 {
+    public Material()
+    {
+    }
+
+    protected Material(FlatSharp.FlatBufferDeserializationContext context)
+    {
+    }
+
+    protected void OnFlatSharpDeserialized(FlatSharp.FlatBufferDeserializationContext context)
+    {
+    }
+
     /// <summary>
     /// Item indexes fix field order in the table's vtable; new fields must take new indexes, not
     /// reuse old ones.

@@ -1,5 +1,6 @@
 namespace GBFRDataTools.FlatBuffers;
 
+using FlatSharp;
 using FlatSharp.Attributes;
 
 /// <summary>
@@ -10,6 +11,23 @@ using FlatSharp.Attributes;
 [FlatBufferMetadata(FlatBufferMetadataKind.FbsAttribute, "fs_serializer", "0")]
 public class ModelMaterialSet
 {
+    public ModelMaterialSet()
+    {
+    }
+
+    /// <summary>
+    /// Writes a material set to bytes and reads one back in any of the four read modes.
+    /// </summary>
+    public static ISerializer<ModelMaterialSet> Serializer { get; } = new FlatSharp.Internal.GeneratedSerializerAdapter<ModelMaterialSet>(new FlatSharp.Compiler.Generated.N8156DDBF7FFB3F7BF32C368C30B0442DF2F5DE68D21B75B50F8B6B13C4F91B9F.Serializer());
+
+    protected ModelMaterialSet(FlatBufferDeserializationContext context)
+    {
+    }
+
+    protected void OnFlatSharpDeserialized(FlatBufferDeserializationContext context)
+    {
+    }
+
     [FlatBufferItem(0)]
     public virtual uint Magic { get; set; }
 

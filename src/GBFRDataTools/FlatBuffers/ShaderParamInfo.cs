@@ -11,6 +11,18 @@ using FlatSharp.Attributes;
 [FlatBufferStruct]
 public class ShaderParamInfo
 {
+    public ShaderParamInfo()
+    {
+    }
+
+    protected ShaderParamInfo(FlatSharp.FlatBufferDeserializationContext context)
+    {
+    }
+
+    protected void OnFlatSharpDeserialized(FlatSharp.FlatBufferDeserializationContext context)
+    {
+    }
+
     /// <summary>
     /// Gets the hash of the parameter name.
     /// </summary>

@@ -16,6 +16,18 @@ public class TextureMapInfo
     }
 
     /// <summary>
+    /// Used by the generated readers. It does not chain to the constructor above, whose
+    /// assignments would run the read-only readers' throwing setters.
+    /// </summary>
+    protected TextureMapInfo(FlatSharp.FlatBufferDeserializationContext context)
+    {
+    }
+
+    protected void OnFlatSharpDeserialized(FlatSharp.FlatBufferDeserializationContext context)
+    {
+    }
+
+    /// <summary>
     /// Gets the hash of the name of the shader map name type.
     /// </summary>
     [FlatBufferItem(0)]

@@ -12,18 +12,7 @@ namespace FlatSharp.Compiler.Generated.NB3C6A5B9A97AA48E4EBD801B029D05FA490263B8
         #region Object
         internal static int GetMaxSize(GBFRDataTools.FlatBuffers.ConstantBuffer value)
         {
-            int bufferSize = 30;
-            
-
-
-            {
-                var field = value.Buffer;
-                bufferSize += field switch
-                {
-                    null => 0,
-                    _ => FlatSharp.Compiler.Generated.NC58BA8EEB05FB5E1675E2F85AB8425CF63235A29014A36E26FFEEB1CE6CBCD82.Helpers.GetMaxSize(field),
-                };
-            }
+            int bufferSize = 27;
             
             
 
@@ -35,67 +24,69 @@ namespace FlatSharp.Compiler.Generated.NB3C6A5B9A97AA48E4EBD801B029D05FA490263B8
         #region Serialization Core
         internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, System.Span<byte> span, GBFRDataTools.FlatBuffers.ConstantBuffer value, int offset, FlatSharp.Internal.SerializationContext context) where TSpanWriter : ISpanWriter
         {
-            int writeLocation = context.AllocateSpace(18, 4);
+            int writeLocation = context.AllocateSpace(13, 4);
             spanWriter.WriteUOffset(span, offset, writeLocation);
             int nextObjectLocation = writeLocation + 4;
 
             int vtableLength = 4;
-            System.Span<byte> vtableSpan = stackalloc byte[8];
+            System.Span<byte> vtableSpan = stackalloc byte[10];
             
-            var field = value.Buffer;
-            var tempField = value.UnkUniqueParamNameHash;
+            var unk1 = value.Unk1;
+            var numTextures = value.NumTextures;
+            var unk3 = value.Unk3;
 
             var index0Location = writeLocation;
             var index1Location = writeLocation;
+            var index2Location = writeLocation;
 
             {
-                if (tempField != 0)
+                if (unk3 != 0)
                 {
                     nextObjectLocation += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(nextObjectLocation, 4);
-                    index0Location =  nextObjectLocation;
+                    index2Location =  nextObjectLocation;
                     nextObjectLocation += 4;
 
-                    FlatSharp.Compiler.Generated.N545AE763FCB09A83BCE26918943ECB13F299E8BBD30EBC1FE03FA871EC94C291.Helpers.Serialize(spanWriter, span, tempField, index0Location);
-                    vtableLength = 8;
+                    FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Serialize(spanWriter, span, unk3, index2Location);
+                    vtableLength = 10;
                 }
 
-                spanWriter.WriteUShort(vtableSpan, (ushort)(index0Location - writeLocation), 6);
+                spanWriter.WriteUShort(vtableSpan, (ushort)(index2Location - writeLocation), 8);
             }
             
             {
-                if (field is not null)
+                if (numTextures != 0)
                 {
-                    nextObjectLocation += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(nextObjectLocation, 4);
                     index1Location =  nextObjectLocation;
-                    nextObjectLocation += 4;
+                    nextObjectLocation += 1;
 
+                    FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Serialize(spanWriter, span, numTextures, index1Location);
+                    vtableLength = vtableLength >= 8 ? vtableLength : 8;
+                }
+
+                spanWriter.WriteUShort(vtableSpan, (ushort)(index1Location - writeLocation), 6);
+            }
+            
+            {
+                if (unk1 != 0)
+                {
+                    index0Location =  nextObjectLocation;
+                    nextObjectLocation += 1;
+
+                    FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Serialize(spanWriter, span, unk1, index0Location);
                     vtableLength = vtableLength >= 6 ? vtableLength : 6;
                 }
 
-                spanWriter.WriteUShort(vtableSpan, (ushort)(index1Location - writeLocation), 4);
+                spanWriter.WriteUShort(vtableSpan, (ushort)(index0Location - writeLocation), 4);
             }
             var tableLength = nextObjectLocation - writeLocation;
 
             // Give back the space that the table did not use.
-            context.Offset -= 18 - tableLength;
+            context.Offset -= 13 - tableLength;
             
             spanWriter.WriteUShort(vtableSpan, (ushort)vtableLength, 0);
             spanWriter.WriteUShort(vtableSpan, (ushort)tableLength, 2);
             var vtableOffset = context.FinishVTable(span, vtableSpan.Slice(0, vtableLength));
             spanWriter.WriteInt(span, writeLocation - vtableOffset, writeLocation);
-
-                {
-                    if (index1Location != writeLocation)
-                    {
-                        {
-                            
-                                FlatSharp.Compiler.Generated.NC58BA8EEB05FB5E1675E2F85AB8425CF63235A29014A36E26FFEEB1CE6CBCD82.Helpers.Serialize(spanWriter, span, field, index1Location, context);
-                            
-                        }
-                    }
-                }
-                
-
         }
         #endregion
 
@@ -191,33 +182,47 @@ namespace FlatSharp.Compiler.Generated.NB3C6A5B9A97AA48E4EBD801B029D05FA490263B8
 
 
 
-            public override System.Collections.Generic.IList<System.UInt32> Buffer { get => ReadIndex0Value(__buffer, __offset, __vtable, __remainingDepth); set => FlatSharp.Internal.FSThrow.NotMutable(); }
+            public override System.SByte Unk1 { get => ReadIndex0Value(__buffer, __offset, __vtable, __remainingDepth); set => FlatSharp.Internal.FSThrow.NotMutable(); }
             
             
 
-            public override System.UInt32 UnkUniqueParamNameHash { get => ReadIndex1Value(__buffer, __offset, __vtable, __remainingDepth); set => FlatSharp.Internal.FSThrow.NotMutable(); }
+            public override System.SByte NumTextures { get => ReadIndex1Value(__buffer, __offset, __vtable, __remainingDepth); set => FlatSharp.Internal.FSThrow.NotMutable(); }
+            
+            
+
+            public override System.Int32 Unk3 { get => ReadIndex2Value(__buffer, __offset, __vtable, __remainingDepth); set => FlatSharp.Internal.FSThrow.NotMutable(); }
             
             
 
             #region Private Reader Methods
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            private static System.Collections.Generic.IList<System.UInt32> ReadIndex0Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
+            private static System.SByte ReadIndex0Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
             {
                 int index = vtable.OffsetOf(buffer, 0);
-                if (index == 0) return null;
+                if (index == 0) return 0;
                 index += offset;
 
-                return FlatSharp.Compiler.Generated.NC58BA8EEB05FB5E1675E2F85AB8425CF63235A29014A36E26FFEEB1CE6CBCD82.Helpers.Parse_Lazy(buffer, index, remainingDepth, FlatSharp.Compiler.Generated.NB3C6A5B9A97AA48E4EBD801B029D05FA490263B89E28AA592912322160AEBF45.Helpers.tableMetadata_e9b535f5e16942c4a9ce8837396b2667.Buffer);
+                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            private static System.UInt32 ReadIndex1Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
+            private static System.SByte ReadIndex1Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
             {
                 int index = vtable.OffsetOf(buffer, 1);
                 if (index == 0) return 0;
                 index += offset;
 
-                return FlatSharp.Compiler.Generated.N545AE763FCB09A83BCE26918943ECB13F299E8BBD30EBC1FE03FA871EC94C291.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
+                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
+            }
+
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            private static System.Int32 ReadIndex2Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
+            {
+                int index = vtable.OffsetOf(buffer, 2);
+                if (index == 0) return 0;
+                index += offset;
+
+                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
             }
             #endregion
 
@@ -281,15 +286,16 @@ namespace FlatSharp.Compiler.Generated.NB3C6A5B9A97AA48E4EBD801B029D05FA490263B8
             
             private byte __mask0;
 
-            private System.Collections.Generic.IList<System.UInt32> __index0Value;
-            private System.UInt32 __index1Value;
+            private System.SByte __index0Value;
+            private System.SByte __index1Value;
+            private System.Int32 __index2Value;
             #endregion
 
             
 
 
 
-            public override System.Collections.Generic.IList<System.UInt32> Buffer
+            public override System.SByte Unk1
             {
                 get
                 {
@@ -308,7 +314,7 @@ namespace FlatSharp.Compiler.Generated.NB3C6A5B9A97AA48E4EBD801B029D05FA490263B8
             
             
 
-            public override System.UInt32 UnkUniqueParamNameHash
+            public override System.SByte NumTextures
             {
                 get
                 {
@@ -327,25 +333,54 @@ namespace FlatSharp.Compiler.Generated.NB3C6A5B9A97AA48E4EBD801B029D05FA490263B8
             
             
 
+            public override System.Int32 Unk3
+            {
+                get
+                {
+                    
+
+                    if ((__mask0 & 4) == 0) 
+                    {
+                        __index2Value = ReadIndex2Value(__buffer, __offset, __vtable, __remainingDepth);
+                        FlatSharp.Internal.SerializationHelpers.CombineMask(ref __mask0, (byte)4);
+                    }
+                    
+                    return __index2Value;
+                }
+                set => FlatSharp.Internal.FSThrow.NotMutable();
+            }
+            
+            
+
             #region Private Reader Methods
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            private static System.Collections.Generic.IList<System.UInt32> ReadIndex0Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
+            private static System.SByte ReadIndex0Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
             {
                 int index = vtable.OffsetOf(buffer, 0);
-                if (index == 0) return null;
+                if (index == 0) return 0;
                 index += offset;
 
-                return FlatSharp.Compiler.Generated.NC58BA8EEB05FB5E1675E2F85AB8425CF63235A29014A36E26FFEEB1CE6CBCD82.Helpers.Parse_Progressive(buffer, index, remainingDepth, FlatSharp.Compiler.Generated.NB3C6A5B9A97AA48E4EBD801B029D05FA490263B89E28AA592912322160AEBF45.Helpers.tableMetadata_e9b535f5e16942c4a9ce8837396b2667.Buffer);
+                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            private static System.UInt32 ReadIndex1Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
+            private static System.SByte ReadIndex1Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
             {
                 int index = vtable.OffsetOf(buffer, 1);
                 if (index == 0) return 0;
                 index += offset;
 
-                return FlatSharp.Compiler.Generated.N545AE763FCB09A83BCE26918943ECB13F299E8BBD30EBC1FE03FA871EC94C291.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
+                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
+            }
+
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            private static System.Int32 ReadIndex2Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
+            {
+                int index = vtable.OffsetOf(buffer, 2);
+                if (index == 0) return 0;
+                index += offset;
+
+                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
             }
             #endregion
 
@@ -383,6 +418,7 @@ namespace FlatSharp.Compiler.Generated.NB3C6A5B9A97AA48E4EBD801B029D05FA490263B8
                 FlatSharp.Internal.VTable4.Create(buffer, offset, out var vtable);
                 this.__index0Value = ReadIndex0Value(buffer, offset, vtable, remainingDepth);
                 this.__index1Value = ReadIndex1Value(buffer, offset, vtable, remainingDepth);
+                this.__index2Value = ReadIndex2Value(buffer, offset, vtable, remainingDepth);
                 this.OnFlatSharpDeserialized(__CtorContext);
             }
 
@@ -404,41 +440,56 @@ namespace FlatSharp.Compiler.Generated.NB3C6A5B9A97AA48E4EBD801B029D05FA490263B8
             
             
 
-            private System.Collections.Generic.IList<System.UInt32> __index0Value;
-            private System.UInt32 __index1Value;
+            private System.SByte __index0Value;
+            private System.SByte __index1Value;
+            private System.Int32 __index2Value;
             #endregion
 
             
 
 
 
-            public override System.Collections.Generic.IList<System.UInt32> Buffer { get => this.__index0Value; set => FlatSharp.Internal.FSThrow.NotMutable(); }
+            public override System.SByte Unk1 { get => this.__index0Value; set => FlatSharp.Internal.FSThrow.NotMutable(); }
             
             
 
-            public override System.UInt32 UnkUniqueParamNameHash { get => this.__index1Value; set => FlatSharp.Internal.FSThrow.NotMutable(); }
+            public override System.SByte NumTextures { get => this.__index1Value; set => FlatSharp.Internal.FSThrow.NotMutable(); }
+            
+            
+
+            public override System.Int32 Unk3 { get => this.__index2Value; set => FlatSharp.Internal.FSThrow.NotMutable(); }
             
             
 
             #region Private Reader Methods
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            private static System.Collections.Generic.IList<System.UInt32> ReadIndex0Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
+            private static System.SByte ReadIndex0Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
             {
                 int index = vtable.OffsetOf(buffer, 0);
-                if (index == 0) return null;
+                if (index == 0) return 0;
                 index += offset;
 
-                return FlatSharp.Compiler.Generated.NC58BA8EEB05FB5E1675E2F85AB8425CF63235A29014A36E26FFEEB1CE6CBCD82.Helpers.Parse_Greedy(buffer, index, remainingDepth, FlatSharp.Compiler.Generated.NB3C6A5B9A97AA48E4EBD801B029D05FA490263B89E28AA592912322160AEBF45.Helpers.tableMetadata_e9b535f5e16942c4a9ce8837396b2667.Buffer);
+                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            private static System.UInt32 ReadIndex1Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
+            private static System.SByte ReadIndex1Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
             {
                 int index = vtable.OffsetOf(buffer, 1);
                 if (index == 0) return 0;
                 index += offset;
 
-                return FlatSharp.Compiler.Generated.N545AE763FCB09A83BCE26918943ECB13F299E8BBD30EBC1FE03FA871EC94C291.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
+                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
+            }
+
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            private static System.Int32 ReadIndex2Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
+            {
+                int index = vtable.OffsetOf(buffer, 2);
+                if (index == 0) return 0;
+                index += offset;
+
+                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
             }
             #endregion
 
@@ -476,6 +527,7 @@ namespace FlatSharp.Compiler.Generated.NB3C6A5B9A97AA48E4EBD801B029D05FA490263B8
                 FlatSharp.Internal.VTable4.Create(buffer, offset, out var vtable);
                 this.__index0Value = ReadIndex0Value(buffer, offset, vtable, remainingDepth);
                 this.__index1Value = ReadIndex1Value(buffer, offset, vtable, remainingDepth);
+                this.__index2Value = ReadIndex2Value(buffer, offset, vtable, remainingDepth);
                 this.OnFlatSharpDeserialized(__CtorContext);
             }
 
@@ -504,33 +556,47 @@ namespace FlatSharp.Compiler.Generated.NB3C6A5B9A97AA48E4EBD801B029D05FA490263B8
 
 
 
-            public override System.Collections.Generic.IList<System.UInt32> Buffer { get => this.__index0Value; set => this.__index0Value = value; }
-            private System.Collections.Generic.IList<System.UInt32> __index0Value;
+            public override System.SByte Unk1 { get => this.__index0Value; set => this.__index0Value = value; }
+            private System.SByte __index0Value;
             
 
-            public override System.UInt32 UnkUniqueParamNameHash { get => this.__index1Value; set => this.__index1Value = value; }
-            private System.UInt32 __index1Value;
+            public override System.SByte NumTextures { get => this.__index1Value; set => this.__index1Value = value; }
+            private System.SByte __index1Value;
+            
+
+            public override System.Int32 Unk3 { get => this.__index2Value; set => this.__index2Value = value; }
+            private System.Int32 __index2Value;
             
 
             #region Private Reader Methods
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            private static System.Collections.Generic.IList<System.UInt32> ReadIndex0Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
+            private static System.SByte ReadIndex0Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
             {
                 int index = vtable.OffsetOf(buffer, 0);
-                if (index == 0) return null;
+                if (index == 0) return 0;
                 index += offset;
 
-                return FlatSharp.Compiler.Generated.NC58BA8EEB05FB5E1675E2F85AB8425CF63235A29014A36E26FFEEB1CE6CBCD82.Helpers.Parse_GreedyMutable(buffer, index, remainingDepth, FlatSharp.Compiler.Generated.NB3C6A5B9A97AA48E4EBD801B029D05FA490263B89E28AA592912322160AEBF45.Helpers.tableMetadata_e9b535f5e16942c4a9ce8837396b2667.Buffer);
+                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            private static System.UInt32 ReadIndex1Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
+            private static System.SByte ReadIndex1Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
             {
                 int index = vtable.OffsetOf(buffer, 1);
                 if (index == 0) return 0;
                 index += offset;
 
-                return FlatSharp.Compiler.Generated.N545AE763FCB09A83BCE26918943ECB13F299E8BBD30EBC1FE03FA871EC94C291.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
+                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
+            }
+
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            private static System.Int32 ReadIndex2Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
+            {
+                int index = vtable.OffsetOf(buffer, 2);
+                if (index == 0) return 0;
+                index += offset;
+
+                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
             }
             #endregion
 
@@ -546,10 +612,13 @@ namespace FlatSharp.Compiler.Generated.NB3C6A5B9A97AA48E4EBD801B029D05FA490263B8
         private static class tableMetadata_e9b535f5e16942c4a9ce8837396b2667
         {
             
-            public static readonly global::FlatSharp.Internal.TableFieldContext Buffer = new global::FlatSharp.Internal.TableFieldContext("GBFRDataTools.FlatBuffers.ConstantBuffer.Buffer", false, false);
+            public static readonly global::FlatSharp.Internal.TableFieldContext Unk1 = new global::FlatSharp.Internal.TableFieldContext("GBFRDataTools.FlatBuffers.ConstantBuffer.Unk1", false, false);
             
             
-            public static readonly global::FlatSharp.Internal.TableFieldContext UnkUniqueParamNameHash = new global::FlatSharp.Internal.TableFieldContext("GBFRDataTools.FlatBuffers.ConstantBuffer.UnkUniqueParamNameHash", false, false);
+            public static readonly global::FlatSharp.Internal.TableFieldContext NumTextures = new global::FlatSharp.Internal.TableFieldContext("GBFRDataTools.FlatBuffers.ConstantBuffer.NumTextures", false, false);
+            
+            
+            public static readonly global::FlatSharp.Internal.TableFieldContext Unk3 = new global::FlatSharp.Internal.TableFieldContext("GBFRDataTools.FlatBuffers.ConstantBuffer.Unk3", false, false);
             
         }
         #endregion
