@@ -19,6 +19,18 @@ namespace GBFRDataTools.Entities
             this.Max = new();
         }
 
+        /// <summary>
+        /// Used by the generated readers. It does not chain to the constructor above, whose
+        /// assignments would run the read-only readers' throwing setters.
+        /// </summary>
+        protected BoundaryBox(FlatBufferDeserializationContext context)
+        {
+        }
+
+        protected void OnFlatSharpDeserialized(FlatBufferDeserializationContext context)
+        {
+        }
+
         [FlatBufferItem(0)]
         public virtual Vec3 Min { get; set; }
         

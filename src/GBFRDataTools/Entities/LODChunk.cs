@@ -14,6 +14,18 @@ namespace GBFRDataTools.Entities
     [System.Diagnostics.DebuggerTypeProxy("GBFRDataTools.Entities.LODChunk")]
     public class LODChunk
     {
+        public LODChunk()
+        {
+        }
+
+        protected LODChunk(FlatBufferDeserializationContext context)
+        {
+        }
+
+        protected void OnFlatSharpDeserialized(FlatBufferDeserializationContext context)
+        {
+        }
+
         [FlatBufferItem(0)]
         public virtual Int32 Offset { get; set; } = default;
 

@@ -14,6 +14,18 @@ namespace GBFRDataTools.Entities
     [System.Diagnostics.DebuggerTypeProxy("GBFRDataTools.Entities.Material")]
     public class Material
     {
+        public Material()
+        {
+        }
+
+        protected Material(FlatBufferDeserializationContext context)
+        {
+        }
+
+        protected void OnFlatSharpDeserialized(FlatBufferDeserializationContext context)
+        {
+        }
+
         [FlatBufferItem(0)]
         public virtual UInt32 UniqueNameHash { get; set; } = default;
 

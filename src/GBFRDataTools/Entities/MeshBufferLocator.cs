@@ -14,6 +14,18 @@ namespace GBFRDataTools.Entities
     [System.Diagnostics.DebuggerTypeProxy("GBFRDataTools.Entities.MeshBufferLocator")]
     public class MeshBufferLocator
     {
+        public MeshBufferLocator()
+        {
+        }
+
+        protected MeshBufferLocator(FlatBufferDeserializationContext context)
+        {
+        }
+
+        protected void OnFlatSharpDeserialized(FlatBufferDeserializationContext context)
+        {
+        }
+
         [FlatBufferItem(0)]
         public virtual UInt64 Offset { get; set; } = default;
 

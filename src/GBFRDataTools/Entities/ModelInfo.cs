@@ -35,6 +35,23 @@ namespace GBFRDataTools.Entities
             this.Vec311 = null;
         }
 
+        /// <summary>
+        /// Writes a model info to bytes and reads one back in any of the four read modes.
+        /// </summary>
+        public static ISerializer<ModelInfo> Serializer { get; } = new FlatSharp.Internal.GeneratedSerializerAdapter<ModelInfo>(new FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402FF493BCF4A1F6CAD412C4481.Serializer());
+
+        /// <summary>
+        /// Used by the generated readers. It does not chain to the constructor above, whose
+        /// assignments would run the read-only readers' throwing setters.
+        /// </summary>
+        protected ModelInfo(FlatBufferDeserializationContext context)
+        {
+        }
+
+        protected void OnFlatSharpDeserialized(FlatBufferDeserializationContext context)
+        {
+        }
+
         [FlatBufferItem(0)]
         public virtual UInt32 Magic { get; set; } = default;
 

@@ -1,4 +1,5 @@
 using System.Diagnostics;
+using FlatSharp;
 using FlatSharp.Attributes;
 
 namespace GBFRDataTools.Entities;
@@ -10,6 +11,18 @@ namespace GBFRDataTools.Entities;
 [FlatBufferTable(BuildSerializer = false)]
 public class ModelInfo_A10
 {
+    public ModelInfo_A10()
+    {
+    }
+
+    protected ModelInfo_A10(FlatBufferDeserializationContext context)
+    {
+    }
+
+    protected void OnFlatSharpDeserialized(FlatBufferDeserializationContext context)
+    {
+    }
+
     [FlatBufferItem(index: 0)]
     public virtual uint UnkId { get; set; }
 

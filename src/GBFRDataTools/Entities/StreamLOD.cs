@@ -1,4 +1,5 @@
 using System.Diagnostics;
+using FlatSharp;
 using FlatSharp.Attributes;
 
 namespace GBFRDataTools.Entities;
@@ -10,6 +11,18 @@ namespace GBFRDataTools.Entities;
 [FlatBufferTable(BuildSerializer = false)]
 public class StreamLOD
 {
+    public StreamLOD()
+    {
+    }
+
+    protected StreamLOD(FlatBufferDeserializationContext context)
+    {
+    }
+
+    protected void OnFlatSharpDeserialized(FlatBufferDeserializationContext context)
+    {
+    }
+
     [FlatBufferItem(index: 0)]
     public virtual IList<MeshBufferLocator>? MeshBuffers { get; set; }
 

@@ -1,4 +1,5 @@
 using System.Diagnostics;
+using FlatSharp;
 using FlatSharp.Attributes;
 
 namespace GBFRDataTools.Entities;
@@ -10,6 +11,18 @@ namespace GBFRDataTools.Entities;
 [FlatBufferTable(BuildSerializer = false)]
 public class SubMeshInfo
 {
+    public SubMeshInfo()
+    {
+    }
+
+    protected SubMeshInfo(FlatBufferDeserializationContext context)
+    {
+    }
+
+    protected void OnFlatSharpDeserialized(FlatBufferDeserializationContext context)
+    {
+    }
+
     [FlatBufferItem(index: 0)]
     public virtual string? Name { get; set; }
 

@@ -1,4 +1,5 @@
 using System.Diagnostics;
+using FlatSharp;
 using FlatSharp.Attributes;
 
 namespace GBFRDataTools.Entities;
@@ -11,6 +12,18 @@ namespace GBFRDataTools.Entities;
 [FlatBufferStruct]
 public class Vec3
 {
+    public Vec3()
+    {
+    }
+
+    protected Vec3(FlatBufferDeserializationContext context)
+    {
+    }
+
+    protected void OnFlatSharpDeserialized(FlatBufferDeserializationContext context)
+    {
+    }
+
     [FlatBufferItem(index: 0)]
     public virtual float X { get; set; }
 

@@ -1,4 +1,5 @@
 using System.Diagnostics;
+using FlatSharp;
 using FlatSharp.Attributes;
 
 namespace GBFRDataTools.Entities;
@@ -10,6 +11,18 @@ namespace GBFRDataTools.Entities;
 [FlatBufferStruct]
 public class Vec4
 {
+    public Vec4()
+    {
+    }
+
+    protected Vec4(FlatBufferDeserializationContext context)
+    {
+    }
+
+    protected void OnFlatSharpDeserialized(FlatBufferDeserializationContext context)
+    {
+    }
+
     [FlatBufferItem(index: 0)]
     public virtual float X { get; set; }
 

@@ -66,7 +66,7 @@ namespace FlatSharp.Compiler.Generated.N067D63EE0CCEE4DE656C2A4097192432DE033F96
             var localCount = localValue.Count;
 
             // Each element gets a 4-byte slot holding the offset to its table, aligned to 4 bytes.
-            var vectorPos = context.AllocateVector(baseAlignment: 4, count: localCount, baseItemSize: 4);
+            var vectorPos = context.AllocateVector(4, localCount, 4);
             // The field at offset is pointed at the vector before any contents are written.
             spanWriter.WriteUOffset(span, offset, vectorPos);
             spanWriter.WriteInt(span, localCount, vectorPos);

@@ -1,4 +1,4 @@
-namespace FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034CB9011CA867792356B14618C7
+namespace FlatSharp.Compiler.Generated.N7FB0A8C1B01C9C3884F3802BA3DFCFDA4419E5832EB3A5FF9790369791DF4AE5
 {
     /// <summary>
     /// A generated helper class that can read Boundary Boxes.
@@ -9,7 +9,7 @@ namespace FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034C
         /// Gets the maximum serialized size of BoundaryBox.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        internal static int GetMaxSize(GBFRDataTools.FlatBuffers.BoundaryBox value)
+        internal static int GetMaxSize(GBFRDataTools.Entities.BoundaryBox value)
         {
             // 24 bytes for the two 12-byte points plus 3 bytes of alignment slack, so 24 + 3 = 27
             // is the most space a box can take at any offset.
@@ -26,7 +26,7 @@ namespace FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034C
         internal static void Serialize<TSpanWriter>(
             TSpanWriter spanWriter,
             global::System.Span<byte> span,
-            GBFRDataTools.FlatBuffers.BoundaryBox value,
+            GBFRDataTools.Entities.BoundaryBox value,
             int offset)
             where TSpanWriter : global::FlatSharp.ISpanWriter
         {
@@ -42,53 +42,53 @@ namespace FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034C
             }
             // Min goes at offset 0 of the struct slice. The offset is relative to structSpan, not
             // to the whole buffer.
-            global::FlatSharp.Compiler.Generated.N354987249C574233DB3769D4E30F627131A0A7F9CF1A0798BC48CB1DCBEFFFF1.Helpers.Serialize<TSpanWriter>(spanWriter, structSpan, value.Min, 0);
+            global::FlatSharp.Compiler.Generated.N993D1917BBA0DB6E59FAD6EFF93BE05D5562F1AF67BC5107335204DC0ABCF3B5.Helpers.Serialize<TSpanWriter>(spanWriter, structSpan, value.Min, 0);
             // Max starts 12 bytes in, right after the three 4-byte floats of Min. Changing this
             // means changing every ReadIndex1Value below too.
-            global::FlatSharp.Compiler.Generated.N354987249C574233DB3769D4E30F627131A0A7F9CF1A0798BC48CB1DCBEFFFF1.Helpers.Serialize<TSpanWriter>(spanWriter, structSpan, value.Max, 12);
+            global::FlatSharp.Compiler.Generated.N993D1917BBA0DB6E59FAD6EFF93BE05D5562F1AF67BC5107335204DC0ABCF3B5.Helpers.Serialize<TSpanWriter>(spanWriter, structSpan, value.Max, 12);
         }
 
         /// <summary>
         /// Gets a lazy instance of BoundaryBox.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        internal static structReader_5ec3e9e247fe446d93a8a53e1976328c_Lazy<TInputBuffer> Parse_Lazy<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth) where TInputBuffer : global::FlatSharp.IInputBuffer
+        internal static structReader_49efd92581c54060a3308d7dd7ada01a_Lazy<TInputBuffer> Parse_Lazy<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth) where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             // A fresh lazy reader is made on every call. It keeps only the buffer and offset and
             // reads nothing until a point is asked for.
-            return global::FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034CB9011CA867792356B14618C7.Helpers.structReader_5ec3e9e247fe446d93a8a53e1976328c_Lazy<TInputBuffer>.GetOrCreate(buffer, offset, remainingDepth);
+            return global::FlatSharp.Compiler.Generated.N7FB0A8C1B01C9C3884F3802BA3DFCFDA4419E5832EB3A5FF9790369791DF4AE5.Helpers.structReader_49efd92581c54060a3308d7dd7ada01a_Lazy<TInputBuffer>.GetOrCreate(buffer, offset, remainingDepth);
         }
 
         /// <summary>
         /// Gets a progressive instance of BoundaryBox.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        internal static structReader_5ec3e9e247fe446d93a8a53e1976328c_Progressive<TInputBuffer> Parse_Progressive<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth) where TInputBuffer : global::FlatSharp.IInputBuffer
+        internal static structReader_49efd92581c54060a3308d7dd7ada01a_Progressive<TInputBuffer> Parse_Progressive<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth) where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             // A progressive reader reads each point at most once, on first access, and caches it
             // after that.
-            return global::FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034CB9011CA867792356B14618C7.Helpers.structReader_5ec3e9e247fe446d93a8a53e1976328c_Progressive<TInputBuffer>.GetOrCreate(buffer, offset, remainingDepth);
+            return global::FlatSharp.Compiler.Generated.N7FB0A8C1B01C9C3884F3802BA3DFCFDA4419E5832EB3A5FF9790369791DF4AE5.Helpers.structReader_49efd92581c54060a3308d7dd7ada01a_Progressive<TInputBuffer>.GetOrCreate(buffer, offset, remainingDepth);
         }
 
         /// <summary>
         /// Gets a greedy instance of BoundaryBox.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        internal static structReader_5ec3e9e247fe446d93a8a53e1976328c_Greedy<TInputBuffer> Parse_Greedy<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth) where TInputBuffer : global::FlatSharp.IInputBuffer
+        internal static structReader_49efd92581c54060a3308d7dd7ada01a_Greedy<TInputBuffer> Parse_Greedy<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth) where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             // A greedy reader copies both points out at creation time. After that it no longer
             // depends on the buffer.
-            return global::FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034CB9011CA867792356B14618C7.Helpers.structReader_5ec3e9e247fe446d93a8a53e1976328c_Greedy<TInputBuffer>.GetOrCreate(buffer, offset, remainingDepth);
+            return global::FlatSharp.Compiler.Generated.N7FB0A8C1B01C9C3884F3802BA3DFCFDA4419E5832EB3A5FF9790369791DF4AE5.Helpers.structReader_49efd92581c54060a3308d7dd7ada01a_Greedy<TInputBuffer>.GetOrCreate(buffer, offset, remainingDepth);
         }
 
         /// <summary>
         /// Gets a greedy mutable instance of BoundaryBox.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        internal static structReader_5ec3e9e247fe446d93a8a53e1976328c_GreedyMutable<TInputBuffer> Parse_GreedyMutable<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth) where TInputBuffer : global::FlatSharp.IInputBuffer
+        internal static structReader_49efd92581c54060a3308d7dd7ada01a_GreedyMutable<TInputBuffer> Parse_GreedyMutable<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth) where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             // Same as the greedy reader, except that Min and Max can be set after parsing.
-            return global::FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034CB9011CA867792356B14618C7.Helpers.structReader_5ec3e9e247fe446d93a8a53e1976328c_GreedyMutable<TInputBuffer>.GetOrCreate(buffer, offset, remainingDepth);
+            return global::FlatSharp.Compiler.Generated.N7FB0A8C1B01C9C3884F3802BA3DFCFDA4419E5832EB3A5FF9790369791DF4AE5.Helpers.structReader_49efd92581c54060a3308d7dd7ada01a_GreedyMutable<TInputBuffer>.GetOrCreate(buffer, offset, remainingDepth);
         }
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034C
         /// valid and unchanged for as long as this object is used.
         /// </summary>
         [global::System.Diagnostics.DebuggerDisplay("Lazy BoundaryBox")]
-        internal sealed class structReader_5ec3e9e247fe446d93a8a53e1976328c_Lazy<TInputBuffer> : GBFRDataTools.FlatBuffers.BoundaryBox, global::FlatSharp.IFlatBufferDeserializedObject, global::FlatSharp.IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : global::FlatSharp.IInputBuffer
+        internal sealed class structReader_49efd92581c54060a3308d7dd7ada01a_Lazy<TInputBuffer> : GBFRDataTools.Entities.BoundaryBox, global::FlatSharp.IFlatBufferDeserializedObject, global::FlatSharp.IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             private bool __isRoot = false;
             private TInputBuffer __buffer;
@@ -107,16 +107,16 @@ namespace FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034C
             /// GetOrCreate always allocates, since no pool is used here. Each call returns a
             /// separate object.
             /// </summary>
-            public static structReader_5ec3e9e247fe446d93a8a53e1976328c_Lazy<TInputBuffer> GetOrCreate(TInputBuffer buffer, int offset, short remainingDepth)
+            public static structReader_49efd92581c54060a3308d7dd7ada01a_Lazy<TInputBuffer> GetOrCreate(TInputBuffer buffer, int offset, short remainingDepth)
             {
-                var item = new structReader_5ec3e9e247fe446d93a8a53e1976328c_Lazy<TInputBuffer>();
+                var item = new structReader_49efd92581c54060a3308d7dd7ada01a_Lazy<TInputBuffer>();
                 item.Initialize(buffer, offset, remainingDepth);
                 return item;
             }
 
             [global::System.Diagnostics.CodeAnalysis.SetsRequiredMembers]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            private structReader_5ec3e9e247fe446d93a8a53e1976328c_Lazy() : base(__CtorContext)
+            private structReader_49efd92581c54060a3308d7dd7ada01a_Lazy() : base(__CtorContext)
             {
             }
 
@@ -139,7 +139,7 @@ namespace FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034C
             public void ReturnToPool(bool unsafeForce = false) { }
 
             /// <inheritdoc />
-            global::System.Type global::FlatSharp.IFlatBufferDeserializedObject.TableOrStructType => typeof(global::GBFRDataTools.FlatBuffers.BoundaryBox);
+            global::System.Type global::FlatSharp.IFlatBufferDeserializedObject.TableOrStructType => typeof(global::GBFRDataTools.Entities.BoundaryBox);
 
             /// <inheritdoc />
             global::FlatSharp.FlatBufferDeserializationContext global::FlatSharp.IFlatBufferDeserializedObject.DeserializationContext => __CtorContext;
@@ -154,7 +154,7 @@ namespace FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034C
             bool global::FlatSharp.Internal.IPoolableObjectDebug.IsRoot { get => __isRoot; set => __isRoot = value; }
 
             /// <inheritdoc />
-            public override global::GBFRDataTools.FlatBuffers.Vec3 Min
+            public override global::GBFRDataTools.Entities.Vec3 Min
             {
                 // No caching happens in lazy mode. Each get parses again from the buffer and
                 // returns a new point object.
@@ -164,24 +164,24 @@ namespace FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034C
             }
 
             /// <inheritdoc />
-            public override global::GBFRDataTools.FlatBuffers.Vec3 Max
+            public override global::GBFRDataTools.Entities.Vec3 Max
             {
                 get => ReadIndex1Value(__buffer, __offset, new global::FlatSharp.Internal.VTable4(), __remainingDepth);
                 set => global::FlatSharp.Internal.FSThrow.NotMutable();
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            private static global::GBFRDataTools.FlatBuffers.Vec3 ReadIndex0Value(
+            private static global::GBFRDataTools.Entities.Vec3 ReadIndex0Value(
                 TInputBuffer buffer,
                 int offset,
                 global::FlatSharp.Internal.VTable4 vtable,
                 short remainingDepth)
             {
-                return global::FlatSharp.Compiler.Generated.N354987249C574233DB3769D4E30F627131A0A7F9CF1A0798BC48CB1DCBEFFFF1.Helpers.Parse_Lazy<TInputBuffer>(buffer, offset, remainingDepth);
+                return global::FlatSharp.Compiler.Generated.N993D1917BBA0DB6E59FAD6EFF93BE05D5562F1AF67BC5107335204DC0ABCF3B5.Helpers.Parse_Lazy<TInputBuffer>(buffer, offset, remainingDepth);
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            private static global::GBFRDataTools.FlatBuffers.Vec3 ReadIndex1Value(
+            private static global::GBFRDataTools.Entities.Vec3 ReadIndex1Value(
                 TInputBuffer buffer,
                 int offset,
                 global::FlatSharp.Internal.VTable4 vtable,
@@ -189,7 +189,7 @@ namespace FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034C
             {
                 // Max is read 12 bytes past the struct start, which matches the layout used by
                 // Serialize.
-                return global::FlatSharp.Compiler.Generated.N354987249C574233DB3769D4E30F627131A0A7F9CF1A0798BC48CB1DCBEFFFF1.Helpers.Parse_Lazy<TInputBuffer>(buffer, offset + 12, remainingDepth);
+                return global::FlatSharp.Compiler.Generated.N993D1917BBA0DB6E59FAD6EFF93BE05D5562F1AF67BC5107335204DC0ABCF3B5.Helpers.Parse_Lazy<TInputBuffer>(buffer, offset + 12, remainingDepth);
             }
 
             private static readonly global::FlatSharp.FlatBufferDeserializationContext __CtorContext = new global::FlatSharp.FlatBufferDeserializationContext(global::FlatSharp.FlatBufferDeserializationOption.Lazy);
@@ -200,7 +200,7 @@ namespace FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034C
         /// field is not yet valid.
         /// </summary>
         [global::System.Diagnostics.DebuggerDisplay("Progressive BoundaryBox")]
-        internal sealed class structReader_5ec3e9e247fe446d93a8a53e1976328c_Progressive<TInputBuffer> : GBFRDataTools.FlatBuffers.BoundaryBox, global::FlatSharp.IFlatBufferDeserializedObject, global::FlatSharp.IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : global::FlatSharp.IInputBuffer
+        internal sealed class structReader_49efd92581c54060a3308d7dd7ada01a_Progressive<TInputBuffer> : GBFRDataTools.Entities.BoundaryBox, global::FlatSharp.IFlatBufferDeserializedObject, global::FlatSharp.IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             private bool __isRoot = false;
             private TInputBuffer __buffer;
@@ -208,16 +208,16 @@ namespace FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034C
             private short __remainingDepth;
             private byte __mask0;
 
-            public static structReader_5ec3e9e247fe446d93a8a53e1976328c_Progressive<TInputBuffer> GetOrCreate(TInputBuffer buffer, int offset, short remainingDepth)
+            public static structReader_49efd92581c54060a3308d7dd7ada01a_Progressive<TInputBuffer> GetOrCreate(TInputBuffer buffer, int offset, short remainingDepth)
             {
-                var item = new structReader_5ec3e9e247fe446d93a8a53e1976328c_Progressive<TInputBuffer>();
+                var item = new structReader_49efd92581c54060a3308d7dd7ada01a_Progressive<TInputBuffer>();
                 item.Initialize(buffer, offset, remainingDepth);
                 return item;
             }
 
             [global::System.Diagnostics.CodeAnalysis.SetsRequiredMembers]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            private structReader_5ec3e9e247fe446d93a8a53e1976328c_Progressive() : base(__CtorContext)
+            private structReader_49efd92581c54060a3308d7dd7ada01a_Progressive() : base(__CtorContext)
             {
             }
 
@@ -243,7 +243,7 @@ namespace FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034C
             public void ReturnToPool(bool unsafeForce = false) { }
 
             /// <inheritdoc />
-            global::System.Type global::FlatSharp.IFlatBufferDeserializedObject.TableOrStructType => typeof(global::GBFRDataTools.FlatBuffers.BoundaryBox);
+            global::System.Type global::FlatSharp.IFlatBufferDeserializedObject.TableOrStructType => typeof(global::GBFRDataTools.Entities.BoundaryBox);
 
             /// <inheritdoc />
             global::FlatSharp.FlatBufferDeserializationContext global::FlatSharp.IFlatBufferDeserializedObject.DeserializationContext => __CtorContext;
@@ -258,7 +258,7 @@ namespace FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034C
             bool global::FlatSharp.Internal.IPoolableObjectDebug.IsRoot { get => __isRoot; set => __isRoot = value; }
 
             /// <inheritdoc />
-            public override global::GBFRDataTools.FlatBuffers.Vec3 Min
+            public override global::GBFRDataTools.Entities.Vec3 Min
             {
                 get
                 {
@@ -278,7 +278,7 @@ namespace FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034C
             }
 
             /// <inheritdoc />
-            public override global::GBFRDataTools.FlatBuffers.Vec3 Max
+            public override global::GBFRDataTools.Entities.Vec3 Max
             {
                 get
                 {
@@ -295,27 +295,27 @@ namespace FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034C
                 set => global::FlatSharp.Internal.FSThrow.NotMutable();
             }
 
-            private global::GBFRDataTools.FlatBuffers.Vec3 __index0Value;
-            private global::GBFRDataTools.FlatBuffers.Vec3 __index1Value;
+            private global::GBFRDataTools.Entities.Vec3 __index0Value;
+            private global::GBFRDataTools.Entities.Vec3 __index1Value;
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            private static global::GBFRDataTools.FlatBuffers.Vec3 ReadIndex0Value(
+            private static global::GBFRDataTools.Entities.Vec3 ReadIndex0Value(
                 TInputBuffer buffer,
                 int offset,
                 global::FlatSharp.Internal.VTable4 vtable,
                 short remainingDepth)
             {
-                return global::FlatSharp.Compiler.Generated.N354987249C574233DB3769D4E30F627131A0A7F9CF1A0798BC48CB1DCBEFFFF1.Helpers.Parse_Progressive<TInputBuffer>(buffer, offset, remainingDepth);
+                return global::FlatSharp.Compiler.Generated.N993D1917BBA0DB6E59FAD6EFF93BE05D5562F1AF67BC5107335204DC0ABCF3B5.Helpers.Parse_Progressive<TInputBuffer>(buffer, offset, remainingDepth);
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            private static global::GBFRDataTools.FlatBuffers.Vec3 ReadIndex1Value(
+            private static global::GBFRDataTools.Entities.Vec3 ReadIndex1Value(
                 TInputBuffer buffer,
                 int offset,
                 global::FlatSharp.Internal.VTable4 vtable,
                 short remainingDepth)
             {
-                return global::FlatSharp.Compiler.Generated.N354987249C574233DB3769D4E30F627131A0A7F9CF1A0798BC48CB1DCBEFFFF1.Helpers.Parse_Progressive<TInputBuffer>(buffer, offset + 12, remainingDepth);
+                return global::FlatSharp.Compiler.Generated.N993D1917BBA0DB6E59FAD6EFF93BE05D5562F1AF67BC5107335204DC0ABCF3B5.Helpers.Parse_Progressive<TInputBuffer>(buffer, offset + 12, remainingDepth);
             }
 
             private static readonly global::FlatSharp.FlatBufferDeserializationContext __CtorContext = new global::FlatSharp.FlatBufferDeserializationContext(global::FlatSharp.FlatBufferDeserializationOption.Progressive);
@@ -325,20 +325,20 @@ namespace FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034C
         /// Both points are parsed in Initialize. No buffer or offset is kept afterwards.
         /// </summary>
         [global::System.Diagnostics.DebuggerDisplay("Greedy BoundaryBox")]
-        internal sealed class structReader_5ec3e9e247fe446d93a8a53e1976328c_Greedy<TInputBuffer> : GBFRDataTools.FlatBuffers.BoundaryBox, global::FlatSharp.IFlatBufferDeserializedObject, global::FlatSharp.IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : global::FlatSharp.IInputBuffer
+        internal sealed class structReader_49efd92581c54060a3308d7dd7ada01a_Greedy<TInputBuffer> : GBFRDataTools.Entities.BoundaryBox, global::FlatSharp.IFlatBufferDeserializedObject, global::FlatSharp.IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             private bool __isRoot = false;
 
-            public static structReader_5ec3e9e247fe446d93a8a53e1976328c_Greedy<TInputBuffer> GetOrCreate(TInputBuffer buffer, int offset, short remainingDepth)
+            public static structReader_49efd92581c54060a3308d7dd7ada01a_Greedy<TInputBuffer> GetOrCreate(TInputBuffer buffer, int offset, short remainingDepth)
             {
-                var item = new structReader_5ec3e9e247fe446d93a8a53e1976328c_Greedy<TInputBuffer>();
+                var item = new structReader_49efd92581c54060a3308d7dd7ada01a_Greedy<TInputBuffer>();
                 item.Initialize(buffer, offset, remainingDepth);
                 return item;
             }
 
             [global::System.Diagnostics.CodeAnalysis.SetsRequiredMembers]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            private structReader_5ec3e9e247fe446d93a8a53e1976328c_Greedy() : base(__CtorContext)
+            private structReader_49efd92581c54060a3308d7dd7ada01a_Greedy() : base(__CtorContext)
             {
             }
 
@@ -360,7 +360,7 @@ namespace FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034C
             public void ReturnToPool(bool unsafeForce = false) { }
 
             /// <inheritdoc />
-            global::System.Type global::FlatSharp.IFlatBufferDeserializedObject.TableOrStructType => typeof(global::GBFRDataTools.FlatBuffers.BoundaryBox);
+            global::System.Type global::FlatSharp.IFlatBufferDeserializedObject.TableOrStructType => typeof(global::GBFRDataTools.Entities.BoundaryBox);
 
             /// <inheritdoc />
             global::FlatSharp.FlatBufferDeserializationContext global::FlatSharp.IFlatBufferDeserializedObject.DeserializationContext => __CtorContext;
@@ -375,7 +375,7 @@ namespace FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034C
             bool global::FlatSharp.Internal.IPoolableObjectDebug.IsRoot { get => __isRoot; set => __isRoot = value; }
 
             /// <inheritdoc />
-            public override global::GBFRDataTools.FlatBuffers.Vec3 Min
+            public override global::GBFRDataTools.Entities.Vec3 Min
             {
                 get => __index0Value;
                 // Greedy instances stay read-only even though the values are held in memory.
@@ -383,33 +383,33 @@ namespace FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034C
             }
 
             /// <inheritdoc />
-            public override global::GBFRDataTools.FlatBuffers.Vec3 Max
+            public override global::GBFRDataTools.Entities.Vec3 Max
             {
                 get => __index1Value;
                 set => global::FlatSharp.Internal.FSThrow.NotMutable();
             }
 
-            private global::GBFRDataTools.FlatBuffers.Vec3 __index0Value;
-            private global::GBFRDataTools.FlatBuffers.Vec3 __index1Value;
+            private global::GBFRDataTools.Entities.Vec3 __index0Value;
+            private global::GBFRDataTools.Entities.Vec3 __index1Value;
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            private static global::GBFRDataTools.FlatBuffers.Vec3 ReadIndex0Value(
+            private static global::GBFRDataTools.Entities.Vec3 ReadIndex0Value(
                 TInputBuffer buffer,
                 int offset,
                 global::FlatSharp.Internal.VTable4 vtable,
                 short remainingDepth)
             {
-                return global::FlatSharp.Compiler.Generated.N354987249C574233DB3769D4E30F627131A0A7F9CF1A0798BC48CB1DCBEFFFF1.Helpers.Parse_Greedy<TInputBuffer>(buffer, offset, remainingDepth);
+                return global::FlatSharp.Compiler.Generated.N993D1917BBA0DB6E59FAD6EFF93BE05D5562F1AF67BC5107335204DC0ABCF3B5.Helpers.Parse_Greedy<TInputBuffer>(buffer, offset, remainingDepth);
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            private static global::GBFRDataTools.FlatBuffers.Vec3 ReadIndex1Value(
+            private static global::GBFRDataTools.Entities.Vec3 ReadIndex1Value(
                 TInputBuffer buffer,
                 int offset,
                 global::FlatSharp.Internal.VTable4 vtable,
                 short remainingDepth)
             {
-                return global::FlatSharp.Compiler.Generated.N354987249C574233DB3769D4E30F627131A0A7F9CF1A0798BC48CB1DCBEFFFF1.Helpers.Parse_Greedy<TInputBuffer>(buffer, offset + 12, remainingDepth);
+                return global::FlatSharp.Compiler.Generated.N993D1917BBA0DB6E59FAD6EFF93BE05D5562F1AF67BC5107335204DC0ABCF3B5.Helpers.Parse_Greedy<TInputBuffer>(buffer, offset + 12, remainingDepth);
             }
 
             private static readonly global::FlatSharp.FlatBufferDeserializationContext __CtorContext = new global::FlatSharp.FlatBufferDeserializationContext(global::FlatSharp.FlatBufferDeserializationOption.Greedy);
@@ -420,20 +420,20 @@ namespace FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034C
         /// replace the stored points.
         /// </summary>
         [global::System.Diagnostics.DebuggerDisplay("GreedyMutable BoundaryBox")]
-        internal sealed class structReader_5ec3e9e247fe446d93a8a53e1976328c_GreedyMutable<TInputBuffer> : GBFRDataTools.FlatBuffers.BoundaryBox, global::FlatSharp.IFlatBufferDeserializedObject, global::FlatSharp.IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : global::FlatSharp.IInputBuffer
+        internal sealed class structReader_49efd92581c54060a3308d7dd7ada01a_GreedyMutable<TInputBuffer> : GBFRDataTools.Entities.BoundaryBox, global::FlatSharp.IFlatBufferDeserializedObject, global::FlatSharp.IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             private bool __isRoot = false;
 
-            public static structReader_5ec3e9e247fe446d93a8a53e1976328c_GreedyMutable<TInputBuffer> GetOrCreate(TInputBuffer buffer, int offset, short remainingDepth)
+            public static structReader_49efd92581c54060a3308d7dd7ada01a_GreedyMutable<TInputBuffer> GetOrCreate(TInputBuffer buffer, int offset, short remainingDepth)
             {
-                var item = new structReader_5ec3e9e247fe446d93a8a53e1976328c_GreedyMutable<TInputBuffer>();
+                var item = new structReader_49efd92581c54060a3308d7dd7ada01a_GreedyMutable<TInputBuffer>();
                 item.Initialize(buffer, offset, remainingDepth);
                 return item;
             }
 
             [global::System.Diagnostics.CodeAnalysis.SetsRequiredMembers]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            private structReader_5ec3e9e247fe446d93a8a53e1976328c_GreedyMutable() : base(__CtorContext)
+            private structReader_49efd92581c54060a3308d7dd7ada01a_GreedyMutable() : base(__CtorContext)
             {
             }
 
@@ -453,7 +453,7 @@ namespace FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034C
             public void ReturnToPool(bool unsafeForce = false) { }
 
             /// <inheritdoc />
-            global::System.Type global::FlatSharp.IFlatBufferDeserializedObject.TableOrStructType => typeof(global::GBFRDataTools.FlatBuffers.BoundaryBox);
+            global::System.Type global::FlatSharp.IFlatBufferDeserializedObject.TableOrStructType => typeof(global::GBFRDataTools.Entities.BoundaryBox);
 
             /// <inheritdoc />
             global::FlatSharp.FlatBufferDeserializationContext global::FlatSharp.IFlatBufferDeserializedObject.DeserializationContext => __CtorContext;
@@ -468,7 +468,7 @@ namespace FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034C
             bool global::FlatSharp.Internal.IPoolableObjectDebug.IsRoot { get => __isRoot; set => __isRoot = value; }
 
             /// <inheritdoc />
-            public override global::GBFRDataTools.FlatBuffers.Vec3 Min
+            public override global::GBFRDataTools.Entities.Vec3 Min
             {
                 get => __index0Value;
                 // Setting Min or Max changes only this object. The source buffer is never written.
@@ -476,33 +476,33 @@ namespace FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034C
             }
 
             /// <inheritdoc />
-            public override global::GBFRDataTools.FlatBuffers.Vec3 Max
+            public override global::GBFRDataTools.Entities.Vec3 Max
             {
                 get => __index1Value;
                 set => __index1Value = value;
             }
 
-            private global::GBFRDataTools.FlatBuffers.Vec3 __index0Value;
-            private global::GBFRDataTools.FlatBuffers.Vec3 __index1Value;
+            private global::GBFRDataTools.Entities.Vec3 __index0Value;
+            private global::GBFRDataTools.Entities.Vec3 __index1Value;
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            private static global::GBFRDataTools.FlatBuffers.Vec3 ReadIndex0Value(
+            private static global::GBFRDataTools.Entities.Vec3 ReadIndex0Value(
                 TInputBuffer buffer,
                 int offset,
                 global::FlatSharp.Internal.VTable4 vtable,
                 short remainingDepth)
             {
-                return global::FlatSharp.Compiler.Generated.N354987249C574233DB3769D4E30F627131A0A7F9CF1A0798BC48CB1DCBEFFFF1.Helpers.Parse_GreedyMutable<TInputBuffer>(buffer, offset, remainingDepth);
+                return global::FlatSharp.Compiler.Generated.N993D1917BBA0DB6E59FAD6EFF93BE05D5562F1AF67BC5107335204DC0ABCF3B5.Helpers.Parse_GreedyMutable<TInputBuffer>(buffer, offset, remainingDepth);
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            private static global::GBFRDataTools.FlatBuffers.Vec3 ReadIndex1Value(
+            private static global::GBFRDataTools.Entities.Vec3 ReadIndex1Value(
                 TInputBuffer buffer,
                 int offset,
                 global::FlatSharp.Internal.VTable4 vtable,
                 short remainingDepth)
             {
-                return global::FlatSharp.Compiler.Generated.N354987249C574233DB3769D4E30F627131A0A7F9CF1A0798BC48CB1DCBEFFFF1.Helpers.Parse_GreedyMutable<TInputBuffer>(buffer, offset + 12, remainingDepth);
+                return global::FlatSharp.Compiler.Generated.N993D1917BBA0DB6E59FAD6EFF93BE05D5562F1AF67BC5107335204DC0ABCF3B5.Helpers.Parse_GreedyMutable<TInputBuffer>(buffer, offset + 12, remainingDepth);
             }
 
             private static readonly global::FlatSharp.FlatBufferDeserializationContext __CtorContext = new global::FlatSharp.FlatBufferDeserializationContext(global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);

@@ -1,17 +1,17 @@
 using FlatSharp.Internal;
 
-namespace FlatSharp.Compiler.Generated.NF76D73179F1FB0E0681A24C874669619AD2DEEF2558B68110D45E55C4B60A92C
+namespace FlatSharp.Compiler.Generated.NC013EC44A9B75CA1F08A9036BF5EED30FD0C25DE44081872D84986C3E0882325
 {
 /// <summary>
-/// Sizing, writing and reading helpers for a vector of MeshInfo tables, stored as a 4-byte count
+/// Sizing, writing and reading helpers for a vector of StreamLOD tables, stored as a 4-byte count
 /// followed by one 4-byte offset per element.
 /// </summary>
 internal static class Helpers
         {
             /// <summary>
-            /// GetMaxSize implementation for vector of GBFRDataTools.FlatBuffers.MeshInfo.
+            /// GetMaxSize implementation for vector of GBFRDataTools.Entities.StreamLOD.
             /// </summary>
-            internal static int GetMaxSize(System.Collections.Generic.IList<GBFRDataTools.FlatBuffers.MeshInfo> value)
+            internal static int GetMaxSize(System.Collections.Generic.IList<GBFRDataTools.Entities.StreamLOD> value)
             {
                 // Returns an upper bound on the bytes needed to write this vector: a fixed 14
                 // bytes plus each element's own maximum.
@@ -21,44 +21,44 @@ internal static class Helpers
                 int sum = 14; // 10 bytes compensate for max alignment loss. 4 bytes for root uoffset.
                 // The array and List branches index the concrete type instead of going through
                 // IList. All three branches add up the same values in the same order.
-                if (value is GBFRDataTools.FlatBuffers.MeshInfo[] items)
+                if (value is GBFRDataTools.Entities.StreamLOD[] items)
                 {
                     for (int i = 0; i < items.Length; ++i)
                     {
-                        GBFRDataTools.FlatBuffers.MeshInfo item = items[i];
+                        GBFRDataTools.Entities.StreamLOD item = items[i];
                         // A null element throws here, so a list containing nulls is rejected while
                         // sizing as well as in Serialize.
                         FlatSharp.Internal.SerializationHelpers.EnsureNonNull(item);
-                        sum += FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.GetMaxSize(item);
+                        sum += FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.GetMaxSize(item);
                     }
                 }
-                else if (value is System.Collections.Generic.List<GBFRDataTools.FlatBuffers.MeshInfo> list)
+                else if (value is System.Collections.Generic.List<GBFRDataTools.Entities.StreamLOD> list)
                 {
                     for (int i = 0; i < list.Count; ++i)
                     {
-                        GBFRDataTools.FlatBuffers.MeshInfo item = list[i];
+                        GBFRDataTools.Entities.StreamLOD item = list[i];
                         FlatSharp.Internal.SerializationHelpers.EnsureNonNull(item);
-                        sum += FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.GetMaxSize(item);
+                        sum += FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.GetMaxSize(item);
                     }
                 }
                 else
                 {
                     for (int i = 0; i < count; ++i)
                     {
-                        GBFRDataTools.FlatBuffers.MeshInfo item = value[i];
+                        GBFRDataTools.Entities.StreamLOD item = value[i];
                         FlatSharp.Internal.SerializationHelpers.EnsureNonNull(item);
-                        sum += FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.GetMaxSize(item);
+                        sum += FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.GetMaxSize(item);
                     }
                 }
                 return sum;
             }
             /// <summary>
-            /// Serialize implementation for vector of GBFRDataTools.FlatBuffers.MeshInfo.
+            /// Serialize implementation for vector of GBFRDataTools.Entities.StreamLOD.
             /// </summary>
             internal static void Serialize<TSpanWriter>(
                 TSpanWriter spanWriter,
                 System.Span<byte> span,
-                System.Collections.Generic.IList<GBFRDataTools.FlatBuffers.MeshInfo> value,
+                System.Collections.Generic.IList<GBFRDataTools.Entities.StreamLOD> value,
                 int offset,
                 FlatSharp.Internal.SerializationContext context) where TSpanWriter : ISpanWriter
             {
@@ -76,25 +76,25 @@ internal static class Helpers
                 // Worked example: if the prefix is at 100, the count is written at 100 and the
                 // element slots start at 104, 108, 112 and so on.
                 sansPrefix += 4;
-                if (value is GBFRDataTools.FlatBuffers.MeshInfo[] items)
+                if (value is GBFRDataTools.Entities.StreamLOD[] items)
                 {
                     for (int i = 0; i < items.Length; ++i)
                     {
-                        GBFRDataTools.FlatBuffers.MeshInfo item = items[i];
+                        GBFRDataTools.Entities.StreamLOD item = items[i];
                         FlatSharp.Internal.SerializationHelpers.EnsureNonNull(item);
-                        FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.Serialize(spanWriter, span, item, sansPrefix, context);
+                        FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.Serialize(spanWriter, span, item, sansPrefix, context);
                         // Each element owns exactly one 4-byte slot, so the position advances by 4
                         // whether or not the nested call writes more data elsewhere.
                         sansPrefix += 4;
                     }
                 }
-                else if (value is System.Collections.Generic.List<GBFRDataTools.FlatBuffers.MeshInfo> list)
+                else if (value is System.Collections.Generic.List<GBFRDataTools.Entities.StreamLOD> list)
                 {
                     for (int i = 0; i < list.Count; ++i)
                     {
-                        GBFRDataTools.FlatBuffers.MeshInfo item = list[i];
+                        GBFRDataTools.Entities.StreamLOD item = list[i];
                         FlatSharp.Internal.SerializationHelpers.EnsureNonNull(item);
-                        FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.Serialize(spanWriter, span, item, sansPrefix, context);
+                        FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.Serialize(spanWriter, span, item, sansPrefix, context);
                         sansPrefix += 4;
                     }
                 }
@@ -102,9 +102,9 @@ internal static class Helpers
                 {
                     for (int i = 0; i < count; ++i)
                     {
-                        GBFRDataTools.FlatBuffers.MeshInfo item = value[i];
+                        GBFRDataTools.Entities.StreamLOD item = value[i];
                         FlatSharp.Internal.SerializationHelpers.EnsureNonNull(item);
-                        FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.Serialize(spanWriter, span, item, sansPrefix, context);
+                        FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.Serialize(spanWriter, span, item, sansPrefix, context);
                         sansPrefix += 4;
                     }
                 }
@@ -115,7 +115,7 @@ internal static class Helpers
             /// class decides caching, mutability and when items are parsed.
             /// </summary>
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            internal static System.Collections.Generic.IList<GBFRDataTools.FlatBuffers.MeshInfo> Parse_Lazy<TInputBuffer>(
+            internal static System.Collections.Generic.IList<GBFRDataTools.Entities.StreamLOD> Parse_Lazy<TInputBuffer>(
                 TInputBuffer buffer,
                 int offset,
                 short remainingDepth,
@@ -130,7 +130,7 @@ internal static class Helpers
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            internal static System.Collections.Generic.IList<GBFRDataTools.FlatBuffers.MeshInfo> Parse_Progressive<TInputBuffer>(
+            internal static System.Collections.Generic.IList<GBFRDataTools.Entities.StreamLOD> Parse_Progressive<TInputBuffer>(
                 TInputBuffer buffer,
                 int offset,
                 short remainingDepth,
@@ -142,7 +142,7 @@ internal static class Helpers
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            internal static System.Collections.Generic.IList<GBFRDataTools.FlatBuffers.MeshInfo> Parse_Greedy<TInputBuffer>(
+            internal static System.Collections.Generic.IList<GBFRDataTools.Entities.StreamLOD> Parse_Greedy<TInputBuffer>(
                 TInputBuffer buffer,
                 int offset,
                 short remainingDepth,
@@ -154,7 +154,7 @@ internal static class Helpers
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-            internal static System.Collections.Generic.IList<GBFRDataTools.FlatBuffers.MeshInfo> Parse_GreedyMutable<TInputBuffer>(
+            internal static System.Collections.Generic.IList<GBFRDataTools.Entities.StreamLOD> Parse_GreedyMutable<TInputBuffer>(
                 TInputBuffer buffer,
                 int offset,
                 short remainingDepth,
@@ -169,10 +169,10 @@ internal static class Helpers
             /// Read-only view that keeps only the buffer, the position and the count, and parses an
             /// element on every access.
             /// </summary>
-            [System.Diagnostics.DebuggerDisplay("Lazy [ MeshInfo ], Count = {Count}")]
+            [System.Diagnostics.DebuggerDisplay("Lazy [ StreamLOD ], Count = {Count}")]
             internal sealed class GeneratedVector_7a1555bd0d95c3cdb6e8cd116c2935d4_Lazy<TInputBuffer> : 
-                System.Collections.Generic.IList<GBFRDataTools.FlatBuffers.MeshInfo>,
-                System.Collections.Generic.IReadOnlyList<GBFRDataTools.FlatBuffers.MeshInfo>,
+                System.Collections.Generic.IList<GBFRDataTools.Entities.StreamLOD>,
+                System.Collections.Generic.IReadOnlyList<GBFRDataTools.Entities.StreamLOD>,
                 FlatSharp.Internal.IFlatBufferDeserializedVector, IPoolableObject
                 where TInputBuffer : IInputBuffer
             {
@@ -211,7 +211,7 @@ internal static class Helpers
                 }
 
                 #region IList<T>
-                public GBFRDataTools.FlatBuffers.MeshInfo this[int index]
+                public GBFRDataTools.Entities.StreamLOD this[int index]
                 {
                     get
                     {
@@ -254,41 +254,41 @@ internal static class Helpers
                 }
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-                private FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.tableReader_4800c45371ec4d3f81e29f12c0a02a89_Lazy<TInputBuffer> SafeParseItem(int index)
+                private FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.tableReader_4a253e60d455484792b7f3c4511403e3_Lazy<TInputBuffer> SafeParseItem(int index)
                 {
                     FlatSharp.Internal.VectorUtilities.CheckIndex(index, this.count);
                     return this.UnsafeParseItem(index);
                 }
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-                private FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.tableReader_4800c45371ec4d3f81e29f12c0a02a89_Lazy<TInputBuffer> UnsafeParseItem(int index)
+                private FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.tableReader_4a253e60d455484792b7f3c4511403e3_Lazy<TInputBuffer> UnsafeParseItem(int index)
                 {
                     const int ItemSize = 4;
                     // Worked example: index 3 reads the slot at offset + 12. There is no range
                     // check here, and callers must check first.
                     int pos = offset + index * ItemSize;
-                    return FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.Parse_Lazy(buffer, pos, remainingDepth);
+                    return FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.Parse_Lazy(buffer, pos, remainingDepth);
                 }
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-                private void UnsafeWriteThrough(int index, GBFRDataTools.FlatBuffers.MeshInfo value)
+                private void UnsafeWriteThrough(int index, GBFRDataTools.Entities.StreamLOD value)
                 {
                     FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
                 }
 
-                public bool Contains(GBFRDataTools.FlatBuffers.MeshInfo item) => FlatSharp.Internal.VectorsCommon.Contains<GBFRDataTools.FlatBuffers.MeshInfo>(this, item);
+                public bool Contains(GBFRDataTools.Entities.StreamLOD item) => FlatSharp.Internal.VectorsCommon.Contains<GBFRDataTools.Entities.StreamLOD>(this, item);
 
-                public int IndexOf(GBFRDataTools.FlatBuffers.MeshInfo item) => FlatSharp.Internal.VectorsCommon.IndexOf<GBFRDataTools.FlatBuffers.MeshInfo>(this, item);
+                public int IndexOf(GBFRDataTools.Entities.StreamLOD item) => FlatSharp.Internal.VectorsCommon.IndexOf<GBFRDataTools.Entities.StreamLOD>(this, item);
 
-                public void CopyTo(GBFRDataTools.FlatBuffers.MeshInfo[] array, int arrayIndex) => FlatSharp.Internal.VectorsCommon.CopyTo<GBFRDataTools.FlatBuffers.MeshInfo>(this, array, arrayIndex);
+                public void CopyTo(GBFRDataTools.Entities.StreamLOD[] array, int arrayIndex) => FlatSharp.Internal.VectorsCommon.CopyTo<GBFRDataTools.Entities.StreamLOD>(this, array, arrayIndex);
 
-                public System.Collections.Generic.IEnumerator<GBFRDataTools.FlatBuffers.MeshInfo> GetEnumerator() => FlatSharp.Internal.VectorsCommon.GetEnumerator<GBFRDataTools.FlatBuffers.MeshInfo>(this);
+                public System.Collections.Generic.IEnumerator<GBFRDataTools.Entities.StreamLOD> GetEnumerator() => FlatSharp.Internal.VectorsCommon.GetEnumerator<GBFRDataTools.Entities.StreamLOD>(this);
 
                 System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => this.GetEnumerator();
 
                 public bool IsReadOnly => true;
 
-                public void Add(GBFRDataTools.FlatBuffers.MeshInfo item)
+                public void Add(GBFRDataTools.Entities.StreamLOD item)
                 {
                     FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
                 }
@@ -298,7 +298,7 @@ internal static class Helpers
                     FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
                 }
 
-                public void Insert(int index, GBFRDataTools.FlatBuffers.MeshInfo item)
+                public void Insert(int index, GBFRDataTools.Entities.StreamLOD item)
                 {
                     FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
                 }
@@ -308,7 +308,7 @@ internal static class Helpers
                     FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
                 }
 
-                public bool Remove(GBFRDataTools.FlatBuffers.MeshInfo item)
+                public bool Remove(GBFRDataTools.Entities.StreamLOD item)
                 {
                     return FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
                 }
@@ -337,10 +337,10 @@ internal static class Helpers
             /// Read-only view that parses each element on first access and caches it in rows of 32,
             /// rented from ArrayPool.
             /// </summary>
-            [System.Diagnostics.DebuggerDisplay("Progressive [ MeshInfo ], Count = {Count}")]
+            [System.Diagnostics.DebuggerDisplay("Progressive [ StreamLOD ], Count = {Count}")]
             internal sealed class GeneratedVector_7a1555bd0d95c3cdb6e8cd116c2935d4_Progressive<TInputBuffer> : 
-                System.Collections.Generic.IList<GBFRDataTools.FlatBuffers.MeshInfo>,
-                System.Collections.Generic.IReadOnlyList<GBFRDataTools.FlatBuffers.MeshInfo>,
+                System.Collections.Generic.IList<GBFRDataTools.Entities.StreamLOD>,
+                System.Collections.Generic.IReadOnlyList<GBFRDataTools.Entities.StreamLOD>,
                 FlatSharp.Internal.IFlatBufferDeserializedVector, IPoolableObject
                 where TInputBuffer : IInputBuffer
             {
@@ -353,7 +353,7 @@ internal static class Helpers
                 private FlatSharp.Internal.TableFieldContext fieldContext;
                 private short remainingDepth;
 
-                private FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.tableReader_4800c45371ec4d3f81e29f12c0a02a89_Progressive<TInputBuffer>[][] items;
+                private FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.tableReader_4a253e60d455484792b7f3c4511403e3_Progressive<TInputBuffer>[][] items;
 
                 private int inUse = 1;
 
@@ -381,13 +381,13 @@ internal static class Helpers
                     int rowCount = (int)(obj.count / ChunkSize) + 1;
                     // Rent may return an array longer than rowCount, and the extra slots are never
                     // filled.
-                    obj.items = System.Buffers.ArrayPool<FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.tableReader_4800c45371ec4d3f81e29f12c0a02a89_Progressive<TInputBuffer>[]>.Shared.Rent(rowCount);
+                    obj.items = System.Buffers.ArrayPool<FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.tableReader_4a253e60d455484792b7f3c4511403e3_Progressive<TInputBuffer>[]>.Shared.Rent(rowCount);
                     obj.inUse = 1;
                     return obj;
                 }
 
                 #region IList<T>
-                public GBFRDataTools.FlatBuffers.MeshInfo this[int index]
+                public GBFRDataTools.Entities.StreamLOD this[int index]
                 {
                     get
                     {
@@ -428,7 +428,7 @@ internal static class Helpers
                                     // treats any non-null slot as an item that is already parsed.
                                     // A stale entry left over from an earlier vector would be
                                     // returned instead of being read from this buffer.
-                                    System.Buffers.ArrayPool<FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.tableReader_4800c45371ec4d3f81e29f12c0a02a89_Progressive<TInputBuffer>>.Shared.Return(block, true);
+                                    System.Buffers.ArrayPool<FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.tableReader_4a253e60d455484792b7f3c4511403e3_Progressive<TInputBuffer>>.Shared.Return(block, true);
                                     // The outer slot is nulled because the outer array goes back
                                     // uncleared below, and GetOrCreateRow treats any non-null slot
                                     // as a row that already exists.
@@ -437,7 +437,7 @@ internal static class Helpers
                             }
                             // Passing false is correct only because the loop above has nulled
                             // every slot.
-                            System.Buffers.ArrayPool<FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.tableReader_4800c45371ec4d3f81e29f12c0a02a89_Progressive<TInputBuffer>[]>.Shared.Return(toReturn, false);
+                            System.Buffers.ArrayPool<FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.tableReader_4a253e60d455484792b7f3c4511403e3_Progressive<TInputBuffer>[]>.Shared.Return(toReturn, false);
                         }
 
                         // The object is pooled last, after every rented array has been handed
@@ -455,7 +455,7 @@ internal static class Helpers
                 }
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-                private FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.tableReader_4800c45371ec4d3f81e29f12c0a02a89_Progressive<TInputBuffer>[] GetOrCreateRow(FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.tableReader_4800c45371ec4d3f81e29f12c0a02a89_Progressive<TInputBuffer>[][] items, uint rowIndex)
+                private FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.tableReader_4a253e60d455484792b7f3c4511403e3_Progressive<TInputBuffer>[] GetOrCreateRow(FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.tableReader_4a253e60d455484792b7f3c4511403e3_Progressive<TInputBuffer>[][] items, uint rowIndex)
                 {
                     // A row is created the first time any index in its 32-item range is read.
                     return items[(int)rowIndex] ?? this.CreateRow(items, rowIndex);
@@ -466,25 +466,25 @@ internal static class Helpers
                 /// small. Creating a row happens once per 32 items.
                 /// </summary>
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                private FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.tableReader_4800c45371ec4d3f81e29f12c0a02a89_Progressive<TInputBuffer>[] CreateRow(FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.tableReader_4800c45371ec4d3f81e29f12c0a02a89_Progressive<TInputBuffer>[][] items, uint rowIndex)
+                private FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.tableReader_4a253e60d455484792b7f3c4511403e3_Progressive<TInputBuffer>[] CreateRow(FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.tableReader_4a253e60d455484792b7f3c4511403e3_Progressive<TInputBuffer>[][] items, uint rowIndex)
                 {
                     // Rent may return an array longer than 32, and only the first 32 slots are
                     // used.
-                    FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.tableReader_4800c45371ec4d3f81e29f12c0a02a89_Progressive<TInputBuffer>[] row = System.Buffers.ArrayPool<FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.tableReader_4800c45371ec4d3f81e29f12c0a02a89_Progressive<TInputBuffer>>.Shared.Rent((int)ChunkSize);
+                    FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.tableReader_4a253e60d455484792b7f3c4511403e3_Progressive<TInputBuffer>[] row = System.Buffers.ArrayPool<FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.tableReader_4a253e60d455484792b7f3c4511403e3_Progressive<TInputBuffer>>.Shared.Rent((int)ChunkSize);
                     items[(int)rowIndex] = row;
                     return row;
                 }
 
-                private FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.tableReader_4800c45371ec4d3f81e29f12c0a02a89_Progressive<TInputBuffer> ProgressiveGet(int index)
+                private FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.tableReader_4a253e60d455484792b7f3c4511403e3_Progressive<TInputBuffer> ProgressiveGet(int index)
                 {
                     FlatSharp.Internal.VectorUtilities.CheckIndex(index, this.count);
 
                     GetAddress((uint)index, out uint rowIndex, out uint colIndex);
 
                     // The row table is read into a local once, so both steps use the same array.
-                    FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.tableReader_4800c45371ec4d3f81e29f12c0a02a89_Progressive<TInputBuffer>[][] toUse = this.items;
-                    FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.tableReader_4800c45371ec4d3f81e29f12c0a02a89_Progressive<TInputBuffer>[] row = this.GetOrCreateRow(toUse, rowIndex);
-                    FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.tableReader_4800c45371ec4d3f81e29f12c0a02a89_Progressive<TInputBuffer> item = row[colIndex];
+                    FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.tableReader_4a253e60d455484792b7f3c4511403e3_Progressive<TInputBuffer>[][] toUse = this.items;
+                    FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.tableReader_4a253e60d455484792b7f3c4511403e3_Progressive<TInputBuffer>[] row = this.GetOrCreateRow(toUse, rowIndex);
+                    FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.tableReader_4a253e60d455484792b7f3c4511403e3_Progressive<TInputBuffer> item = row[colIndex];
                     // Each index is parsed at most once while the row stays in place. Later reads
                     // return the same cached instance.
                     if (item == null)
@@ -496,13 +496,13 @@ internal static class Helpers
                     return item;
                 }
 
-                private void ProgressiveSet(int index, GBFRDataTools.FlatBuffers.MeshInfo value)
+                private void ProgressiveSet(int index, GBFRDataTools.Entities.StreamLOD value)
                 {
                     this.InlineProgressiveSet(index, value);
                 }
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-                private void InlineProgressiveSet(int index, GBFRDataTools.FlatBuffers.MeshInfo value)
+                private void InlineProgressiveSet(int index, GBFRDataTools.Entities.StreamLOD value)
                 {
                     // As in the lazy view, an out-of-range index reports a range error before the
                     // not-mutable error.
@@ -511,7 +511,7 @@ internal static class Helpers
                 }
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-                private FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.tableReader_4800c45371ec4d3f81e29f12c0a02a89_Progressive<TInputBuffer> UnsafeParseItem(int index)
+                private FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.tableReader_4a253e60d455484792b7f3c4511403e3_Progressive<TInputBuffer> UnsafeParseItem(int index)
                 {
                     const int ItemSize = 4;
                     int pos = offset + index * ItemSize;
@@ -519,30 +519,30 @@ internal static class Helpers
                 }
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-                private FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.tableReader_4800c45371ec4d3f81e29f12c0a02a89_Progressive<TInputBuffer> UnsafeParseFromOffset(int offset)
+                private FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.tableReader_4a253e60d455484792b7f3c4511403e3_Progressive<TInputBuffer> UnsafeParseFromOffset(int offset)
                 {
-                    return FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.Parse_Progressive(buffer, offset, remainingDepth);
+                    return FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.Parse_Progressive(buffer, offset, remainingDepth);
                 }
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-                private void UnsafeWriteThrough(int index, GBFRDataTools.FlatBuffers.MeshInfo value)
+                private void UnsafeWriteThrough(int index, GBFRDataTools.Entities.StreamLOD value)
                 {
                     FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
                 }
 
-                public bool Contains(GBFRDataTools.FlatBuffers.MeshInfo item) => FlatSharp.Internal.VectorsCommon.Contains<GBFRDataTools.FlatBuffers.MeshInfo>(this, item);
+                public bool Contains(GBFRDataTools.Entities.StreamLOD item) => FlatSharp.Internal.VectorsCommon.Contains<GBFRDataTools.Entities.StreamLOD>(this, item);
 
-                public int IndexOf(GBFRDataTools.FlatBuffers.MeshInfo item) => FlatSharp.Internal.VectorsCommon.IndexOf<GBFRDataTools.FlatBuffers.MeshInfo>(this, item);
+                public int IndexOf(GBFRDataTools.Entities.StreamLOD item) => FlatSharp.Internal.VectorsCommon.IndexOf<GBFRDataTools.Entities.StreamLOD>(this, item);
 
-                public void CopyTo(GBFRDataTools.FlatBuffers.MeshInfo[] array, int arrayIndex) => FlatSharp.Internal.VectorsCommon.CopyTo<GBFRDataTools.FlatBuffers.MeshInfo>(this, array, arrayIndex);
+                public void CopyTo(GBFRDataTools.Entities.StreamLOD[] array, int arrayIndex) => FlatSharp.Internal.VectorsCommon.CopyTo<GBFRDataTools.Entities.StreamLOD>(this, array, arrayIndex);
 
-                public System.Collections.Generic.IEnumerator<GBFRDataTools.FlatBuffers.MeshInfo> GetEnumerator() => FlatSharp.Internal.VectorsCommon.GetEnumerator<GBFRDataTools.FlatBuffers.MeshInfo>(this);
+                public System.Collections.Generic.IEnumerator<GBFRDataTools.Entities.StreamLOD> GetEnumerator() => FlatSharp.Internal.VectorsCommon.GetEnumerator<GBFRDataTools.Entities.StreamLOD>(this);
 
                 System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => this.GetEnumerator();
 
                 public bool IsReadOnly => true;
 
-                public void Add(GBFRDataTools.FlatBuffers.MeshInfo item)
+                public void Add(GBFRDataTools.Entities.StreamLOD item)
                 {
                     FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
                 }
@@ -552,7 +552,7 @@ internal static class Helpers
                     FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
                 }
 
-                public void Insert(int index, GBFRDataTools.FlatBuffers.MeshInfo item)
+                public void Insert(int index, GBFRDataTools.Entities.StreamLOD item)
                 {
                     FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
                 }
@@ -562,7 +562,7 @@ internal static class Helpers
                     FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
                 }
 
-                public bool Remove(GBFRDataTools.FlatBuffers.MeshInfo item)
+                public bool Remove(GBFRDataTools.Entities.StreamLOD item)
                 {
                     return FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
                 }
@@ -591,20 +591,20 @@ internal static class Helpers
             /// Read-only view that parses every element while it is built and holds them in a List.
             /// After construction, reads never go back to the buffer.
             /// </summary>
-            [System.Diagnostics.DebuggerDisplay("Greedy [ MeshInfo ], Count = {Count}")]
+            [System.Diagnostics.DebuggerDisplay("Greedy [ StreamLOD ], Count = {Count}")]
             internal sealed class GeneratedVector_7a1555bd0d95c3cdb6e8cd116c2935d4_Greedy<TInputBuffer> : 
-                System.Collections.Generic.IList<GBFRDataTools.FlatBuffers.MeshInfo>,
-                System.Collections.Generic.IReadOnlyList<GBFRDataTools.FlatBuffers.MeshInfo>,
+                System.Collections.Generic.IList<GBFRDataTools.Entities.StreamLOD>,
+                System.Collections.Generic.IReadOnlyList<GBFRDataTools.Entities.StreamLOD>,
                 IPoolableObject
                 where TInputBuffer : IInputBuffer
             {
-                private readonly System.Collections.Generic.List<FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.tableReader_4800c45371ec4d3f81e29f12c0a02a89_Greedy<TInputBuffer>> list;
+                private readonly System.Collections.Generic.List<FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.tableReader_4a253e60d455484792b7f3c4511403e3_Greedy<TInputBuffer>> list;
 
                 private int inUse = 1;
 
                 private GeneratedVector_7a1555bd0d95c3cdb6e8cd116c2935d4_Greedy(int count)
                 {
-                    this.list = new System.Collections.Generic.List<FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.tableReader_4800c45371ec4d3f81e29f12c0a02a89_Greedy<TInputBuffer>>(count);
+                    this.list = new System.Collections.Generic.List<FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.tableReader_4a253e60d455484792b7f3c4511403e3_Greedy<TInputBuffer>>(count);
                 }
 
                 public static GeneratedVector_7a1555bd0d95c3cdb6e8cd116c2935d4_Greedy<TInputBuffer> GetOrCreate(TInputBuffer buffer, int offset, short remainingDepth, FlatSharp.Internal.TableFieldContext fieldContext)
@@ -630,7 +630,7 @@ internal static class Helpers
                     
                     for (int i = 0; i < count; ++i)
                     {
-                        FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.tableReader_4800c45371ec4d3f81e29f12c0a02a89_Greedy<TInputBuffer> item = FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.Parse_Greedy(buffer, offset, remainingDepth);
+                        FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.tableReader_4a253e60d455484792b7f3c4511403e3_Greedy<TInputBuffer> item = FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.Parse_Greedy(buffer, offset, remainingDepth);
                         list.Add(item);
                         // Each element slot is 4 bytes, so the next item's slot is 4 bytes further
                         // on.
@@ -652,7 +652,7 @@ internal static class Helpers
                 }
 
                 #region IList<T>
-                public GBFRDataTools.FlatBuffers.MeshInfo this[int index]
+                public GBFRDataTools.Entities.StreamLOD this[int index]
                 {
                     get
                     {
@@ -669,32 +669,32 @@ internal static class Helpers
 
                 public FlatBufferDeserializationOption DeserializationOption => FlatBufferDeserializationOption.Greedy;
 
-                private FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.tableReader_4800c45371ec4d3f81e29f12c0a02a89_Greedy<TInputBuffer> GetItem(int index)
+                private FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.tableReader_4a253e60d455484792b7f3c4511403e3_Greedy<TInputBuffer> GetItem(int index)
                 {
                     // The List indexer does the range check and throws
                     // ArgumentOutOfRangeException.
                     return this.list[index];
                 }
 
-                private void SetItem(int index, GBFRDataTools.FlatBuffers.MeshInfo value)
+                private void SetItem(int index, GBFRDataTools.Entities.StreamLOD value)
                 {
                     // The greedy view throws for every index, without checking the range first.
                     FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
                 }
 
-                public bool Contains(GBFRDataTools.FlatBuffers.MeshInfo item) => FlatSharp.Internal.VectorsCommon.Contains<GBFRDataTools.FlatBuffers.MeshInfo>(this, item);
+                public bool Contains(GBFRDataTools.Entities.StreamLOD item) => FlatSharp.Internal.VectorsCommon.Contains<GBFRDataTools.Entities.StreamLOD>(this, item);
 
-                public int IndexOf(GBFRDataTools.FlatBuffers.MeshInfo item) => FlatSharp.Internal.VectorsCommon.IndexOf<GBFRDataTools.FlatBuffers.MeshInfo>(this, item);
+                public int IndexOf(GBFRDataTools.Entities.StreamLOD item) => FlatSharp.Internal.VectorsCommon.IndexOf<GBFRDataTools.Entities.StreamLOD>(this, item);
 
-                public void CopyTo(GBFRDataTools.FlatBuffers.MeshInfo[] array, int arrayIndex) => FlatSharp.Internal.VectorsCommon.CopyTo<GBFRDataTools.FlatBuffers.MeshInfo>(this, array, arrayIndex);
+                public void CopyTo(GBFRDataTools.Entities.StreamLOD[] array, int arrayIndex) => FlatSharp.Internal.VectorsCommon.CopyTo<GBFRDataTools.Entities.StreamLOD>(this, array, arrayIndex);
 
-                public System.Collections.Generic.IEnumerator<GBFRDataTools.FlatBuffers.MeshInfo> GetEnumerator() => FlatSharp.Internal.VectorsCommon.GetEnumerator<GBFRDataTools.FlatBuffers.MeshInfo>(this);
+                public System.Collections.Generic.IEnumerator<GBFRDataTools.Entities.StreamLOD> GetEnumerator() => FlatSharp.Internal.VectorsCommon.GetEnumerator<GBFRDataTools.Entities.StreamLOD>(this);
 
                 System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => this.GetEnumerator();
 
                 public bool IsReadOnly => true;
 
-                public void Add(GBFRDataTools.FlatBuffers.MeshInfo item)
+                public void Add(GBFRDataTools.Entities.StreamLOD item)
                 {
                     FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
                 }
@@ -704,7 +704,7 @@ internal static class Helpers
                     FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
                 }
 
-                public void Insert(int index, GBFRDataTools.FlatBuffers.MeshInfo item)
+                public void Insert(int index, GBFRDataTools.Entities.StreamLOD item)
                 {
                     FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
                 }
@@ -714,7 +714,7 @@ internal static class Helpers
                     FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
                 }
 
-                public bool Remove(GBFRDataTools.FlatBuffers.MeshInfo item)
+                public bool Remove(GBFRDataTools.Entities.StreamLOD item)
                 {
                     return FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
                 }
@@ -724,21 +724,21 @@ internal static class Helpers
             /// Editable copy. All items are parsed up front into a List, and any changes stay in
             /// that List and do not reach the input buffer.
             /// </summary>
-            [System.Diagnostics.DebuggerDisplay("GreedyMutable [ MeshInfo ], Count = {Count}")]
+            [System.Diagnostics.DebuggerDisplay("GreedyMutable [ StreamLOD ], Count = {Count}")]
             internal sealed class GeneratedVector_7a1555bd0d95c3cdb6e8cd116c2935d4_GreedyMutable<TInputBuffer> : 
-                System.Collections.Generic.IList<GBFRDataTools.FlatBuffers.MeshInfo>,
-                System.Collections.Generic.IReadOnlyList<GBFRDataTools.FlatBuffers.MeshInfo>,
+                System.Collections.Generic.IList<GBFRDataTools.Entities.StreamLOD>,
+                System.Collections.Generic.IReadOnlyList<GBFRDataTools.Entities.StreamLOD>,
                 IPoolableObject
                 where TInputBuffer : IInputBuffer
             {
                 private FlatSharp.Internal.TableFieldContext fieldContext;
-                private readonly System.Collections.Generic.List<GBFRDataTools.FlatBuffers.MeshInfo> list;
+                private readonly System.Collections.Generic.List<GBFRDataTools.Entities.StreamLOD> list;
 
                 private int inUse = 1;
 
                 private GeneratedVector_7a1555bd0d95c3cdb6e8cd116c2935d4_GreedyMutable(int count)
                 {
-                    this.list = new System.Collections.Generic.List<GBFRDataTools.FlatBuffers.MeshInfo>(count);
+                    this.list = new System.Collections.Generic.List<GBFRDataTools.Entities.StreamLOD>(count);
                 }
 
                 public static GeneratedVector_7a1555bd0d95c3cdb6e8cd116c2935d4_GreedyMutable<TInputBuffer> GetOrCreate(TInputBuffer buffer, int offset, short remainingDepth, FlatSharp.Internal.TableFieldContext fieldContext)
@@ -760,7 +760,7 @@ internal static class Helpers
                     
                     for (int i = 0; i < count; ++i)
                     {
-                        FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.tableReader_4800c45371ec4d3f81e29f12c0a02a89_GreedyMutable<TInputBuffer> item = FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB50C39BA308BB4ED730E03729.Helpers.Parse_GreedyMutable(buffer, offset, remainingDepth);
+                        FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.tableReader_4a253e60d455484792b7f3c4511403e3_GreedyMutable<TInputBuffer> item = FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.Parse_GreedyMutable(buffer, offset, remainingDepth);
                         list.Add(item);
                         offset += 4;
                     }
@@ -781,7 +781,7 @@ internal static class Helpers
                 }
 
                 #region IList<T>
-                public GBFRDataTools.FlatBuffers.MeshInfo this[int index]
+                public GBFRDataTools.Entities.StreamLOD this[int index]
                 {
                     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
                     get
@@ -806,20 +806,20 @@ internal static class Helpers
                 public FlatBufferDeserializationOption DeserializationOption => FlatBufferDeserializationOption.GreedyMutable;
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-                private GBFRDataTools.FlatBuffers.MeshInfo GetItem(int index)
+                private GBFRDataTools.Entities.StreamLOD GetItem(int index)
                 {
                     return this.list[index];
                 }
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-                private void SetItem(int index, GBFRDataTools.FlatBuffers.MeshInfo value)
+                private void SetItem(int index, GBFRDataTools.Entities.StreamLOD value)
                 {
                     // The List indexer throws ArgumentOutOfRangeException for an index outside 0
                     // to Count - 1. It does not append.
                     this.list[index] = value;
                 }
 
-                public void Add(GBFRDataTools.FlatBuffers.MeshInfo item)
+                public void Add(GBFRDataTools.Entities.StreamLOD item)
                 {
                     this.list.Add(item);
                 }
@@ -829,7 +829,7 @@ internal static class Helpers
                     this.list.Clear();
                 }
 
-                public void Insert(int index, GBFRDataTools.FlatBuffers.MeshInfo item)
+                public void Insert(int index, GBFRDataTools.Entities.StreamLOD item)
                 {
                     this.list.Insert(index, item);
                 }
@@ -839,18 +839,18 @@ internal static class Helpers
                     this.list.RemoveAt(index);
                 }
 
-                public bool Remove(GBFRDataTools.FlatBuffers.MeshInfo item)
+                public bool Remove(GBFRDataTools.Entities.StreamLOD item)
                 {
                     return this.list.Remove(item);
                 }
 
-                public bool Contains(GBFRDataTools.FlatBuffers.MeshInfo item) => FlatSharp.Internal.VectorsCommon.Contains<GBFRDataTools.FlatBuffers.MeshInfo>(this, item);
+                public bool Contains(GBFRDataTools.Entities.StreamLOD item) => FlatSharp.Internal.VectorsCommon.Contains<GBFRDataTools.Entities.StreamLOD>(this, item);
 
-                public int IndexOf(GBFRDataTools.FlatBuffers.MeshInfo item) => FlatSharp.Internal.VectorsCommon.IndexOf<GBFRDataTools.FlatBuffers.MeshInfo>(this, item);
+                public int IndexOf(GBFRDataTools.Entities.StreamLOD item) => FlatSharp.Internal.VectorsCommon.IndexOf<GBFRDataTools.Entities.StreamLOD>(this, item);
 
-                public void CopyTo(GBFRDataTools.FlatBuffers.MeshInfo[] array, int arrayIndex) => FlatSharp.Internal.VectorsCommon.CopyTo<GBFRDataTools.FlatBuffers.MeshInfo>(this, array, arrayIndex);
+                public void CopyTo(GBFRDataTools.Entities.StreamLOD[] array, int arrayIndex) => FlatSharp.Internal.VectorsCommon.CopyTo<GBFRDataTools.Entities.StreamLOD>(this, array, arrayIndex);
 
-                public System.Collections.Generic.IEnumerator<GBFRDataTools.FlatBuffers.MeshInfo> GetEnumerator() => FlatSharp.Internal.VectorsCommon.GetEnumerator<GBFRDataTools.FlatBuffers.MeshInfo>(this);
+                public System.Collections.Generic.IEnumerator<GBFRDataTools.Entities.StreamLOD> GetEnumerator() => FlatSharp.Internal.VectorsCommon.GetEnumerator<GBFRDataTools.Entities.StreamLOD>(this);
 
                 System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => this.GetEnumerator();
             }

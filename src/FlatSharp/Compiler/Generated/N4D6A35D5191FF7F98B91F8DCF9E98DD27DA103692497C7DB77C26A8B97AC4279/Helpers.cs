@@ -1,4 +1,4 @@
-namespace FlatSharp.Compiler.Generated.N2883AC64E797359D9F27ACE57629BA4EDEFB14FA91D06725CC555588742CC9FF
+namespace FlatSharp.Compiler.Generated.N4D6A35D5191FF7F98B91F8DCF9E98DD27DA103692497C7DB77C26A8B97AC4279
 {
     using System;
     using System.Diagnostics.CodeAnalysis;
@@ -7,15 +7,12 @@ namespace FlatSharp.Compiler.Generated.N2883AC64E797359D9F27ACE57629BA4EDEFB14FA
     using FlatSharp.Internal;
     using GBFRDataTools.FlatBuffers;
 
-    using TTypeModel__FlatSharp_Internal_StructVectorType_1__TTypeModel__FlatSharp_Internal_UnsafeStructVectorItemModel_1__GBFRDataTools_FlatBuffers_Vec4_GBFRDataTools_FlatBuffers_Vec4__GBFRDataTools_FlatBuffers_Vec4 = FlatSharp.Internal.StructVectorType<FlatSharp.Internal.UnsafeStructVectorItemModel<GBFRDataTools.FlatBuffers.Vec4>, GBFRDataTools.FlatBuffers.Vec4>;
-    using TTypeModel__FlatSharp_Internal_StructVectorType_1__TTypeModel__FlatSharp_Internal_MemoryMarshallableStructVectorItemModel_1__GBFRDataTools_FlatBuffers_Vec4_GBFRDataTools_FlatBuffers_Vec4__GBFRDataTools_FlatBuffers_Vec4 = FlatSharp.Internal.StructVectorType<FlatSharp.Internal.MemoryMarshallableStructVectorItemModel<GBFRDataTools.FlatBuffers.Vec4>, GBFRDataTools.FlatBuffers.Vec4>;
-    using TTypeModel__FlatSharp_Internal_StructVectorType_1__TTypeModel__FlatSharp_Internal_FixedSizeStructVectorItemModel_1__GBFRDataTools_FlatBuffers_Vec4_GBFRDataTools_FlatBuffers_Vec4__GBFRDataTools_FlatBuffers_Vec4 = FlatSharp.Internal.StructVectorType<FlatSharp.Internal.FixedSizeStructVectorItemModel<GBFRDataTools.FlatBuffers.Vec4>, GBFRDataTools.FlatBuffers.Vec4>;
 
     internal static class Helpers
     {
-        // GBFRDataTools.FlatBuffers.Vec4
+        // GBFRDataTools.Entities.Vec4
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        internal static int GetMaxSize(GBFRDataTools.FlatBuffers.Vec4 value)
+        internal static int GetMaxSize(GBFRDataTools.Entities.Vec4 value)
         {
             // The 19 is 16 bytes of field data plus 3 more, which covers the most padding needed
             // to align a 4-byte-aligned struct. It is an upper bound for reserving space, not the
@@ -30,7 +27,7 @@ namespace FlatSharp.Compiler.Generated.N2883AC64E797359D9F27ACE57629BA4EDEFB14FA
         /// Y at 4, Z at 8, R at 12. The caller must have reserved at least offset + 16 bytes. Slice
         /// throws if the span is shorter.
         /// </summary>
-        internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, Span<byte> span, GBFRDataTools.FlatBuffers.Vec4 value, int offset)
+        internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, Span<byte> span, GBFRDataTools.Entities.Vec4 value, int offset)
            where TSpanWriter : ISpanWriter
         {
             // Slicing once bounds every later write to this struct's 16 bytes, so the field
@@ -56,7 +53,7 @@ namespace FlatSharp.Compiler.Generated.N2883AC64E797359D9F27ACE57629BA4EDEFB14FA
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        // [GBFRDataTools.FlatBuffers.Vec4]
+        // [GBFRDataTools.Entities.Vec4]
         internal static structReader_2f760e08d43241e0bebaae76c62af6c0_Lazy<TInputBuffer> Parse_Lazy<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth) where TInputBuffer : IInputBuffer
         {
             // Each call allocates a new reader. Nothing is taken from a pool, which matches the
@@ -70,7 +67,7 @@ namespace FlatSharp.Compiler.Generated.N2883AC64E797359D9F27ACE57629BA4EDEFB14FA
         /// this object is used. Setters always throw.
         /// </summary>
         [System.Diagnostics.DebuggerDisplay("Lazy Vec4")]
-        internal sealed class structReader_2f760e08d43241e0bebaae76c62af6c0_Lazy<TInputBuffer> : GBFRDataTools.FlatBuffers.Vec4, IFlatBufferDeserializedObject, IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug
+        internal sealed class structReader_2f760e08d43241e0bebaae76c62af6c0_Lazy<TInputBuffer> : GBFRDataTools.Entities.Vec4, IFlatBufferDeserializedObject, IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug
             where TInputBuffer : IInputBuffer
         {
             /// <summary>
@@ -109,7 +106,7 @@ namespace FlatSharp.Compiler.Generated.N2883AC64E797359D9F27ACE57629BA4EDEFB14FA
             }
 
             public void ReturnToPool(bool unsafeForce = false) { }
-            Type IFlatBufferDeserializedObject.TableOrStructType => typeof(GBFRDataTools.FlatBuffers.Vec4);
+            Type IFlatBufferDeserializedObject.TableOrStructType => typeof(GBFRDataTools.Entities.Vec4);
             FlatBufferDeserializationContext IFlatBufferDeserializedObject.DeserializationContext => __CtorContext;
             IInputBuffer IFlatBufferDeserializedObject.InputBuffer => __buffer;
             /// <summary>
@@ -155,7 +152,7 @@ namespace FlatSharp.Compiler.Generated.N2883AC64E797359D9F27ACE57629BA4EDEFB14FA
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        // [GBFRDataTools.FlatBuffers.Vec4]
+        // [GBFRDataTools.Entities.Vec4]
         internal static structReader_2f760e08d43241e0bebaae76c62af6c0_Progressive<TInputBuffer> Parse_Progressive<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth) where TInputBuffer : IInputBuffer
         {
             return structReader_2f760e08d43241e0bebaae76c62af6c0_Progressive<TInputBuffer>.GetOrCreate(buffer, offset, remainingDepth);
@@ -167,7 +164,7 @@ namespace FlatSharp.Compiler.Generated.N2883AC64E797359D9F27ACE57629BA4EDEFB14FA
         /// uses has been read.
         /// </summary>
         [System.Diagnostics.DebuggerDisplay("Progressive Vec4")]
-        internal sealed class structReader_2f760e08d43241e0bebaae76c62af6c0_Progressive<TInputBuffer> : GBFRDataTools.FlatBuffers.Vec4, IFlatBufferDeserializedObject, IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug
+        internal sealed class structReader_2f760e08d43241e0bebaae76c62af6c0_Progressive<TInputBuffer> : GBFRDataTools.Entities.Vec4, IFlatBufferDeserializedObject, IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug
             where TInputBuffer : IInputBuffer
         {
             private static readonly FlatBufferDeserializationContext __CtorContext = new FlatBufferDeserializationContext(FlatBufferDeserializationOption.Progressive);
@@ -210,7 +207,7 @@ namespace FlatSharp.Compiler.Generated.N2883AC64E797359D9F27ACE57629BA4EDEFB14FA
             }
 
             public void ReturnToPool(bool unsafeForce = false) { }
-            Type IFlatBufferDeserializedObject.TableOrStructType => typeof(GBFRDataTools.FlatBuffers.Vec4);
+            Type IFlatBufferDeserializedObject.TableOrStructType => typeof(GBFRDataTools.Entities.Vec4);
             FlatBufferDeserializationContext IFlatBufferDeserializedObject.DeserializationContext => __CtorContext;
             IInputBuffer IFlatBufferDeserializedObject.InputBuffer => __buffer;
             /// <summary>
@@ -284,7 +281,7 @@ namespace FlatSharp.Compiler.Generated.N2883AC64E797359D9F27ACE57629BA4EDEFB14FA
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        // [GBFRDataTools.FlatBuffers.Vec4]
+        // [GBFRDataTools.Entities.Vec4]
         internal static structReader_2f760e08d43241e0bebaae76c62af6c0_Greedy<TInputBuffer> Parse_Greedy<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth) where TInputBuffer : IInputBuffer
         {
             return structReader_2f760e08d43241e0bebaae76c62af6c0_Greedy<TInputBuffer>.GetOrCreate(buffer, offset, remainingDepth);
@@ -296,7 +293,7 @@ namespace FlatSharp.Compiler.Generated.N2883AC64E797359D9F27ACE57629BA4EDEFB14FA
         /// Setters always throw.
         /// </summary>
         [System.Diagnostics.DebuggerDisplay("Greedy Vec4")]
-        internal sealed class structReader_2f760e08d43241e0bebaae76c62af6c0_Greedy<TInputBuffer> : GBFRDataTools.FlatBuffers.Vec4, IFlatBufferDeserializedObject, IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug
+        internal sealed class structReader_2f760e08d43241e0bebaae76c62af6c0_Greedy<TInputBuffer> : GBFRDataTools.Entities.Vec4, IFlatBufferDeserializedObject, IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug
             where TInputBuffer : IInputBuffer
         {
             /// <summary>
@@ -339,7 +336,7 @@ namespace FlatSharp.Compiler.Generated.N2883AC64E797359D9F27ACE57629BA4EDEFB14FA
             }
 
             public void ReturnToPool(bool unsafeForce = false) { }
-            Type IFlatBufferDeserializedObject.TableOrStructType => typeof(GBFRDataTools.FlatBuffers.Vec4);
+            Type IFlatBufferDeserializedObject.TableOrStructType => typeof(GBFRDataTools.Entities.Vec4);
             FlatBufferDeserializationContext IFlatBufferDeserializedObject.DeserializationContext => __CtorContext;
             /// <summary>
             /// Null because no buffer reference is kept after construction.
@@ -384,7 +381,7 @@ namespace FlatSharp.Compiler.Generated.N2883AC64E797359D9F27ACE57629BA4EDEFB14FA
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        // [GBFRDataTools.FlatBuffers.Vec4]
+        // [GBFRDataTools.Entities.Vec4]
         internal static structReader_2f760e08d43241e0bebaae76c62af6c0_GreedyMutable<TInputBuffer> Parse_GreedyMutable<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth) where TInputBuffer : IInputBuffer
         {
             return structReader_2f760e08d43241e0bebaae76c62af6c0_GreedyMutable<TInputBuffer>.GetOrCreate(buffer, offset, remainingDepth);
@@ -395,7 +392,7 @@ namespace FlatSharp.Compiler.Generated.N2883AC64E797359D9F27ACE57629BA4EDEFB14FA
         /// change the local copies. Changes affect only this object, never the source buffer.
         /// </summary>
         [System.Diagnostics.DebuggerDisplay("GreedyMutable Vec4")]
-        internal sealed class structReader_2f760e08d43241e0bebaae76c62af6c0_GreedyMutable<TInputBuffer> : GBFRDataTools.FlatBuffers.Vec4, IFlatBufferDeserializedObject, IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug
+        internal sealed class structReader_2f760e08d43241e0bebaae76c62af6c0_GreedyMutable<TInputBuffer> : GBFRDataTools.Entities.Vec4, IFlatBufferDeserializedObject, IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug
             where TInputBuffer : IInputBuffer
         {
             /// <summary>
@@ -437,7 +434,7 @@ namespace FlatSharp.Compiler.Generated.N2883AC64E797359D9F27ACE57629BA4EDEFB14FA
             }
 
             public void ReturnToPool(bool unsafeForce = false) { }
-            Type IFlatBufferDeserializedObject.TableOrStructType => typeof(GBFRDataTools.FlatBuffers.Vec4);
+            Type IFlatBufferDeserializedObject.TableOrStructType => typeof(GBFRDataTools.Entities.Vec4);
             FlatBufferDeserializationContext IFlatBufferDeserializedObject.DeserializationContext => __CtorContext;
             IInputBuffer IFlatBufferDeserializedObject.InputBuffer => null;
             /// <summary>

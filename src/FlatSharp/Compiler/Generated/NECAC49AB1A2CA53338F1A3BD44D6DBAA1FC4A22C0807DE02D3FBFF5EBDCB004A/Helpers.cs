@@ -4,11 +4,11 @@ using System.Runtime.CompilerServices;
 using FlatSharp;
 using FlatSharp.Internal;
 
-namespace FlatSharp.Compiler.Generated.N0AB384E47F47A93A25BCE16E8F218EFA0742C18FC85B422005BD2F0F4D44BAE2
+namespace FlatSharp.Compiler.Generated.NECAC49AB1A2CA53338F1A3BD44D6DBAA1FC4A22C0807DE02D3FBFF5EBDCB004A
 {
     /// <summary>
     /// Serialization and parsing for the LODChunk record. It is a fixed 12-byte struct: Offset at
-    /// byte 0, Count at byte 4, then MeshId, MaterialId, A5 and A6 as one signed byte each at bytes
+    /// byte 0, Count at byte 4, then SubMeshId, MaterialId, A5 and A6 as one signed byte each at bytes
     /// 8 to 11.
     /// </summary>
     internal static class Helpers
@@ -18,7 +18,7 @@ namespace FlatSharp.Compiler.Generated.N0AB384E47F47A93A25BCE16E8F218EFA0742C18F
         /// same reservation.
         /// </summary>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        internal static int GetMaxSize(GBFRDataTools.FlatBuffers.LODChunk value)
+        internal static int GetMaxSize(GBFRDataTools.Entities.LODChunk value)
         {
             // This is 12 bytes of record plus up to 3 bytes of padding to reach 4-byte alignment
             // (12 + 4 - 1 = 15). Lowering it below 15 can leave too little space once the writer
@@ -30,7 +30,7 @@ namespace FlatSharp.Compiler.Generated.N0AB384E47F47A93A25BCE16E8F218EFA0742C18F
         /// Writes the record into the 12 bytes starting at offset. The caller must have reserved
         /// and aligned that space, because Slice throws if fewer than 12 bytes remain.
         /// </summary>
-        internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, Span<byte> span, GBFRDataTools.FlatBuffers.LODChunk value, int offset) where TSpanWriter : ISpanWriter
+        internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, Span<byte> span, GBFRDataTools.Entities.LODChunk value, int offset) where TSpanWriter : ISpanWriter
         {
             // Every field offset below is relative to this slice, not to the whole span. Moving a
             // field means changing the matching +N in all four readers as well.
@@ -52,7 +52,7 @@ namespace FlatSharp.Compiler.Generated.N0AB384E47F47A93A25BCE16E8F218EFA0742C18F
                 global::FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Serialize<TSpanWriter>(spanWriter, span_1, value.Count, 4);
                 // The four sbyte fields fill bytes 8 to 11 with no gaps. The record therefore ends
                 // exactly at 12, with no trailing padding.
-                global::FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Serialize<TSpanWriter>(spanWriter, span_1, value.MeshId, 8);
+                global::FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Serialize<TSpanWriter>(spanWriter, span_1, value.SubMeshId, 8);
                 global::FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Serialize<TSpanWriter>(spanWriter, span_1, value.MaterialId, 9);
                 global::FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Serialize<TSpanWriter>(spanWriter, span_1, value.A5, 10);
                 global::FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Serialize<TSpanWriter>(spanWriter, span_1, value.A6, 11);
@@ -64,31 +64,31 @@ namespace FlatSharp.Compiler.Generated.N0AB384E47F47A93A25BCE16E8F218EFA0742C18F
         /// whether they can be changed afterwards.
         /// </summary>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        internal static structReader_309189ee98324cdbb83d2cbdd983f8a0_Lazy<TInputBuffer> Parse_Lazy<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth) where TInputBuffer : IInputBuffer
+        internal static structReader_553f524e5b5f42d88395526e796b57e0_Lazy<TInputBuffer> Parse_Lazy<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth) where TInputBuffer : IInputBuffer
         {
             // Lazy: nothing is read here, and each property access reads the buffer again.
-            return structReader_309189ee98324cdbb83d2cbdd983f8a0_Lazy<TInputBuffer>.GetOrCreate(buffer, offset, remainingDepth);
+            return structReader_553f524e5b5f42d88395526e796b57e0_Lazy<TInputBuffer>.GetOrCreate(buffer, offset, remainingDepth);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        internal static structReader_309189ee98324cdbb83d2cbdd983f8a0_Progressive<TInputBuffer> Parse_Progressive<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth) where TInputBuffer : IInputBuffer
+        internal static structReader_553f524e5b5f42d88395526e796b57e0_Progressive<TInputBuffer> Parse_Progressive<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth) where TInputBuffer : IInputBuffer
         {
             // Progressive: each field is read on first access and cached after that.
-            return structReader_309189ee98324cdbb83d2cbdd983f8a0_Progressive<TInputBuffer>.GetOrCreate(buffer, offset, remainingDepth);
+            return structReader_553f524e5b5f42d88395526e796b57e0_Progressive<TInputBuffer>.GetOrCreate(buffer, offset, remainingDepth);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        internal static structReader_309189ee98324cdbb83d2cbdd983f8a0_Greedy<TInputBuffer> Parse_Greedy<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth) where TInputBuffer : IInputBuffer
+        internal static structReader_553f524e5b5f42d88395526e796b57e0_Greedy<TInputBuffer> Parse_Greedy<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth) where TInputBuffer : IInputBuffer
         {
             // Greedy: all six fields are copied out now, and the buffer is not kept.
-            return structReader_309189ee98324cdbb83d2cbdd983f8a0_Greedy<TInputBuffer>.GetOrCreate(buffer, offset, remainingDepth);
+            return structReader_553f524e5b5f42d88395526e796b57e0_Greedy<TInputBuffer>.GetOrCreate(buffer, offset, remainingDepth);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        internal static structReader_309189ee98324cdbb83d2cbdd983f8a0_GreedyMutable<TInputBuffer> Parse_GreedyMutable<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth) where TInputBuffer : IInputBuffer
+        internal static structReader_553f524e5b5f42d88395526e796b57e0_GreedyMutable<TInputBuffer> Parse_GreedyMutable<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth) where TInputBuffer : IInputBuffer
         {
             // GreedyMutable: like Greedy, but the properties can be set afterwards.
-            return structReader_309189ee98324cdbb83d2cbdd983f8a0_GreedyMutable<TInputBuffer>.GetOrCreate(buffer, offset, remainingDepth);
+            return structReader_553f524e5b5f42d88395526e796b57e0_GreedyMutable<TInputBuffer>.GetOrCreate(buffer, offset, remainingDepth);
         }
 
         
@@ -97,16 +97,16 @@ namespace FlatSharp.Compiler.Generated.N0AB384E47F47A93A25BCE16E8F218EFA0742C18F
         /// must stay alive and unchanged for as long as this object is used.
         /// </summary>
         [System.Diagnostics.DebuggerDisplay("Lazy LODChunk")]
-        internal sealed class structReader_309189ee98324cdbb83d2cbdd983f8a0_Lazy<TInputBuffer> : global::GBFRDataTools.FlatBuffers.LODChunk, global::FlatSharp.IFlatBufferDeserializedObject, IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : IInputBuffer
+        internal sealed class structReader_553f524e5b5f42d88395526e796b57e0_Lazy<TInputBuffer> : global::GBFRDataTools.Entities.LODChunk, global::FlatSharp.IFlatBufferDeserializedObject, IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : IInputBuffer
         {
             /// <summary>
             /// A new instance is made on every call. The name matches a pooling pattern, but no
             /// pool is used here.
             /// </summary>
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            public static structReader_309189ee98324cdbb83d2cbdd983f8a0_Lazy<TInputBuffer> GetOrCreate(TInputBuffer buffer, int offset, short remainingDepth)
+            public static structReader_553f524e5b5f42d88395526e796b57e0_Lazy<TInputBuffer> GetOrCreate(TInputBuffer buffer, int offset, short remainingDepth)
             {
-                var result = new structReader_309189ee98324cdbb83d2cbdd983f8a0_Lazy<TInputBuffer>();
+                var result = new structReader_553f524e5b5f42d88395526e796b57e0_Lazy<TInputBuffer>();
                 result.Initialize(buffer, offset, remainingDepth);
                 return result;
             }
@@ -117,7 +117,7 @@ namespace FlatSharp.Compiler.Generated.N0AB384E47F47A93A25BCE16E8F218EFA0742C18F
             /// </summary>
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             [System.Diagnostics.CodeAnalysis.SetsRequiredMembers]
-            private structReader_309189ee98324cdbb83d2cbdd983f8a0_Lazy() : base(__CtorContext)
+            private structReader_553f524e5b5f42d88395526e796b57e0_Lazy() : base(__CtorContext)
             {
             }
 
@@ -187,7 +187,7 @@ namespace FlatSharp.Compiler.Generated.N0AB384E47F47A93A25BCE16E8F218EFA0742C18F
             {
                 get
                 {
-                    return typeof(GBFRDataTools.FlatBuffers.LODChunk);
+                    return typeof(GBFRDataTools.Entities.LODChunk);
                 }
             }
 
@@ -230,7 +230,7 @@ namespace FlatSharp.Compiler.Generated.N0AB384E47F47A93A25BCE16E8F218EFA0742C18F
                 }
             }
 
-            public override sbyte MeshId
+            public override sbyte SubMeshId
             {
                 get
                 {
@@ -303,19 +303,19 @@ namespace FlatSharp.Compiler.Generated.N0AB384E47F47A93A25BCE16E8F218EFA0742C18F
         /// buffer, which must stay valid until every field needed has been read.
         /// </summary>
         [System.Diagnostics.DebuggerDisplay("Progressive LODChunk")]
-        internal sealed class structReader_309189ee98324cdbb83d2cbdd983f8a0_Progressive<TInputBuffer> : global::GBFRDataTools.FlatBuffers.LODChunk, global::FlatSharp.IFlatBufferDeserializedObject, IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : IInputBuffer
+        internal sealed class structReader_553f524e5b5f42d88395526e796b57e0_Progressive<TInputBuffer> : global::GBFRDataTools.Entities.LODChunk, global::FlatSharp.IFlatBufferDeserializedObject, IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : IInputBuffer
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            public static structReader_309189ee98324cdbb83d2cbdd983f8a0_Progressive<TInputBuffer> GetOrCreate(TInputBuffer buffer, int offset, short remainingDepth)
+            public static structReader_553f524e5b5f42d88395526e796b57e0_Progressive<TInputBuffer> GetOrCreate(TInputBuffer buffer, int offset, short remainingDepth)
             {
-                var result = new structReader_309189ee98324cdbb83d2cbdd983f8a0_Progressive<TInputBuffer>();
+                var result = new structReader_553f524e5b5f42d88395526e796b57e0_Progressive<TInputBuffer>();
                 result.Initialize(buffer, offset, remainingDepth);
                 return result;
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             [System.Diagnostics.CodeAnalysis.SetsRequiredMembers]
-            private structReader_309189ee98324cdbb83d2cbdd983f8a0_Progressive() : base(__CtorContext)
+            private structReader_553f524e5b5f42d88395526e796b57e0_Progressive() : base(__CtorContext)
             {
             }
 
@@ -376,7 +376,7 @@ namespace FlatSharp.Compiler.Generated.N0AB384E47F47A93A25BCE16E8F218EFA0742C18F
             {
                 get
                 {
-                    return typeof(GBFRDataTools.FlatBuffers.LODChunk);
+                    return typeof(GBFRDataTools.Entities.LODChunk);
                 }
             }
 
@@ -429,7 +429,7 @@ namespace FlatSharp.Compiler.Generated.N0AB384E47F47A93A25BCE16E8F218EFA0742C18F
                 }
             }
 
-            public override sbyte MeshId
+            public override sbyte SubMeshId
             {
                 get
                 {
@@ -516,7 +516,7 @@ namespace FlatSharp.Compiler.Generated.N0AB384E47F47A93A25BCE16E8F218EFA0742C18F
             private int __offset;
             private short __remainingDepth;
             /// <summary>
-            /// One bit per field. For example, 0b000101 means Offset and MeshId have been read and
+            /// One bit per field. For example, 0b000101 means Offset and SubMeshId have been read and
             /// the rest have not.
             /// </summary>
             private byte __mask0;
@@ -534,19 +534,19 @@ namespace FlatSharp.Compiler.Generated.N0AB384E47F47A93A25BCE16E8F218EFA0742C18F
         /// The buffer can be released once parsing returns.
         /// </summary>
         [System.Diagnostics.DebuggerDisplay("Greedy LODChunk")]
-        internal sealed class structReader_309189ee98324cdbb83d2cbdd983f8a0_Greedy<TInputBuffer> : global::GBFRDataTools.FlatBuffers.LODChunk, global::FlatSharp.IFlatBufferDeserializedObject, IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : IInputBuffer
+        internal sealed class structReader_553f524e5b5f42d88395526e796b57e0_Greedy<TInputBuffer> : global::GBFRDataTools.Entities.LODChunk, global::FlatSharp.IFlatBufferDeserializedObject, IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : IInputBuffer
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            public static structReader_309189ee98324cdbb83d2cbdd983f8a0_Greedy<TInputBuffer> GetOrCreate(TInputBuffer buffer, int offset, short remainingDepth)
+            public static structReader_553f524e5b5f42d88395526e796b57e0_Greedy<TInputBuffer> GetOrCreate(TInputBuffer buffer, int offset, short remainingDepth)
             {
-                var result = new structReader_309189ee98324cdbb83d2cbdd983f8a0_Greedy<TInputBuffer>();
+                var result = new structReader_553f524e5b5f42d88395526e796b57e0_Greedy<TInputBuffer>();
                 result.Initialize(buffer, offset, remainingDepth);
                 return result;
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             [System.Diagnostics.CodeAnalysis.SetsRequiredMembers]
-            private structReader_309189ee98324cdbb83d2cbdd983f8a0_Greedy() : base(__CtorContext)
+            private structReader_553f524e5b5f42d88395526e796b57e0_Greedy() : base(__CtorContext)
             {
             }
 
@@ -612,7 +612,7 @@ namespace FlatSharp.Compiler.Generated.N0AB384E47F47A93A25BCE16E8F218EFA0742C18F
             {
                 get
                 {
-                    return typeof(GBFRDataTools.FlatBuffers.LODChunk);
+                    return typeof(GBFRDataTools.Entities.LODChunk);
                 }
             }
 
@@ -649,7 +649,7 @@ namespace FlatSharp.Compiler.Generated.N0AB384E47F47A93A25BCE16E8F218EFA0742C18F
                 }
             }
 
-            public override sbyte MeshId
+            public override sbyte SubMeshId
             {
                 get
                 {
@@ -720,19 +720,19 @@ namespace FlatSharp.Compiler.Generated.N0AB384E47F47A93A25BCE16E8F218EFA0742C18F
         /// changes only this object; the source buffer is never written back.
         /// </summary>
         [System.Diagnostics.DebuggerDisplay("GreedyMutable LODChunk")]
-        internal sealed class structReader_309189ee98324cdbb83d2cbdd983f8a0_GreedyMutable<TInputBuffer> : global::GBFRDataTools.FlatBuffers.LODChunk, global::FlatSharp.IFlatBufferDeserializedObject, IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : IInputBuffer
+        internal sealed class structReader_553f524e5b5f42d88395526e796b57e0_GreedyMutable<TInputBuffer> : global::GBFRDataTools.Entities.LODChunk, global::FlatSharp.IFlatBufferDeserializedObject, IPoolableObject, global::FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : IInputBuffer
         {
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            public static structReader_309189ee98324cdbb83d2cbdd983f8a0_GreedyMutable<TInputBuffer> GetOrCreate(TInputBuffer buffer, int offset, short remainingDepth)
+            public static structReader_553f524e5b5f42d88395526e796b57e0_GreedyMutable<TInputBuffer> GetOrCreate(TInputBuffer buffer, int offset, short remainingDepth)
             {
-                var result = new structReader_309189ee98324cdbb83d2cbdd983f8a0_GreedyMutable<TInputBuffer>();
+                var result = new structReader_553f524e5b5f42d88395526e796b57e0_GreedyMutable<TInputBuffer>();
                 result.Initialize(buffer, offset, remainingDepth);
                 return result;
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             [System.Diagnostics.CodeAnalysis.SetsRequiredMembers]
-            private structReader_309189ee98324cdbb83d2cbdd983f8a0_GreedyMutable() : base(__CtorContext)
+            private structReader_553f524e5b5f42d88395526e796b57e0_GreedyMutable() : base(__CtorContext)
             {
             }
 
@@ -798,7 +798,7 @@ namespace FlatSharp.Compiler.Generated.N0AB384E47F47A93A25BCE16E8F218EFA0742C18F
             {
                 get
                 {
-                    return typeof(GBFRDataTools.FlatBuffers.LODChunk);
+                    return typeof(GBFRDataTools.Entities.LODChunk);
                 }
             }
 
@@ -835,7 +835,7 @@ namespace FlatSharp.Compiler.Generated.N0AB384E47F47A93A25BCE16E8F218EFA0742C18F
                 }
             }
 
-            public override sbyte MeshId
+            public override sbyte SubMeshId
             {
                 get
                 {

@@ -1,4 +1,4 @@
-namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE64FE607CA760FD1B262F5B15
+namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402FF493BCF4A1F6CAD412C4481
 {
     using System;
     using System.Diagnostics.CodeAnalysis;
@@ -6,14 +6,14 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
     using global::FlatSharp;
     using global::FlatSharp.Internal;
 
-    internal class Serializer : IGeneratedSerializer<GBFRDataTools.FlatBuffers.ModelInfo>
+    internal class Serializer : IGeneratedSerializer<GBFRDataTools.Entities.ModelInfo>
     {
         [ExcludeFromCodeCoverage]
         public void __AotHelper()
         {
             // Make sure any code referenced in Emit method exists in AOT-compiled image.
-            this.Write<ISpanWriter>(default(ISpanWriter), new byte[10], default(GBFRDataTools.FlatBuffers.ModelInfo), default(FlatSharp.Internal.SerializationContext));
-            this.Write<SpanWriter>(default(SpanWriter), new byte[10], default(GBFRDataTools.FlatBuffers.ModelInfo), default(FlatSharp.Internal.SerializationContext));
+            this.Write<ISpanWriter>(default(ISpanWriter), new byte[10], default(GBFRDataTools.Entities.ModelInfo), default(FlatSharp.Internal.SerializationContext));
+            this.Write<SpanWriter>(default(SpanWriter), new byte[10], default(GBFRDataTools.Entities.ModelInfo), default(FlatSharp.Internal.SerializationContext));
             this.ParseLazy<IInputBuffer>(default(IInputBuffer), default(GeneratedSerializerParseArguments));
 
             // The struct buffers each need their own instantiation, so one default value per type
@@ -52,7 +52,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
         [ExcludeFromCodeCoverage]
         public Serializer() => FlatSharp.Internal.FlatSharpInternal.AssertFlatSharpRuntimeVersionMatches("7.5.1");
 
-        public void Write<TSpanWriter>(TSpanWriter writer, Span<byte> target, GBFRDataTools.FlatBuffers.ModelInfo root, FlatSharp.Internal.SerializationContext context) where TSpanWriter : ISpanWriter
+        public void Write<TSpanWriter>(TSpanWriter writer, Span<byte> target, GBFRDataTools.Entities.ModelInfo root, FlatSharp.Internal.SerializationContext context) where TSpanWriter : ISpanWriter
         {
         // The first 4 bytes hold the offset to the root table, so allocation of table data starts
         // after them.
@@ -67,7 +67,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
         /// Callers size the target span from this result before calling Write, so it must never be
         /// smaller than the bytes Write produces.
         /// </summary>
-        public int GetMaxSize(GBFRDataTools.FlatBuffers.ModelInfo root)
+        public int GetMaxSize(GBFRDataTools.Entities.ModelInfo root)
         {
             int size = 0;
             size += Helpers.GetMaxSize(root);
@@ -78,7 +78,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
         /// Reads every field up front and returns a read-only object, so the buffer can be released
         /// once this returns. DepthLimit bounds nesting while parsing.
         /// </summary>
-        public GBFRDataTools.FlatBuffers.ModelInfo ParseGreedy<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer
+        public GBFRDataTools.Entities.ModelInfo ParseGreedy<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer
         {
             return Helpers.Parse_Greedy(buffer, args.Offset, args.DepthLimit);
         }
@@ -86,7 +86,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
         /// <summary>
         /// Same full read as ParseGreedy, but the returned object can be modified.
         /// </summary>
-        public GBFRDataTools.FlatBuffers.ModelInfo ParseGreedyMutable<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer
+        public GBFRDataTools.Entities.ModelInfo ParseGreedyMutable<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer
         {
             return Helpers.Parse_GreedyMutable(buffer, args.Offset, args.DepthLimit);
         }
@@ -95,7 +95,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
         /// Fields are read on first access and then cached, so the buffer must stay alive and
         /// unchanged while the object is in use.
         /// </summary>
-        public GBFRDataTools.FlatBuffers.ModelInfo ParseProgressive<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer
+        public GBFRDataTools.Entities.ModelInfo ParseProgressive<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer
         {
             return Helpers.Parse_Progressive(buffer, args.Offset, args.DepthLimit);
         }
@@ -104,7 +104,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
         /// Fields are read from the buffer on every access, so the buffer must outlive the returned
         /// object.
         /// </summary>
-        public GBFRDataTools.FlatBuffers.ModelInfo ParseLazy<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer
+        public GBFRDataTools.Entities.ModelInfo ParseLazy<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer
         {
             return Helpers.Parse_Lazy(buffer, args.Offset, args.DepthLimit);
         }
@@ -113,22 +113,22 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
         /// The interface members forward to the public methods so both entry points share one code
         /// path.
         /// </summary>
-        GBFRDataTools.FlatBuffers.ModelInfo IGeneratedSerializer<GBFRDataTools.FlatBuffers.ModelInfo>.ParseLazy<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments arguments)
+        GBFRDataTools.Entities.ModelInfo IGeneratedSerializer<GBFRDataTools.Entities.ModelInfo>.ParseLazy<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments arguments)
         {
             return ParseLazy(buffer, arguments);
         }
 
-        GBFRDataTools.FlatBuffers.ModelInfo IGeneratedSerializer<GBFRDataTools.FlatBuffers.ModelInfo>.ParseProgressive<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments arguments)
+        GBFRDataTools.Entities.ModelInfo IGeneratedSerializer<GBFRDataTools.Entities.ModelInfo>.ParseProgressive<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments arguments)
         {
             return ParseProgressive(buffer, arguments);
         }
 
-        GBFRDataTools.FlatBuffers.ModelInfo IGeneratedSerializer<GBFRDataTools.FlatBuffers.ModelInfo>.ParseGreedy<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments arguments)
+        GBFRDataTools.Entities.ModelInfo IGeneratedSerializer<GBFRDataTools.Entities.ModelInfo>.ParseGreedy<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments arguments)
         {
             return ParseGreedy(buffer, arguments);
         }
 
-        GBFRDataTools.FlatBuffers.ModelInfo IGeneratedSerializer<GBFRDataTools.FlatBuffers.ModelInfo>.ParseGreedyMutable<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments arguments)
+        GBFRDataTools.Entities.ModelInfo IGeneratedSerializer<GBFRDataTools.Entities.ModelInfo>.ParseGreedyMutable<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments arguments)
         {
             return ParseGreedyMutable(buffer, arguments);
         }
