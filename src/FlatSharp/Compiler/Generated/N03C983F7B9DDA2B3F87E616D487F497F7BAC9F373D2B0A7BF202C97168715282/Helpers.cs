@@ -13,9 +13,9 @@ namespace FlatSharp.Compiler.Generated.N03C983F7B9DDA2B3F87E616D487F497F7BAC9F37
         internal static int GetMaxSize(System.Collections.Generic.IList<GBFRDataTools.FlatBuffers.MaterialInfo> value) {
             // e bounds only the default loop. The array and List cases use their own length.
             int e = value.Count;
-            // The sum starts from a fixed 14 before any item is counted, so an empty list still
-            // reports 14. Two items that each report 40 give 14 + 80 = 94.
-            int __fbs_max_size = 14;
+            // The sum starts from a fixed 14 plus 4 bytes per item slot, so an empty list still
+            // reports 14. Two items that each report 40 give 14 + 8 + 80 = 102.
+            int __fbs_max_size = 14 + checked(4 * value.Count);
             // The array and List cases index the concrete type instead of going through IList. All
             // three branches add the same amounts.
             switch(value) {
