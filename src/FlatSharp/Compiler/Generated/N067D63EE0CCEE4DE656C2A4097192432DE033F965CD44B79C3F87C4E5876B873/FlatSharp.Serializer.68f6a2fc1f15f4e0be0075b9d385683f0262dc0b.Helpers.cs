@@ -17,8 +17,9 @@ namespace FlatSharp.Compiler.Generated.N067D63EE0CCEE4DE656C2A4097192432DE033F96
         {
             var localCount = value.Count;
             // This is a fixed allowance per vector, independent of the element count, so an empty
-            // list yields 14. Each element then adds its own table's maximum size.
+            // list yields 14. Each element then adds its 4-byte offset slot and its own table's maximum size.
             int baseSize = 14;
+            baseSize += 4 * localCount;
 
             // The array and List branches index the concrete type directly instead of going
             // through IList. All three branches produce the same sum.
