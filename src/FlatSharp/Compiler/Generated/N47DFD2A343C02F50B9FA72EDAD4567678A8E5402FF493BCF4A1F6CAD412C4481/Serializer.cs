@@ -69,7 +69,8 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
         /// </summary>
         public int GetMaxSize(GBFRDataTools.Entities.ModelInfo root)
         {
-            int size = 0;
+            // Root offset slot (4 bytes) plus up to 3 bytes of padding to align it.
+            int size = 4 + 3;
             size += Helpers.GetMaxSize(root);
             return size;
         }
