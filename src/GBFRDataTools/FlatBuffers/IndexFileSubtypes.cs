@@ -37,7 +37,7 @@ public class FileToChunkIndexer
 /// <summary>
 /// Each ChecksumHashes entry corresponds to one file within the chunk.
 /// </summary>
-[FlatBufferStruct]
+[FlatBufferTable]
 public class DataChunk
 {
     /// <summary>
