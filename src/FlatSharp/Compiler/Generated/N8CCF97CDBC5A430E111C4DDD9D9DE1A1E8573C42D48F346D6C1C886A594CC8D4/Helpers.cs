@@ -16,14 +16,14 @@ namespace FlatSharp.Compiler.Generated.N8CCF97CDBC5A430E111C4DDD9D9DE1A1E8573C42
     internal static partial class Helpers
     {
         /// <summary>
-        /// Returns an upper bound, not the exact size: each element's maximum is added to a fixed 4
-        /// + 10 bytes. For 3 elements with a maximum of 20 each, the result is 14 + 60 = 74. Every
+        /// Returns an upper bound, not the exact size: each element's 4-byte slot and maximum are added to a
+        /// fixed 4 + 10 bytes. For 3 elements with a maximum of 20 each, the result is 14 + 12 + 60 = 86. Every
         /// element passes EnsureNonNull, the same check Serialize makes.
         /// </summary>
         internal static int GetMaxSize(global::System.Collections.Generic.IList<GBFRDataTools.Entities.Material> value)
         { 
             int numItems = value.Count;
-            int size = 4 + 10; 
+            int size = 4 + 10 + checked(4 * numItems); 
 
             var typedArray = value as global::GBFRDataTools.Entities.Material[];
             if (typedArray != null)

@@ -26,8 +26,8 @@ namespace FlatSharp.Compiler.Generated.NB376FCEAB4A5914D718939ABF405E074889B2E79
         {
                  int num = value.Count; 
                 // The base of 14 is added once, so an empty list yields 14. Each item then adds
-                // its own bound from its helper, so the total grows with the item count.
-                int __totalSize = 14;
+                // its 4-byte slot and its own bound from its helper, so the total grows with the item count.
+                int __totalSize = 14 + checked(4 * num);
                 if (value is global::GBFRDataTools.FlatBuffers.ConstantBuffer[] arr0)
                 {
                     for (int i1 = 0; i1 < arr0.Length; ++i1)

@@ -14,11 +14,11 @@ internal static class Helpers
             internal static int GetMaxSize(System.Collections.Generic.IList<GBFRDataTools.Entities.StreamLOD> value)
             {
                 // Returns an upper bound on the bytes needed to write this vector: a fixed 14
-                // bytes plus each element's own maximum.
+                // bytes plus each element's 4-byte slot and own maximum.
                 int count = value.Count;
                 // Worked example: an empty list returns 14. If two items each report a maximum of
-                // 30 bytes, the result is 14 + 30 + 30 = 74.
-                int sum = 14; // 10 bytes compensate for max alignment loss. 4 bytes for root uoffset.
+                // 30 bytes, the result is 14 + 8 + 30 + 30 = 82.
+                int sum = 14 + checked(4 * count); // 10 bytes compensate for max alignment loss. 4 bytes for root uoffset.
                 // The array and List branches index the concrete type instead of going through
                 // IList. All three branches add up the same values in the same order.
                 if (value is GBFRDataTools.Entities.StreamLOD[] items)

@@ -20,7 +20,7 @@ namespace FlatSharp.Compiler.Generated.NF6B7E39E29AAD1BE304F9F3D3EA2C16E85597DE8
         internal static int GetMaxSize(IList<TextureMapInfo> value)
         {
             int item_count = value.Count;
-            int max_size = 14;
+            int max_size = 14 + checked(4 * item_count);
 
             // The three loops add the same amounts. Arrays and Lists just avoid indexing through
             // the interface.

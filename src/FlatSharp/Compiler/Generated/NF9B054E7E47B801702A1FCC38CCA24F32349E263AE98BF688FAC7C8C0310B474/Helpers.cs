@@ -26,8 +26,8 @@ namespace FlatSharp.Compiler.Generated.NF9B054E7E47B801702A1FCC38CCA24F32349E263
         {
                  int num = value.Count; 
                 // The base of 14 is added once, so an empty list yields 14. Each item then adds
-                // its own bound from its helper, so the total grows with the item count.
-                int __totalSize = 14;
+                // its 4-byte slot and its own bound from its helper, so the total grows with the item count.
+                int __totalSize = 14 + checked(4 * num);
                 if (value is global::GBFRDataTools.FlatBuffers.Material[] arr0)
                 {
                     for (int i1 = 0; i1 < arr0.Length; ++i1)
