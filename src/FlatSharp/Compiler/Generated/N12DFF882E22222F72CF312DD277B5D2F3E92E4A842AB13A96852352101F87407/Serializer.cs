@@ -59,7 +59,8 @@ namespace FlatSharp.Compiler.Generated.N12DFF882E22222F72CF312DD277B5D2F3E92E4A8
         /// </summary>
         public int GetMaxSize(global::GBFRDataTools.Entities.IndexFile root)
         {
-            int max_size_result = 0;
+            // Root offset slot (4 bytes) plus up to 3 bytes of padding to align it.
+            int max_size_result = 4 + 3;
             max_size_result += Helpers.GetMaxSize(root);
             return max_size_result;
         }
