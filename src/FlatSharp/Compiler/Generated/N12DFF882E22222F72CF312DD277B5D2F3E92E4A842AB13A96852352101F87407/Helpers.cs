@@ -14,7 +14,7 @@ namespace FlatSharp.Compiler.Generated.N12DFF882E22222F72CF312DD277B5D2F3E92E4A8
         {
             // A fixed bound for the table itself, its vtable and alignment, before any out-of-line
             // data is added.
-            int inlineSize = 85;
+            int maxSize = 85;
 
 
 
@@ -24,7 +24,7 @@ namespace FlatSharp.Compiler.Generated.N12DFF882E22222F72CF312DD277B5D2F3E92E4A8
                 string _localValue = value.Codename;
                 if (_localValue != default)
                 {
-                    inlineSize += FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.GetMaxSize(_localValue); ;
+                    maxSize += FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.GetMaxSize(_localValue); ;
                 }
             }
 
@@ -33,9 +33,9 @@ namespace FlatSharp.Compiler.Generated.N12DFF882E22222F72CF312DD277B5D2F3E92E4A8
                 if (_localValue != default)
                 {
                     // ArchiveFileHashes, ExternalFileHashes and ExternalFileSizes share one ulong
-                    // vector helper. The same helper writes them at lines 293, 298 and 313, so the
+                    // vector helper. The same helper writes them in Serialize, so the
                     // bound and the writer stay consistent.
-                    inlineSize += FlatSharp.Compiler.Generated.NDE52D662B5A93C33926F2EF0FD6532C66D3C094343A1E5133FA68FF987719D55.Helpers.GetMaxSize(_localValue); ;
+                    maxSize += FlatSharp.Compiler.Generated.NDE52D662B5A93C33926F2EF0FD6532C66D3C094343A1E5133FA68FF987719D55.Helpers.GetMaxSize(_localValue); ;
                 }
             }
 
@@ -43,7 +43,7 @@ namespace FlatSharp.Compiler.Generated.N12DFF882E22222F72CF312DD277B5D2F3E92E4A8
                 System.Collections.Generic.IList<GBFRDataTools.Entities.FileToChunkIndexer> _localValue = value.FileToChunkIndexers;
                 if (_localValue != default)
                 {
-                    inlineSize += FlatSharp.Compiler.Generated.N8C29C1B757213C8A8BAA1BA8AEF1BC1C89906BB56BAF546DFF84A23D4FA74B88.Helpers.GetMaxSize(_localValue); ;
+                    maxSize += FlatSharp.Compiler.Generated.N8C29C1B757213C8A8BAA1BA8AEF1BC1C89906BB56BAF546DFF84A23D4FA74B88.Helpers.GetMaxSize(_localValue); ;
                 }
             }
 
@@ -51,7 +51,7 @@ namespace FlatSharp.Compiler.Generated.N12DFF882E22222F72CF312DD277B5D2F3E92E4A8
                 System.Collections.Generic.IList<GBFRDataTools.Entities.DataChunk> _localValue = value.Chunks;
                 if (_localValue != default)
                 {
-                    inlineSize += FlatSharp.Compiler.Generated.N1332B3861F8C145D4A40D054A1BD249F44ABDC86845491732FB1B62C007C1165.Helpers.GetMaxSize(_localValue); ;
+                    maxSize += FlatSharp.Compiler.Generated.N1332B3861F8C145D4A40D054A1BD249F44ABDC86845491732FB1B62C007C1165.Helpers.GetMaxSize(_localValue); ;
                 }
             }
 
@@ -59,7 +59,7 @@ namespace FlatSharp.Compiler.Generated.N12DFF882E22222F72CF312DD277B5D2F3E92E4A8
                 System.Collections.Generic.IList<ulong> _localValue = value.ExternalFileHashes;
                 if (_localValue != default)
                 {
-                    inlineSize += FlatSharp.Compiler.Generated.NDE52D662B5A93C33926F2EF0FD6532C66D3C094343A1E5133FA68FF987719D55.Helpers.GetMaxSize(_localValue); ;
+                    maxSize += FlatSharp.Compiler.Generated.NDE52D662B5A93C33926F2EF0FD6532C66D3C094343A1E5133FA68FF987719D55.Helpers.GetMaxSize(_localValue); ;
                 }
             }
 
@@ -67,7 +67,7 @@ namespace FlatSharp.Compiler.Generated.N12DFF882E22222F72CF312DD277B5D2F3E92E4A8
                 System.Collections.Generic.IList<ulong> _localValue = value.ExternalFileSizes;
                 if (_localValue != default)
                 {
-                    inlineSize += FlatSharp.Compiler.Generated.NDE52D662B5A93C33926F2EF0FD6532C66D3C094343A1E5133FA68FF987719D55.Helpers.GetMaxSize(_localValue); ;
+                    maxSize += FlatSharp.Compiler.Generated.NDE52D662B5A93C33926F2EF0FD6532C66D3C094343A1E5133FA68FF987719D55.Helpers.GetMaxSize(_localValue); ;
                 }
             }
 
@@ -75,11 +75,11 @@ namespace FlatSharp.Compiler.Generated.N12DFF882E22222F72CF312DD277B5D2F3E92E4A8
                 System.Collections.Generic.IList<uint> _localValue = value.CachedChunkIndices;
                 if (_localValue != default)
                 {
-                    inlineSize += FlatSharp.Compiler.Generated.NC58BA8EEB05FB5E1675E2F85AB8425CF63235A29014A36E26FFEEB1CE6CBCD82.Helpers.GetMaxSize(_localValue); ;
+                    maxSize += FlatSharp.Compiler.Generated.NC58BA8EEB05FB5E1675E2F85AB8425CF63235A29014A36E26FFEEB1CE6CBCD82.Helpers.GetMaxSize(_localValue); ;
                 }
             }               
 
-            return inlineSize;
+            return maxSize;
         }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace FlatSharp.Compiler.Generated.N12DFF882E22222F72CF312DD277B5D2F3E92E4A8
             where TSpanWriter : ISpanWriter
         {
             // Reserve the worst-case inline size (59 bytes, 4-byte aligned) before the layout is
-            // known. Any unused tail is handed back at line 278 once the real size is computed.
+            // known. Any unused tail is handed back below once the real size is computed.
             // The start is 4-aligned, so the alignment steps below add no padding when every
             // reference field is present.
             int __tentativeStart = context.AllocateSpace(59, 4);
@@ -102,7 +102,7 @@ namespace FlatSharp.Compiler.Generated.N12DFF882E22222F72CF312DD277B5D2F3E92E4A8
 
             // The first 4 bytes of the table hold the signed offset to its vtable, so field data
             // begins after them.
-            int tableStart = __tentativeStart + 4;
+            int currentOffset = __tentativeStart + 4;
             // The vtable is at least 4 bytes: its own length, then the table size. Each present
             // field may extend it. Fields past the last present one are left out of the vtable.
             int vtableMaxLength = 4;
@@ -130,11 +130,11 @@ namespace FlatSharp.Compiler.Generated.N12DFF882E22222F72CF312DD277B5D2F3E92E4A8
             int __cachedChunkIndicesPosition;
             if (_serializeProp_CachedChunkIndices != default)
             {
-                // Pad to 4 so the uoffset written later at this slot is aligned. After line 83
-                // tableStart is already a multiple of 4, so this adds 0 here.
-                tableStart += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(tableStart, 4);
-                __cachedChunkIndicesPosition = tableStart;
-                tableStart += 4;
+                // Pad to 4 so the uoffset written later at this slot is aligned. After the +4 above,
+                // currentOffset is already a multiple of 4, so this adds 0 here.
+                currentOffset += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(currentOffset, 4);
+                __cachedChunkIndicesPosition = currentOffset;
+                currentOffset += 4;
                 // CachedChunkIndices has the highest index, 8. Its entry ends at byte 22, so its
                 // presence alone makes the full-length vtable.
                 vtableMaxLength = 22;
@@ -155,9 +155,9 @@ namespace FlatSharp.Compiler.Generated.N12DFF882E22222F72CF312DD277B5D2F3E92E4A8
             int __externalFileSizesPosition;
             if (_serializeProp_ExternalFileSizes != default)
             {
-                tableStart += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(tableStart, 4);
-                __externalFileSizesPosition = tableStart;
-                tableStart += 4;
+                currentOffset += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(currentOffset, 4);
+                __externalFileSizesPosition = currentOffset;
+                currentOffset += 4;
                 // Only grow the vtable: a field with a higher index may already have set a longer
                 // length.
                 if (20 > vtableMaxLength)
@@ -177,9 +177,9 @@ namespace FlatSharp.Compiler.Generated.N12DFF882E22222F72CF312DD277B5D2F3E92E4A8
             int __externalFileHashesPosition;
             if (_serializeProp_ExternalFileHashes != default)
             {
-                tableStart += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(tableStart, 4);
-                __externalFileHashesPosition = tableStart;
-                tableStart += 4;
+                currentOffset += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(currentOffset, 4);
+                __externalFileHashesPosition = currentOffset;
+                currentOffset += 4;
                 if (18 > vtableMaxLength)
                 {
                     vtableMaxLength = 18;
@@ -197,9 +197,9 @@ namespace FlatSharp.Compiler.Generated.N12DFF882E22222F72CF312DD277B5D2F3E92E4A8
             int __chunksPosition;
             if (_serializeProp_Chunks != default)
             {
-                tableStart += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(tableStart, 4);
-                __chunksPosition = tableStart;
-                tableStart += 4;
+                currentOffset += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(currentOffset, 4);
+                __chunksPosition = currentOffset;
+                currentOffset += 4;
                 if (16 > vtableMaxLength)
                 {
                     vtableMaxLength = 16;
@@ -217,9 +217,9 @@ namespace FlatSharp.Compiler.Generated.N12DFF882E22222F72CF312DD277B5D2F3E92E4A8
             int __fileToChunkIndexersPosition;
             if (_serializeProp_FileToChunkIndexers != default)
             {
-                tableStart += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(tableStart, 4);
-                __fileToChunkIndexersPosition = tableStart;
-                tableStart += 4;
+                currentOffset += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(currentOffset, 4);
+                __fileToChunkIndexersPosition = currentOffset;
+                currentOffset += 4;
                 if (14 > vtableMaxLength)
                 {
                     vtableMaxLength = 14;
@@ -237,9 +237,9 @@ namespace FlatSharp.Compiler.Generated.N12DFF882E22222F72CF312DD277B5D2F3E92E4A8
             int __archiveFileHashesPosition;
             if (_serializeProp_ArchiveFileHashes != default)
             {
-                tableStart += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(tableStart, 4);
-                __archiveFileHashesPosition = tableStart;
-                tableStart += 4;
+                currentOffset += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(currentOffset, 4);
+                __archiveFileHashesPosition = currentOffset;
+                currentOffset += 4;
                 if (12 > vtableMaxLength)
                 {
                     vtableMaxLength = 12;
@@ -259,9 +259,9 @@ namespace FlatSharp.Compiler.Generated.N12DFF882E22222F72CF312DD277B5D2F3E92E4A8
             int __codenamePosition;
             if (_serializeProp_Codename != default)
             {
-                tableStart += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(tableStart, 4);
-                __codenamePosition = tableStart;
-                tableStart += 4;
+                currentOffset += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(currentOffset, 4);
+                __codenamePosition = currentOffset;
+                currentOffset += 4;
                 if (6 > vtableMaxLength)
                 {
                     vtableMaxLength = 6;
@@ -282,9 +282,9 @@ namespace FlatSharp.Compiler.Generated.N12DFF882E22222F72CF312DD277B5D2F3E92E4A8
                 {
                     // 2-byte alignment is enough for a ushort. Because all 4-byte references
                     // precede it, this normally adds nothing.
-                    tableStart += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(tableStart, 2);
-                    __outputPosition = tableStart;
-                    tableStart += 2;
+                    currentOffset += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(currentOffset, 2);
+                    __outputPosition = currentOffset;
+                    currentOffset += 2;
                     // The scalar is written inline right away. Unlike references, it needs no
                     // later allocation.
                     FlatSharp.Compiler.Generated.N0AFFB983BCD73E3E4397419443518E0C3146D1C306BE83ED1DC16963F22F2797.Helpers.Serialize<TSpanWriter>(spanWriter, span, _serializeLocal_XXHashSeed, __outputPosition);
@@ -306,9 +306,9 @@ namespace FlatSharp.Compiler.Generated.N12DFF882E22222F72CF312DD277B5D2F3E92E4A8
                 // As with the seed, NumArchives = 0 takes no space and reads back as 0.
                 if (_serializeLocal_NumArchives != default)
                 {
-                    tableStart += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(tableStart, 2);
-                    __outputPosition = tableStart;
-                    tableStart += 2;
+                    currentOffset += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(currentOffset, 2);
+                    __outputPosition = currentOffset;
+                    currentOffset += 2;
                     FlatSharp.Compiler.Generated.N0AFFB983BCD73E3E4397419443518E0C3146D1C306BE83ED1DC16963F22F2797.Helpers.Serialize<TSpanWriter>(spanWriter, span, _serializeLocal_NumArchives, __outputPosition);
                     if (8 > vtableMaxLength)
                     {
@@ -323,13 +323,13 @@ namespace FlatSharp.Compiler.Generated.N12DFF882E22222F72CF312DD277B5D2F3E92E4A8
                 spanWriter.WriteUShort(vtableData, checked((ushort)(__outputPosition - __tentativeStart)), 6);
             }
 
-            // Must match the 59 passed to AllocateSpace. Otherwise the space returned at line 278
+            // Must match the 59 passed to AllocateSpace. Otherwise the space returned below
             // would be wrong and later objects would overlap or leave gaps.
             const int InlineSize = 59;
             // Real size of the table body, including the 4-byte vtable offset. Example: all nine
             // fields present gives 4 + 7×4 + 2 + 2 = 36, so 59 − 36 = 23 bytes are returned. Only
             // Codename present gives 4 + 4 = 8, so 51 are returned.
-            int objectSize = tableStart - __tentativeStart;
+            int objectSize = currentOffset - __tentativeStart;
             // Give back the unused reserved bytes so the next allocation follows directly after
             // this table. This must happen before any child is serialized, or children would land
             // in the reserved tail.

@@ -19,13 +19,13 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
     {
         internal static int GetMaxSize(global::GBFRDataTools.Entities.ModelInfo value)
         {
-            int sizePrefix = 260;
+            int maxSize = 260;
             {
                 var _item = value.Lods;
 
                 if (_item is not null)
                 {
-                    sizePrefix += global::FlatSharp.Compiler.Generated.NC013EC44A9B75CA1F08A9036BF5EED30FD0C25DE44081872D84986C3E0882325.Helpers.GetMaxSize(_item);
+                    maxSize += global::FlatSharp.Compiler.Generated.NC013EC44A9B75CA1F08A9036BF5EED30FD0C25DE44081872D84986C3E0882325.Helpers.GetMaxSize(_item);
                 }
             }
 
@@ -34,7 +34,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
 
                 if (_item is not null)
                 {
-                    sizePrefix += global::FlatSharp.Compiler.Generated.NC013EC44A9B75CA1F08A9036BF5EED30FD0C25DE44081872D84986C3E0882325.Helpers.GetMaxSize(_item);
+                    maxSize += global::FlatSharp.Compiler.Generated.NC013EC44A9B75CA1F08A9036BF5EED30FD0C25DE44081872D84986C3E0882325.Helpers.GetMaxSize(_item);
                 }
             }
 
@@ -43,7 +43,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
 
                 if (_item is not null)
                 {
-                    sizePrefix += global::FlatSharp.Compiler.Generated.NC73D26B0A22898B482D1D636A3B9DC1BE8503690F02B934A2962E9EBCF6FD04E.Helpers.GetMaxSize(_item);
+                    maxSize += global::FlatSharp.Compiler.Generated.NC73D26B0A22898B482D1D636A3B9DC1BE8503690F02B934A2962E9EBCF6FD04E.Helpers.GetMaxSize(_item);
                 }
             }
 
@@ -52,7 +52,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
 
                 if (_item is not null)
                 {
-                    sizePrefix += global::FlatSharp.Compiler.Generated.N067D63EE0CCEE4DE656C2A4097192432DE033F965CD44B79C3F87C4E5876B873.Helpers.GetMaxSize(_item);
+                    maxSize += global::FlatSharp.Compiler.Generated.N067D63EE0CCEE4DE656C2A4097192432DE033F965CD44B79C3F87C4E5876B873.Helpers.GetMaxSize(_item);
                 }
             }
 
@@ -61,7 +61,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
 
                 if (_item is not null)
                 {
-                    sizePrefix += global::FlatSharp.Compiler.Generated.N8CCF97CDBC5A430E111C4DDD9D9DE1A1E8573C42D48F346D6C1C886A594CC8D4.Helpers.GetMaxSize(_item);
+                    maxSize += global::FlatSharp.Compiler.Generated.N8CCF97CDBC5A430E111C4DDD9D9DE1A1E8573C42D48F346D6C1C886A594CC8D4.Helpers.GetMaxSize(_item);
                 }
             }
 
@@ -70,7 +70,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
 
                 if (_item is not null)
                 {
-                    sizePrefix += global::FlatSharp.Compiler.Generated.N0F1AA9BEDC501AAFBE3685E87D53C042C12DBA3D1631D4F620E467A45E0533E6.Helpers.GetMaxSize(_item);
+                    maxSize += global::FlatSharp.Compiler.Generated.N0F1AA9BEDC501AAFBE3685E87D53C042C12DBA3D1631D4F620E467A45E0533E6.Helpers.GetMaxSize(_item);
                 }
             }
 
@@ -79,7 +79,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
 
                 if (_item is not null)
                 {
-                    sizePrefix += global::FlatSharp.Compiler.Generated.NAFE647EDB0F6957542D4A8D4EF9C7EBF1241F129C10B01605365C7825290468A.Helpers.GetMaxSize(_item);
+                    maxSize += global::FlatSharp.Compiler.Generated.NAFE647EDB0F6957542D4A8D4EF9C7EBF1241F129C10B01605365C7825290468A.Helpers.GetMaxSize(_item);
                 }
             }
 
@@ -88,20 +88,20 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
 
                 if (_item is not null)
                 {
-                    sizePrefix += global::FlatSharp.Compiler.Generated.N14C070992C3CFE2EB7AA41FFEEA2EA795257B0E72E7C65265E370C65508E905D.Helpers.GetMaxSize(_item);
+                    maxSize += global::FlatSharp.Compiler.Generated.N14C070992C3CFE2EB7AA41FFEEA2EA795257B0E72E7C65265E370C65508E905D.Helpers.GetMaxSize(_item);
                 }
             }
 
-            return sizePrefix;
+            return maxSize;
         }
 
         internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, System.Span<byte> span, global::GBFRDataTools.Entities.ModelInfo value, int offset, FlatSharp.Internal.SerializationContext context) where TSpanWriter : ISpanWriter
         {
-            int sizePrefix = context.AllocateSpace(184, 4);
-            spanWriter.WriteUOffset(span, offset, sizePrefix);
+            int tableStart = context.AllocateSpace(184, 4);
+            spanWriter.WriteUOffset(span, offset, tableStart);
             unchecked
             {
-                int nextObjectOffset = sizePrefix + 4;
+                int nextObjectOffset = tableStart + 4;
                 int vtLength = 4;
                 Span<byte> vt = stackalloc byte[72];
 
@@ -140,7 +140,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                 var bool33 = value.Bool33;
                 var float34 = value.Float34;
 
-                int float34Offset = sizePrefix;
+                int float34Offset = tableStart;
                 if (float34 != default(global::System.Single))
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
@@ -151,9 +151,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     vtLength = 72;
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(float34Offset - sizePrefix), 70);
+                spanWriter.WriteUShort(vt, (ushort)(float34Offset - tableStart), 70);
 
-                int f20Offset = sizePrefix;
+                int f20Offset = tableStart;
                 if (f20 != default(global::System.Single))
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
@@ -167,9 +167,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(f20Offset - sizePrefix), 42);
+                spanWriter.WriteUShort(vt, (ushort)(f20Offset - tableStart), 42);
 
-                int f19Offset = sizePrefix;
+                int f19Offset = tableStart;
                 if (f19 != default(global::System.Single))
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
@@ -183,9 +183,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(f19Offset - sizePrefix), 40);
+                spanWriter.WriteUShort(vt, (ushort)(f19Offset - tableStart), 40);
 
-                int f18Offset = sizePrefix;
+                int f18Offset = tableStart;
                 if (f18 != default(global::System.Single))
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
@@ -199,9 +199,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(f18Offset - sizePrefix), 38);
+                spanWriter.WriteUShort(vt, (ushort)(f18Offset - tableStart), 38);
 
-                int f17Offset = sizePrefix;
+                int f17Offset = tableStart;
                 if (f17 != default(global::System.Single))
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
@@ -215,9 +215,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(f17Offset - sizePrefix), 36);
+                spanWriter.WriteUShort(vt, (ushort)(f17Offset - tableStart), 36);
 
-                int f16Offset = sizePrefix;
+                int f16Offset = tableStart;
                 if (f16 != default(global::System.Single))
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
@@ -231,9 +231,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(f16Offset - sizePrefix), 34);
+                spanWriter.WriteUShort(vt, (ushort)(f16Offset - tableStart), 34);
 
-                int f15Offset = sizePrefix;
+                int f15Offset = tableStart;
                 if (f15 != default(global::System.Single))
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
@@ -247,9 +247,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(f15Offset - sizePrefix), 32);
+                spanWriter.WriteUShort(vt, (ushort)(f15Offset - tableStart), 32);
 
-                int f14Offset = sizePrefix;
+                int f14Offset = tableStart;
                 if (f14 != default(global::System.Single))
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
@@ -263,9 +263,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(f14Offset - sizePrefix), 30);
+                spanWriter.WriteUShort(vt, (ushort)(f14Offset - tableStart), 30);
 
-                int f13Offset = sizePrefix;
+                int f13Offset = tableStart;
                 if (f13 != default(global::System.Single))
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
@@ -279,9 +279,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(f13Offset - sizePrefix), 28);
+                spanWriter.WriteUShort(vt, (ushort)(f13Offset - tableStart), 28);
 
-                int f12Offset = sizePrefix;
+                int f12Offset = tableStart;
                 if (f12 != default(global::System.Single))
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
@@ -295,9 +295,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(f12Offset - sizePrefix), 26);
+                spanWriter.WriteUShort(vt, (ushort)(f12Offset - tableStart), 26);
 
-                int a10Offset = sizePrefix;
+                int a10Offset = tableStart;
                 if (a10 is not null)
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
@@ -309,9 +309,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(a10Offset - sizePrefix), 22);
+                spanWriter.WriteUShort(vt, (ushort)(a10Offset - tableStart), 22);
 
-                int deformBoneBoundaryBoxOffset = sizePrefix;
+                int deformBoneBoundaryBoxOffset = tableStart;
                 if (deformBoneBoundaryBox is not null)
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
@@ -323,9 +323,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(deformBoneBoundaryBoxOffset - sizePrefix), 18);
+                spanWriter.WriteUShort(vt, (ushort)(deformBoneBoundaryBoxOffset - tableStart), 18);
 
-                int bonesToWeightIndicesOffset = sizePrefix;
+                int bonesToWeightIndicesOffset = tableStart;
                 if (bonesToWeightIndices is not null)
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
@@ -337,9 +337,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(bonesToWeightIndicesOffset - sizePrefix), 16);
+                spanWriter.WriteUShort(vt, (ushort)(bonesToWeightIndicesOffset - tableStart), 16);
 
-                int materialsOffset = sizePrefix;
+                int materialsOffset = tableStart;
                 if (materials is not null)
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
@@ -351,9 +351,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(materialsOffset - sizePrefix), 14);
+                spanWriter.WriteUShort(vt, (ushort)(materialsOffset - tableStart), 14);
 
-                int subMeshesOffset = sizePrefix;
+                int subMeshesOffset = tableStart;
                 if (subMeshes is not null)
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
@@ -365,9 +365,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(subMeshesOffset - sizePrefix), 12);
+                spanWriter.WriteUShort(vt, (ushort)(subMeshesOffset - tableStart), 12);
 
-                int a4Offset = sizePrefix;
+                int a4Offset = tableStart;
                 if (a4 is not null)
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
@@ -379,9 +379,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(a4Offset - sizePrefix), 10);
+                spanWriter.WriteUShort(vt, (ushort)(a4Offset - tableStart), 10);
 
-                int shadowLodsOffset = sizePrefix;
+                int shadowLodsOffset = tableStart;
                 if (shadowLods is not null)
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
@@ -393,9 +393,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(shadowLodsOffset - sizePrefix), 8);
+                spanWriter.WriteUShort(vt, (ushort)(shadowLodsOffset - tableStart), 8);
 
-                int lodsOffset = sizePrefix;
+                int lodsOffset = tableStart;
                 if (lods is not null)
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
@@ -407,9 +407,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(lodsOffset - sizePrefix), 6);
+                spanWriter.WriteUShort(vt, (ushort)(lodsOffset - tableStart), 6);
 
-                int magicOffset = sizePrefix;
+                int magicOffset = tableStart;
                 if (magic != default(global::System.UInt32))
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
@@ -423,9 +423,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(magicOffset - sizePrefix), 4);
+                spanWriter.WriteUShort(vt, (ushort)(magicOffset - tableStart), 4);
 
-                int vec311Offset = sizePrefix;
+                int vec311Offset = tableStart;
                 if (vec311 is not null)
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
@@ -439,9 +439,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(vec311Offset - sizePrefix), 24);
+                spanWriter.WriteUShort(vt, (ushort)(vec311Offset - tableStart), 24);
 
-                int vec49Offset = sizePrefix;
+                int vec49Offset = tableStart;
                 if (vec49 is not null)
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
@@ -455,9 +455,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(vec49Offset - sizePrefix), 20);
+                spanWriter.WriteUShort(vt, (ushort)(vec49Offset - tableStart), 20);
 
-                int bool33Offset = sizePrefix;
+                int bool33Offset = tableStart;
                 if (bool33 != default(global::System.Boolean))
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 1);
@@ -471,9 +471,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(bool33Offset - sizePrefix), 68);
+                spanWriter.WriteUShort(vt, (ushort)(bool33Offset - tableStart), 68);
 
-                int bool32Offset = sizePrefix;
+                int bool32Offset = tableStart;
                 if (bool32 != default(global::System.Boolean))
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 1);
@@ -487,9 +487,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(bool32Offset - sizePrefix), 66);
+                spanWriter.WriteUShort(vt, (ushort)(bool32Offset - tableStart), 66);
 
-                int bool31Offset = sizePrefix;
+                int bool31Offset = tableStart;
                 if (bool31 != default(global::System.Boolean))
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 1);
@@ -503,9 +503,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(bool31Offset - sizePrefix), 64);
+                spanWriter.WriteUShort(vt, (ushort)(bool31Offset - tableStart), 64);
 
-                int bool30Offset = sizePrefix;
+                int bool30Offset = tableStart;
                 if (bool30 != default(global::System.Boolean))
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 1);
@@ -519,9 +519,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(bool30Offset - sizePrefix), 62);
+                spanWriter.WriteUShort(vt, (ushort)(bool30Offset - tableStart), 62);
 
-                int bool29Offset = sizePrefix;
+                int bool29Offset = tableStart;
                 if (bool29 != default(global::System.Boolean))
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 1);
@@ -535,9 +535,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(bool29Offset - sizePrefix), 60);
+                spanWriter.WriteUShort(vt, (ushort)(bool29Offset - tableStart), 60);
 
-                int bool28Offset = sizePrefix;
+                int bool28Offset = tableStart;
                 if (bool28 != default(global::System.Boolean))
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 1);
@@ -551,9 +551,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(bool28Offset - sizePrefix), 58);
+                spanWriter.WriteUShort(vt, (ushort)(bool28Offset - tableStart), 58);
 
-                int bool27Offset = sizePrefix;
+                int bool27Offset = tableStart;
                 if (bool27 != default(global::System.Boolean))
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 1);
@@ -567,9 +567,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(bool27Offset - sizePrefix), 56);
+                spanWriter.WriteUShort(vt, (ushort)(bool27Offset - tableStart), 56);
 
-                int bool26Offset = sizePrefix;
+                int bool26Offset = tableStart;
                 if (bool26 != default(global::System.Boolean))
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 1);
@@ -583,9 +583,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(bool26Offset - sizePrefix), 54);
+                spanWriter.WriteUShort(vt, (ushort)(bool26Offset - tableStart), 54);
 
-                int bool25Offset = sizePrefix;
+                int bool25Offset = tableStart;
                 if (bool25 != default(global::System.Boolean))
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 1);
@@ -599,9 +599,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(bool25Offset - sizePrefix), 52);
+                spanWriter.WriteUShort(vt, (ushort)(bool25Offset - tableStart), 52);
 
-                int bool24Offset = sizePrefix;
+                int bool24Offset = tableStart;
                 if (bool24 != default(global::System.Boolean))
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 1);
@@ -615,9 +615,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(bool24Offset - sizePrefix), 50);
+                spanWriter.WriteUShort(vt, (ushort)(bool24Offset - tableStart), 50);
 
-                int bool23Offset = sizePrefix;
+                int bool23Offset = tableStart;
                 if (bool23 != default(global::System.Boolean))
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 1);
@@ -631,9 +631,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(bool23Offset - sizePrefix), 48);
+                spanWriter.WriteUShort(vt, (ushort)(bool23Offset - tableStart), 48);
 
-                int byte22Offset = sizePrefix;
+                int byte22Offset = tableStart;
                 if (byte22 != default(global::System.SByte))
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 1);
@@ -647,9 +647,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(byte22Offset - sizePrefix), 46);
+                spanWriter.WriteUShort(vt, (ushort)(byte22Offset - tableStart), 46);
 
-                int byte21Offset = sizePrefix;
+                int byte21Offset = tableStart;
                 if (byte21 != default(global::System.SByte))
                 {
                     nextObjectOffset += SerializationHelpers.GetAlignmentError(nextObjectOffset, 1);
@@ -663,51 +663,51 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                     }
                 }
 
-                spanWriter.WriteUShort(vt, (ushort)(byte21Offset - sizePrefix), 44);
+                spanWriter.WriteUShort(vt, (ushort)(byte21Offset - tableStart), 44);
 
-                int length = nextObjectOffset - sizePrefix;
+                int length = nextObjectOffset - tableStart;
                 context.Offset -= 184 - length;
                 spanWriter.WriteUShort(vt, (ushort)vtLength, default);
                 spanWriter.WriteUShort(vt, (ushort)length, 2);
                 int vtablePos = context.FinishVTable(span, vt.Slice(0, vtLength));
-                spanWriter.WriteInt(span, sizePrefix - vtablePos, sizePrefix);
+                spanWriter.WriteInt(span, tableStart - vtablePos, tableStart);
 
-                if (a10Offset != sizePrefix)
+                if (a10Offset != tableStart)
                 {
                     global::FlatSharp.Compiler.Generated.N14C070992C3CFE2EB7AA41FFEEA2EA795257B0E72E7C65265E370C65508E905D.Helpers.Serialize(spanWriter, span, a10, a10Offset, context);
                 }
 
-                if (deformBoneBoundaryBoxOffset != sizePrefix)
+                if (deformBoneBoundaryBoxOffset != tableStart)
                 {
                     global::FlatSharp.Compiler.Generated.NAFE647EDB0F6957542D4A8D4EF9C7EBF1241F129C10B01605365C7825290468A.Helpers.Serialize(spanWriter, span, deformBoneBoundaryBox, deformBoneBoundaryBoxOffset, context);
                 }
 
-                if (bonesToWeightIndicesOffset != sizePrefix)
+                if (bonesToWeightIndicesOffset != tableStart)
                 {
                     global::FlatSharp.Compiler.Generated.N0F1AA9BEDC501AAFBE3685E87D53C042C12DBA3D1631D4F620E467A45E0533E6.Helpers.Serialize(spanWriter, span, bonesToWeightIndices, bonesToWeightIndicesOffset, context);
                 }
 
-                if (materialsOffset != sizePrefix)
+                if (materialsOffset != tableStart)
                 {
                     global::FlatSharp.Compiler.Generated.N8CCF97CDBC5A430E111C4DDD9D9DE1A1E8573C42D48F346D6C1C886A594CC8D4.Helpers.Serialize(spanWriter, span, materials, materialsOffset, context);
                 }
 
-                if (subMeshesOffset != sizePrefix)
+                if (subMeshesOffset != tableStart)
                 {
                     global::FlatSharp.Compiler.Generated.N067D63EE0CCEE4DE656C2A4097192432DE033F965CD44B79C3F87C4E5876B873.Helpers.Serialize(spanWriter, span, subMeshes, subMeshesOffset, context);
                 }
 
-                if (a4Offset != sizePrefix)
+                if (a4Offset != tableStart)
                 {
                     global::FlatSharp.Compiler.Generated.NC73D26B0A22898B482D1D636A3B9DC1BE8503690F02B934A2962E9EBCF6FD04E.Helpers.Serialize(spanWriter, span, a4, a4Offset, context);
                 }
 
-                if (shadowLodsOffset != sizePrefix)
+                if (shadowLodsOffset != tableStart)
                 {
                     global::FlatSharp.Compiler.Generated.NC013EC44A9B75CA1F08A9036BF5EED30FD0C25DE44081872D84986C3E0882325.Helpers.Serialize(spanWriter, span, shadowLods, shadowLodsOffset, context);
                 }
 
-                if (lodsOffset != sizePrefix)
+                if (lodsOffset != tableStart)
                 {
                     global::FlatSharp.Compiler.Generated.NC013EC44A9B75CA1F08A9036BF5EED30FD0C25DE44081872D84986C3E0882325.Helpers.Serialize(spanWriter, span, lods, lodsOffset, context);
                 }

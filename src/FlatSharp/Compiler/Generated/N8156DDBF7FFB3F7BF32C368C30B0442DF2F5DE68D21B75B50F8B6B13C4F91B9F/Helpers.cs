@@ -203,17 +203,16 @@ namespace FlatSharp.Compiler.Generated.N8156DDBF7FFB3F7BF32C368C30B0442DF2F5DE68
 
             spanWriter.WriteUShort(vtable, (ushort)(vtIndex_12 - origOffset), 12);
 
-            var vtableLength = tableOffset - origOffset;
+            var tableLength = tableOffset - origOffset;
             // This trims the 36 bytes reserved at the start down to the bytes the fields actually
             // used, and hands the rest back to the context. For example, with only Magic set,
-            // tableOffset ends at origOffset + 8, so vtableLength is 8 and 28 bytes are released.
-            // Despite its name, vtableLength measures the table body, not the vtable.
-            context.Offset -= 36 - vtableLength;
+            // tableOffset ends at origOffset + 8, so tableLength is 8 and 28 bytes are released.
+            context.Offset -= 36 - tableLength;
 
             // The header is written last, because only now are the vtable length (vtableMax) and
             // the table length known.
             spanWriter.WriteUShort(vtable, vtableMax, 0);
-            spanWriter.WriteUShort(vtable, (ushort)vtableLength, 2);
+            spanWriter.WriteUShort(vtable, (ushort)tableLength, 2);
             // Only the first vtableMax bytes are passed on, so unused trailing slots never reach
             // the buffer.
             var vtableOffset = context.FinishVTable(span, vtable.Slice(0, vtableMax));
