@@ -325,9 +325,9 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
             private static uint ReadIndex0Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
             {
                 int newOffset;
-                // The cast literal is the vtable slot number. It must match this field's position
+                // The literal is the vtable slot number. It must match this field's position
                 // in the schema, or the wrong bytes get read for this property.
-                int position = vtable.OffsetOf(buffer, (int)0);
+                int position = vtable.OffsetOf(buffer, 0);
                 // A position of 0 means this record does not store the field. That happens with
                 // older or shorter vtables, or when the writer left the field out.
                 if (position == 0)
@@ -352,7 +352,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
             private static global::System.Collections.Generic.IList<global::GBFRDataTools.Entities.StreamLOD> ReadIndex1Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
             {
                 int newOffset;
-                int position = vtable.OffsetOf(buffer, (int)1);
+                int position = vtable.OffsetOf(buffer, 1);
                 if (position == 0)
                 {
                     return default;
@@ -368,7 +368,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
             private static global::System.Collections.Generic.IList<global::GBFRDataTools.Entities.StreamLOD> ReadIndex2Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
             {
                 int newOffset;
-                int position = vtable.OffsetOf(buffer, (int)2);
+                int position = vtable.OffsetOf(buffer, 2);
                 if (position == 0)
                 {
                     return default;
@@ -387,7 +387,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
             private static global::System.Collections.Generic.IList<float> ReadIndex3Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
             {
                 int newOffset;
-                int position = vtable.OffsetOf(buffer, (int)3);
+                int position = vtable.OffsetOf(buffer, 3);
                 if (position == 0)
                 {
                     return default;
@@ -407,7 +407,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
             private static global::System.Collections.Generic.IList<global::GBFRDataTools.Entities.SubMeshInfo> ReadIndex4Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
             {
                 int newOffset;
-                int position = vtable.OffsetOf(buffer, (int)4);
+                int position = vtable.OffsetOf(buffer, 4);
                 if (position == 0)
                 {
                     return default;
@@ -422,7 +422,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
             private static global::System.Collections.Generic.IList<global::GBFRDataTools.Entities.Material> ReadIndex5Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
             {
                 int newOffset;
-                int position = vtable.OffsetOf(buffer, (int)5);
+                int position = vtable.OffsetOf(buffer, 5);
                 if (position == 0)
                 {
                     return default;
@@ -437,7 +437,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
             private static global::System.Collections.Generic.IList<ushort> ReadIndex6Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
             {
                 int newOffset;
-                int position = vtable.OffsetOf(buffer, (int)6);
+                int position = vtable.OffsetOf(buffer, 6);
                 if (position == 0)
                 {
                     return default;
@@ -452,7 +452,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
             private static global::System.Collections.Generic.IList<global::GBFRDataTools.Entities.BoundaryBox> ReadIndex7Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
             {
                 int newOffset;
-                int position = vtable.OffsetOf(buffer, (int)7);
+                int position = vtable.OffsetOf(buffer, 7);
                 if (position == 0)
                 {
                     return default;
@@ -471,7 +471,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
             private static global::GBFRDataTools.Entities.Vec4 ReadIndex8Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
             {
                 int newOffset;
-                int position = vtable.OffsetOf(buffer, (int)8);
+                int position = vtable.OffsetOf(buffer, 8);
                 if (position == 0)
                 {
                     return default;
@@ -487,7 +487,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
             private static global::GBFRDataTools.Entities.ModelInfo_A10 ReadIndex9Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
             {
                 int newOffset;
-                int position = vtable.OffsetOf(buffer, (int)9);
+                int position = vtable.OffsetOf(buffer, 9);
                 if (position == 0)
                 {
                     return default;
@@ -503,7 +503,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
             private static global::GBFRDataTools.Entities.Vec3 ReadIndex10Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
             {
                 int newOffset;
-                int position = vtable.OffsetOf(buffer, (int)10);
+                int position = vtable.OffsetOf(buffer, 10);
                 if (position == 0)
                 {
                     return default;
@@ -522,14 +522,14 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
             private static float ReadIndex11Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
             {
                 int newOffset;
-                int position = vtable.OffsetOf(buffer, (int)11);
+                int position = vtable.OffsetOf(buffer, 11);
                 if (position == 0)
                 {
                     return default;
                 }
 
                 newOffset = offset + position;
-                // Every float slot uses this same scalar parser. A change to it affects all nine
+                // Every float slot uses this same scalar parser. A change to it affects all ten
                 // of them.
                 return global::FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Parse(buffer, newOffset, remainingDepth);
             }
@@ -538,7 +538,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
             private static float ReadIndex12Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
             {
                 int newOffset;
-                int position = vtable.OffsetOf(buffer, (int)12);
+                int position = vtable.OffsetOf(buffer, 12);
                 if (position == 0)
                 {
                     return default;
@@ -552,7 +552,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
             private static float ReadIndex13Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
             {
                 int newOffset;
-                int position = vtable.OffsetOf(buffer, (int)13);
+                int position = vtable.OffsetOf(buffer, 13);
                 if (position == 0)
                 {
                     return default;
@@ -566,7 +566,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
             private static float ReadIndex14Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
             {
                 int newOffset;
-                int position = vtable.OffsetOf(buffer, (int)14);
+                int position = vtable.OffsetOf(buffer, 14);
                 if (position == 0)
                 {
                     return default;
@@ -580,7 +580,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
             private static float ReadIndex15Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
             {
                 int newOffset;
-                int position = vtable.OffsetOf(buffer, (int)15);
+                int position = vtable.OffsetOf(buffer, 15);
                 if (position == 0)
                 {
                     return default;
@@ -594,7 +594,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
             private static float ReadIndex16Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
             {
                 int newOffset;
-                int position = vtable.OffsetOf(buffer, (int)16);
+                int position = vtable.OffsetOf(buffer, 16);
                 if (position == 0)
                 {
                     return default;
@@ -608,7 +608,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
             private static float ReadIndex17Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
             {
                 int newOffset;
-                int position = vtable.OffsetOf(buffer, (int)17);
+                int position = vtable.OffsetOf(buffer, 17);
                 if (position == 0)
                 {
                     return default;
@@ -622,7 +622,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
             private static float ReadIndex18Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
             {
                 int newOffset;
-                int position = vtable.OffsetOf(buffer, (int)18);
+                int position = vtable.OffsetOf(buffer, 18);
                 if (position == 0)
                 {
                     return default;
@@ -636,7 +636,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
             private static float ReadIndex19Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
             {
                 int newOffset;
-                int position = vtable.OffsetOf(buffer, (int)19);
+                int position = vtable.OffsetOf(buffer, 19);
                 if (position == 0)
                 {
                     return default;
@@ -654,7 +654,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
             private static sbyte ReadIndex20Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
             {
                 int newOffset;
-                int position = vtable.OffsetOf(buffer, (int)20);
+                int position = vtable.OffsetOf(buffer, 20);
                 if (position == 0)
                 {
                     return default;
@@ -669,7 +669,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
             private static sbyte ReadIndex21Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
             {
                 int newOffset;
-                int position = vtable.OffsetOf(buffer, (int)21);
+                int position = vtable.OffsetOf(buffer, 21);
                 if (position == 0)
                 {
                     return default;
@@ -687,7 +687,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
             private static bool ReadIndex22Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTableGeneric vtable, short remainingDepth)
             {
                 int newOffset;
-                int position = vtable.OffsetOf(buffer, (int)22);
+                int position = vtable.OffsetOf(buffer, 22);
                 if (position == 0)
                 {
                     return default;

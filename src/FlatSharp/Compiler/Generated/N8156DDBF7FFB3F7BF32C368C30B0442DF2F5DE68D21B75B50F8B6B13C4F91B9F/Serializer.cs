@@ -59,9 +59,7 @@ namespace FlatSharp.Compiler.Generated.N8156DDBF7FFB3F7BF32C368C30B0442DF2F5DE68
         /// </summary>
         public int GetMaxSize(global::GBFRDataTools.FlatBuffers.ModelMaterialSet root)
         {
-            int max_size_result = 0;
-            max_size_result += Helpers.GetMaxSize(root);
-            return max_size_result;
+            return Helpers.GetMaxSize(root);
         }
 
         public global::GBFRDataTools.FlatBuffers.ModelMaterialSet 
