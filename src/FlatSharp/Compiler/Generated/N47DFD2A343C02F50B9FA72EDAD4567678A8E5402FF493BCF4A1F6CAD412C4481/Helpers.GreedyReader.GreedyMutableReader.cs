@@ -34,7 +34,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                 var vOffset = vtable.OffsetOf<TInputBuffer>(buffer, 23);
                 if (vOffset == 0) return false;
                 var offset2 = offset + vOffset;
-                // Field index 23 backs the property Bool24 in the editable form; across this table
+                // Field index 23 backs the property Bool24; across this table
                 // the number in a property name runs one above its field index.
                 return FlatSharp.Compiler.Generated.N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF0FB7AF7AC68C941AE6659E72.Helpers.Parse(buffer, offset2, remainingDepth);
             }

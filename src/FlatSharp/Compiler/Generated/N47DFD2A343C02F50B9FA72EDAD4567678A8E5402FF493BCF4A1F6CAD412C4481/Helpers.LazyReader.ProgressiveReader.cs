@@ -175,7 +175,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
             /// <summary>
             /// The constructor is private so that only GetOrCreate can create instances. That
             /// guarantees every instance goes through Initialize. The base class receives the same
-            /// lazy-option context that DeserializationContext reports.
+            /// Progressive-option context that DeserializationContext reports.
             /// </summary>
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             [System.Diagnostics.CodeAnalysis.SetsRequiredMembers]
@@ -891,7 +891,7 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
                 get
                 {
                     // Field 32 uses __mask4 bit 1. Only bits 1 and 2 of __mask4 are in use, so up
-                    // to six more fields would fit there before a fifth byte is needed.
+                    // to six more fields would fit there before a sixth byte is needed.
                     if ((__mask4 & (byte)1) == 0)
                     {
                         __index32Value = ReadIndex32Value(__buffer, __offset, __vtable, __remainingDepth);

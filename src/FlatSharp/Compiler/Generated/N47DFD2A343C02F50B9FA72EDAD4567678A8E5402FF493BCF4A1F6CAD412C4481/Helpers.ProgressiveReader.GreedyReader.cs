@@ -296,8 +296,8 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
         internal sealed partial class tableReader_db579a026b1a40a1be5e3542692a3223_Greedy<TInputBuffer> : GBFRDataTools.Entities.ModelInfo, IFlatBufferDeserializedObject, IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug where TInputBuffer : IInputBuffer
         {   
             /// <summary>
-            /// Set per instance and stored alongside the field values. This class never reads it
-            /// directly.
+            /// Set per instance and stored alongside the field values. Only
+            /// IPoolableObjectDebug.IsRoot reads and sets it.
             /// </summary>
             private bool __isRoot;
 
@@ -321,8 +321,8 @@ namespace FlatSharp.Compiler.Generated.N47DFD2A343C02F50B9FA72EDAD4567678A8E5402
             private System.Collections.Generic.IList<System.UInt16>? __index6Value;
             private System.Collections.Generic.IList<GBFRDataTools.Entities.BoundaryBox>? __index7Value;
             /// <summary>
-            /// Struct slots 8 to 10 are nullable, so an absent struct remains distinguishable from
-            /// a zeroed one.
+            /// Slots 8 to 10 (two structs and the A10 table) are nullable, so an absent value remains
+            /// distinguishable from a zeroed one.
             /// </summary>
             private GBFRDataTools.Entities.Vec4? __index8Value;
             private GBFRDataTools.Entities.ModelInfo_A10? __index9Value;
