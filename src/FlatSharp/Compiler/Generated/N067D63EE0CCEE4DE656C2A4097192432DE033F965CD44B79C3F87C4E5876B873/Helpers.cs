@@ -18,8 +18,8 @@ namespace FlatSharp.Compiler.Generated.N067D63EE0CCEE4DE656C2A4097192432DE033F96
             var localCount = value.Count;
             // This is a fixed allowance per vector, independent of the element count, so an empty
             // list yields 14. Each element then adds its 4-byte offset slot and its own table's maximum size.
-            int baseSize = 14;
-            baseSize += 4 * localCount;
+            int totalSize = 14;
+            totalSize += 4 * localCount;
 
             // The array and List branches index the concrete type directly instead of going
             // through IList. All three branches produce the same sum.
@@ -31,7 +31,7 @@ namespace FlatSharp.Compiler.Generated.N067D63EE0CCEE4DE656C2A4097192432DE033F96
                     // A null element throws here, before its size is added, because a vector of
                     // tables has no encoding for a missing entry.
                     global::FlatSharp.Internal.SerializationHelpers.EnsureNonNull<global::GBFRDataTools.Entities.SubMeshInfo>(item);
-                    baseSize += NFD1129E167ECF3A3C61762DBABACB74D66A648C5C09B96F98F7A1A27FF53543D.Helpers.GetMaxSize(item);
+                    totalSize += NFD1129E167ECF3A3C61762DBABACB74D66A648C5C09B96F98F7A1A27FF53543D.Helpers.GetMaxSize(item);
                 }
             }
             else if (value is List<global::GBFRDataTools.Entities.SubMeshInfo> list)
@@ -40,7 +40,7 @@ namespace FlatSharp.Compiler.Generated.N067D63EE0CCEE4DE656C2A4097192432DE033F96
                 {
                     var item = list[i];
                     global::FlatSharp.Internal.SerializationHelpers.EnsureNonNull<global::GBFRDataTools.Entities.SubMeshInfo>(item);
-                    baseSize += NFD1129E167ECF3A3C61762DBABACB74D66A648C5C09B96F98F7A1A27FF53543D.Helpers.GetMaxSize(item);
+                    totalSize += NFD1129E167ECF3A3C61762DBABACB74D66A648C5C09B96F98F7A1A27FF53543D.Helpers.GetMaxSize(item);
                 }
             }
             else
@@ -49,11 +49,11 @@ namespace FlatSharp.Compiler.Generated.N067D63EE0CCEE4DE656C2A4097192432DE033F96
                 {
                     var item = value[i];
                     global::FlatSharp.Internal.SerializationHelpers.EnsureNonNull<global::GBFRDataTools.Entities.SubMeshInfo>(item);
-                    baseSize += NFD1129E167ECF3A3C61762DBABACB74D66A648C5C09B96F98F7A1A27FF53543D.Helpers.GetMaxSize(item);
+                    totalSize += NFD1129E167ECF3A3C61762DBABACB74D66A648C5C09B96F98F7A1A27FF53543D.Helpers.GetMaxSize(item);
                 }
             }
 
-            return baseSize;
+            return totalSize;
         }
         
         /// <summary>
@@ -63,8 +63,7 @@ namespace FlatSharp.Compiler.Generated.N067D63EE0CCEE4DE656C2A4097192432DE033F96
         internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, Span<byte> span, IList<global::GBFRDataTools.Entities.SubMeshInfo> value, int offset, SerializationContext context)
             where TSpanWriter : ISpanWriter
         {
-            var localValue = value;
-            var localCount = localValue.Count;
+            var localCount = value.Count;
 
             // Each element gets a 4-byte slot holding the offset to its table, aligned to 4 bytes.
             var vectorPos = context.AllocateVector(4, localCount, 4);
@@ -739,9 +738,7 @@ namespace FlatSharp.Compiler.Generated.N067D63EE0CCEE4DE656C2A4097192432DE033F96
                 for (int i = 0; i < count; ++i)
                 {
                     var item = NFD1129E167ECF3A3C61762DBABACB74D66A648C5C09B96F98F7A1A27FF53543D.Helpers.Parse_GreedyMutable<TInputBuffer>(buffer, offset, remainingDepth);
-                    // Each parsed element is cast to SubMeshInfo so the list holds the editable
-                    // type.
-                    list.Add((global::GBFRDataTools.Entities.SubMeshInfo)item);
+                    list.Add(item);
                     offset += sizeof(uint);
                 }
 

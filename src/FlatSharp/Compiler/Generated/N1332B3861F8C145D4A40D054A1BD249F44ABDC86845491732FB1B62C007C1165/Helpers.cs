@@ -550,9 +550,7 @@ namespace FlatSharp.Compiler.Generated.N1332B3861F8C145D4A40D054A1BD249F44ABDC86
                 for (int i = 0; i < count; ++i)
                 {
                     var value = global::FlatSharp.Compiler.Generated.N6ED5F5E8C9372D6B60785DBC8F29C3CE8581B4D63492202F99EC9974CCD845CE.Helpers.Parse_GreedyMutable<TInputBuffer>(buffer, offset, remainingDepth);
-                    // Each parsed reader is stored as a DataChunk so the list can also hold items
-                    // the caller adds.
-                    list.Add((global::GBFRDataTools.Entities.DataChunk)value);
+                    list.Add(value);
                     offset += 24;
                 }
 

@@ -17,9 +17,9 @@ internal static class Helpers {
         // 20 bytes is enough for the largest table: a 4-byte vtable offset, the 4-byte A2, the
         // 4-byte UnkId and the two 1-byte flags, which is 14 bytes, plus room for alignment
         // padding. The unused part is given back at the end.
-        var vOffset = context.AllocateSpace(20, 4);
-        spanWriter.WriteUOffset(span, offset, vOffset);
-        int tStart = vOffset + 4;
+        var tableStart = context.AllocateSpace(20, 4);
+        spanWriter.WriteUOffset(span, offset, tableStart);
+        int currentOffset = tableStart + 4;
         int vtableLength = 4;
         // 12 bytes hold the 4-byte header (vtable length and table length) plus two bytes for each
         // of the four field slots.
@@ -31,18 +31,18 @@ internal static class Helpers {
 
         // The 4-byte fields are placed before the 1-byte flags, so at most the first field needs
         // padding. With every field set: A2 sits at +4, UnkId at +8, A4 at +12 and A3 at +13.
-        int v1Offset = vOffset;
+        int v1Offset = tableStart;
 
         // A field equal to its type's default is not written at all. Its vtable slot is left as 0,
         // and the readers below turn a 0 slot back into the default. So a value written as 0 and a
         // value never written read back the same way.
         if (v1 != default(float))
         {
-            // Pads tStart up to a 4-byte boundary before a 4-byte value. After the 4-byte vtable
+            // Pads currentOffset up to a 4-byte boundary before a 4-byte value. After the 4-byte vtable
             // offset this adds nothing.
-            tStart += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(tStart, 4);
-            v1Offset = tStart;
-            tStart += 4;
+            currentOffset += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(currentOffset, 4);
+            v1Offset = currentOffset;
+            currentOffset += 4;
             
         FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Serialize(spanWriter, span, v1, v1Offset);
             // vtableLength ends up as the end of the highest slot that holds a present field, so
@@ -53,30 +53,30 @@ internal static class Helpers {
         
         // Vtable slots start at byte 4, two bytes per field index: index 0 at 4, 1 at 6, 2 at 8
         // and 3 at 10. The write position here must match the index that ReadIndexNValue passes to
-        // OffsetOf. An absent field leaves its offset equal to vOffset, which writes 0 into the
+        // OffsetOf. An absent field leaves its offset equal to tableStart, which writes 0 into the
         // slot.
-        spanWriter.WriteUShort(vtable, (ushort)(v1Offset - vOffset), 6);
+        spanWriter.WriteUShort(vtable, (ushort)(v1Offset - tableStart), 6);
 
-        int v0Offset = vOffset;
+        int v0Offset = tableStart;
         if (v0 != default(uint))
         {
-            tStart += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(tStart, 4);
-            v0Offset = tStart;
-            tStart += 4;
+            currentOffset += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(currentOffset, 4);
+            v0Offset = currentOffset;
+            currentOffset += 4;
             
         FlatSharp.Compiler.Generated.N545AE763FCB09A83BCE26918943ECB13F299E8BBD30EBC1FE03FA871EC94C291.Helpers.Serialize(spanWriter, span, v0, v0Offset);
             vtableLength = System.Math.Max(vtableLength, 6);
         }
         
-        spanWriter.WriteUShort(vtable, (ushort)(v0Offset - vOffset), 4);
+        spanWriter.WriteUShort(vtable, (ushort)(v0Offset - tableStart), 4);
 
-        int v3Offset = vOffset;
+        int v3Offset = tableStart;
         if (v3 != default(sbyte))
         {
             // A 1-byte value never needs padding, so this adds 0.
-            tStart += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(tStart, 1);
-            v3Offset = tStart;
-            tStart += 1;
+            currentOffset += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(currentOffset, 1);
+            v3Offset = currentOffset;
+            currentOffset += 1;
             
         FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Serialize(spanWriter, span, v3, v3Offset);
             // The layout order here (A4 before A3) is not the index order. The slot number decides
@@ -84,23 +84,23 @@ internal static class Helpers {
             vtableLength = System.Math.Max(vtableLength, 12);
         }
         
-        spanWriter.WriteUShort(vtable, (ushort)(v3Offset - vOffset), 10);
+        spanWriter.WriteUShort(vtable, (ushort)(v3Offset - tableStart), 10);
 
-        int v2Offset = vOffset;
+        int v2Offset = tableStart;
         if (v2 != default(sbyte))
         {
-            tStart += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(tStart, 1);
-            v2Offset = tStart;
-            tStart += 1;
+            currentOffset += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(currentOffset, 1);
+            v2Offset = currentOffset;
+            currentOffset += 1;
             
         FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Serialize(spanWriter, span, v2, v2Offset);
             vtableLength = System.Math.Max(vtableLength, 10);
         }
         
-        spanWriter.WriteUShort(vtable, (ushort)(v2Offset - vOffset), 8);
+        spanWriter.WriteUShort(vtable, (ushort)(v2Offset - tableStart), 8);
 
         // Finish the root table.
-        var tableWriteLength = tStart - vOffset;
+        var tableWriteLength = currentOffset - tableStart;
         // Gives back the reserved bytes the table did not use. With all four fields set,
         // tableWriteLength is 14, so 6 of the 20 bytes are released. With all fields at their
         // defaults, it is 4, so 16 bytes are released. This only works because nothing else is
@@ -117,7 +117,7 @@ internal static class Helpers {
         // The first 4 bytes of the table store the signed distance from the table to its vtable.
         // Readers use it to find the vtable, so it has to be written after FinishVTable returns
         // that vtable's position.
-        spanWriter.WriteInt(span, vOffset - tableVtableOffset, vOffset);
+        spanWriter.WriteInt(span, tableStart - tableVtableOffset, tableStart);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

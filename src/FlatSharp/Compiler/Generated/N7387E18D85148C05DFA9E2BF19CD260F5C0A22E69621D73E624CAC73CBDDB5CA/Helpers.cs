@@ -152,8 +152,8 @@ namespace FlatSharp.Compiler.Generated.N7387E18D85148C05DFA9E2BF19CD260F5C0A22E6
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private global::FlatSharp.Compiler.Generated.N861B05608B51153EB5DA109A54D930FF6B82C31802CFA939D7AED71DA50A5824.Helpers.structReader_709e78cd739c46bcb2f17536f72a4688_Lazy<TInputBuffer> UnsafeParseItem(int index)
             {
-                var o = this.offset + (index << 3);
-                return global::FlatSharp.Compiler.Generated.N861B05608B51153EB5DA109A54D930FF6B82C31802CFA939D7AED71DA50A5824.Helpers.Parse_Lazy<TInputBuffer>(this.buffer, o, this.remainingDepth);
+                var itemOffset = this.offset + (index << 3);
+                return global::FlatSharp.Compiler.Generated.N861B05608B51153EB5DA109A54D930FF6B82C31802CFA939D7AED71DA50A5824.Helpers.Parse_Lazy<TInputBuffer>(this.buffer, itemOffset, this.remainingDepth);
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -263,7 +263,7 @@ namespace FlatSharp.Compiler.Generated.N7387E18D85148C05DFA9E2BF19CD260F5C0A22E6
                 result.buffer = memory;
                 result.fieldContext = fieldContext;
                 result.remainingDepth = remainingDepth;
-                var rows = (result.count / 32) + 1;
+                var rows = (int)(result.count / ChunkSize) + 1;
                 result.items = global::System.Buffers.ArrayPool<global::FlatSharp.Compiler.Generated.N861B05608B51153EB5DA109A54D930FF6B82C31802CFA939D7AED71DA50A5824.Helpers.structReader_709e78cd739c46bcb2f17536f72a4688_Progressive<TInputBuffer>[]>.Shared.Rent(rows);
                 result.inUse = 1;
 
@@ -372,15 +372,14 @@ namespace FlatSharp.Compiler.Generated.N7387E18D85148C05DFA9E2BF19CD260F5C0A22E6
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private global::FlatSharp.Compiler.Generated.N861B05608B51153EB5DA109A54D930FF6B82C31802CFA939D7AED71DA50A5824.Helpers.structReader_709e78cd739c46bcb2f17536f72a4688_Progressive<TInputBuffer> UnsafeParseItem(int index)
             {
-                var o = this.offset + (index << 3);
-                return this.UnsafeParseFromOffset(o);
+                var itemOffset = this.offset + (index << 3);
+                return this.UnsafeParseFromOffset(itemOffset);
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private global::FlatSharp.Compiler.Generated.N861B05608B51153EB5DA109A54D930FF6B82C31802CFA939D7AED71DA50A5824.Helpers.structReader_709e78cd739c46bcb2f17536f72a4688_Progressive<TInputBuffer> UnsafeParseFromOffset(int offset)
             {
-                var o = offset;
-                return global::FlatSharp.Compiler.Generated.N861B05608B51153EB5DA109A54D930FF6B82C31802CFA939D7AED71DA50A5824.Helpers.Parse_Progressive<TInputBuffer>(this.buffer, o, this.remainingDepth);
+                return global::FlatSharp.Compiler.Generated.N861B05608B51153EB5DA109A54D930FF6B82C31802CFA939D7AED71DA50A5824.Helpers.Parse_Progressive<TInputBuffer>(this.buffer, offset, this.remainingDepth);
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

@@ -168,8 +168,7 @@ namespace FlatSharp.Compiler.Generated.NAFE647EDB0F6957542D4A8D4EF9C7EBF1241F129
                 get
                 {
                     // Two reads of the same index give two separate reader objects.
-                    var item = this.SafeParseItem(index);
-                    return item;
+                    return this.SafeParseItem(index);
                 }
 
                 set
@@ -217,8 +216,7 @@ namespace FlatSharp.Compiler.Generated.NAFE647EDB0F6957542D4A8D4EF9C7EBF1241F129
                 // For example, with items starting at 144, index 2 is at 144 + 48 = 192. The
                 // checked multiply throws on overflow.
                 int itemOffset = this.offset + checked(24 * index);
-                var item = global::FlatSharp.Compiler.Generated.N7FB0A8C1B01C9C3884F3802BA3DFCFDA4419E5832EB3A5FF9790369791DF4AE5.Helpers.Parse_Lazy(this.buffer, itemOffset, this.remainingDepth);
-                return item;
+                return global::FlatSharp.Compiler.Generated.N7FB0A8C1B01C9C3884F3802BA3DFCFDA4419E5832EB3A5FF9790369791DF4AE5.Helpers.Parse_Lazy(this.buffer, itemOffset, this.remainingDepth);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -458,8 +456,7 @@ namespace FlatSharp.Compiler.Generated.NAFE647EDB0F6957542D4A8D4EF9C7EBF1241F129
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private global::FlatSharp.Compiler.Generated.N7FB0A8C1B01C9C3884F3802BA3DFCFDA4419E5832EB3A5FF9790369791DF4AE5.Helpers.structReader_49efd92581c54060a3308d7dd7ada01a_Progressive<TInputBuffer> UnsafeParseFromOffset(int offset)
             {
-                var item = global::FlatSharp.Compiler.Generated.N7FB0A8C1B01C9C3884F3802BA3DFCFDA4419E5832EB3A5FF9790369791DF4AE5.Helpers.Parse_Progressive(this.buffer, offset, this.remainingDepth);
-                return item;
+                return global::FlatSharp.Compiler.Generated.N7FB0A8C1B01C9C3884F3802BA3DFCFDA4419E5832EB3A5FF9790369791DF4AE5.Helpers.Parse_Progressive(this.buffer, offset, this.remainingDepth);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -589,8 +586,7 @@ namespace FlatSharp.Compiler.Generated.NAFE647EDB0F6957542D4A8D4EF9C7EBF1241F129
             {
                 // Out-of-range reads throw from List's own indexer, not from
                 // VectorUtilities.CheckIndex.
-                var item = this.list[index];
-                return item;
+                return this.list[index];
             }
 
             private void SetItem(int index, global::GBFRDataTools.Entities.BoundaryBox value)
@@ -703,8 +699,7 @@ namespace FlatSharp.Compiler.Generated.NAFE647EDB0F6957542D4A8D4EF9C7EBF1241F129
                 [MethodImpl(MethodImplOptions.AggressiveInlining)]
                 get
                 {
-                    var item = this.GetItem(index);
-                    return item;
+                    return this.GetItem(index);
                 }
 
                 [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -720,8 +715,7 @@ namespace FlatSharp.Compiler.Generated.NAFE647EDB0F6957542D4A8D4EF9C7EBF1241F129
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private global::GBFRDataTools.Entities.BoundaryBox GetItem(int index)
             {
-                var item = this.list[index];
-                return item;
+                return this.list[index];
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -159,7 +159,7 @@ namespace FlatSharp.Compiler.Generated.NDE52D662B5A93C33926F2EF0FD6532C66D3C0943
                 
                 obj.count = (int)memory.ReadUInt(offset);
                 // The count prefix is 4 bytes, so items start at offset + 4.
-                obj.offset = offset + 4; // required byte alignment.
+                obj.offset = offset + 4;
                 obj.buffer = memory;
                 obj.fieldContext = fieldContext;
                 obj.remainingDepth = remainingDepth;
@@ -361,14 +361,14 @@ namespace FlatSharp.Compiler.Generated.NDE52D662B5A93C33926F2EF0FD6532C66D3C0943
                     obj = new GeneratedVector_e76272ab09cb5a95ca0b1d067fd428d7_Progressive<TInputBuffer>();
                 }
                 obj.count = (int)memory.ReadUInt(offset);
-                obj.offset = offset + 4; // required byte alignment.
+                obj.offset = offset + 4;
                 obj.buffer = memory;
                 obj.fieldContext = fieldContext;
                 obj.remainingDepth = remainingDepth;
-                // One row per started chunk, plus one more. A count of 70 gives 3 rows, a count of
+                // count / 32 rows, plus one. A count of 70 gives 3 rows, a count of
                 // 64 also gives 3, and a count of 0 gives 1. Rent may return a longer array, and
                 // only the first rows are used.
-                int numRows = ((int)(obj.count / 32L)) + 1;
+                int numRows = (int)(obj.count / ChunkSize) + 1;
                 // GetOrCreateRow treats a non-null entry as an already loaded row, so entries must
                 // be null here. ReturnToPool nulls every entry before it gives a table back.
                 obj.items = System.Buffers.ArrayPool<ulong[]>.Shared.Rent(numRows);

@@ -365,7 +365,7 @@ internal static class Helpers
         where TInputBuffer : IInputBuffer
     {
         /// <summary>
-        /// Row width of the reader cache. CreateRow rents 32, which must match this value.
+        /// Row width of the reader cache. CreateRow rents ChunkSize.
         /// </summary>
         private const uint ChunkSize = 32;
         
@@ -488,7 +488,7 @@ internal static class Helpers
         {
             // Only columns 0 to 31 are ever indexed because colIndex is index % 32. Any extra
             // length from Rent stays unused.
-            var row = ArrayPool<global::FlatSharp.Compiler.Generated.NECAC49AB1A2CA53338F1A3BD44D6DBAA1FC4A22C0807DE02D3FBFF5EBDCB004A.Helpers.structReader_553f524e5b5f42d88395526e796b57e0_Progressive<TInputBuffer>>.Shared.Rent(32);
+            var row = ArrayPool<global::FlatSharp.Compiler.Generated.NECAC49AB1A2CA53338F1A3BD44D6DBAA1FC4A22C0807DE02D3FBFF5EBDCB004A.Helpers.structReader_553f524e5b5f42d88395526e796b57e0_Progressive<TInputBuffer>>.Shared.Rent((int)ChunkSize);
             items[rowIndex] = row;
             return row;
         }
@@ -815,9 +815,7 @@ internal static class Helpers
             for (var i = 0; i < count; ++i)
             {
 #pragma warning disable SA1503 // Brace Statements
-                // The reader is cast to LODChunk so the list stores plain chunks that callers can
-                // replace.
-                var value = (global::GBFRDataTools.Entities.LODChunk)global::FlatSharp.Compiler.Generated.NECAC49AB1A2CA53338F1A3BD44D6DBAA1FC4A22C0807DE02D3FBFF5EBDCB004A.Helpers.Parse_GreedyMutable(buffer, offset, remainingDepth);
+                var value = global::FlatSharp.Compiler.Generated.NECAC49AB1A2CA53338F1A3BD44D6DBAA1FC4A22C0807DE02D3FBFF5EBDCB004A.Helpers.Parse_GreedyMutable(buffer, offset, remainingDepth);
 #pragma warning restore SA1503 // Brace Statements
                 list.Add(value);
                 offset += 12;

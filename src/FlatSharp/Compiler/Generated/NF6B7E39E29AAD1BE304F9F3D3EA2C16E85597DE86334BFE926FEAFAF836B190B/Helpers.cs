@@ -242,7 +242,7 @@ namespace FlatSharp.Compiler.Generated.NF6B7E39E29AAD1BE304F9F3D3EA2C16E85597DE8
 
                 public int Count => count;
 
-                public FlatBufferDeserializationOption DeserializationOption => default;
+                public FlatBufferDeserializationOption DeserializationOption => FlatBufferDeserializationOption.Lazy;
 
                 public void ReturnToPool(bool force = false)
                 {
@@ -277,13 +277,11 @@ namespace FlatSharp.Compiler.Generated.NF6B7E39E29AAD1BE304F9F3D3EA2C16E85597DE8
                 {
                     // Each slot is a 4-byte offset. With offset 100, index 3 reads its slot at
                     // 112. Nothing is cached, so every indexer read parses the item again.
-                    int baseOffset = this.offset + (index * 4);
-                    var item = global::FlatSharp.Compiler.Generated.N4A36CCD33E1799C11CFD96E3F206321E429F9F4B415D42B4CFB7F3B46182F0A9.Helpers.Parse_Lazy<TInputBuffer>(
+                    int itemOffset = this.offset + (index * 4);
+                    return global::FlatSharp.Compiler.Generated.N4A36CCD33E1799C11CFD96E3F206321E429F9F4B415D42B4CFB7F3B46182F0A9.Helpers.Parse_Lazy<TInputBuffer>(
                         this.buffer,
-                        baseOffset,
+                        itemOffset,
                         this.remainingDepth);
-                    
-                    return item;
                 }
 
                 [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -329,8 +327,7 @@ namespace FlatSharp.Compiler.Generated.NF6B7E39E29AAD1BE304F9F3D3EA2C16E85597DE8
 
                     // This is the absolute position of the item's 4-byte slot in the buffer, not
                     // of the item's table.
-                    int baseOffset = this.offset + (index * 4);
-                    return baseOffset;
+                    return this.offset + (index * 4);
                 }
             }
 
@@ -377,7 +374,7 @@ namespace FlatSharp.Compiler.Generated.NF6B7E39E29AAD1BE304F9F3D3EA2C16E85597DE8
                     // Each row caches ChunkSize readers, and count / 32 + 1 rows always cover
                     // every index, with one spare row when count is a multiple of 32. For count 70
                     // that gives 3 rows, and the last index, 69, lands in row 2, column 5.
-                    int rowCount = ((int)(obj.count / 32)) + 1;
+                    int rowCount = (int)(obj.count / ChunkSize) + 1;
                     // The outer array is only a table of rows. A row is rented the first time one
                     // of its indexes is read.
                     obj.items = ArrayPool<global::FlatSharp.Compiler.Generated.N4A36CCD33E1799C11CFD96E3F206321E429F9F4B415D42B4CFB7F3B46182F0A9.Helpers.tableReader_e448d3dfb651468789fd94a9f5abf6a1_Progressive<TInputBuffer>[]>.Shared.Rent(rowCount);
@@ -410,29 +407,29 @@ namespace FlatSharp.Compiler.Generated.NF6B7E39E29AAD1BE304F9F3D3EA2C16E85597DE8
                         this.fieldContext = null!;
                         this.remainingDepth = -1;
 
-                        var tmp0 = this.items;
+                        var oldItems = this.items;
                         this.items = null;
 
-                        if (tmp0 is not null)
+                        if (oldItems is not null)
                         {
                             // Rent can hand back an outer array longer than the rowCount asked
                             // for, so every slot is checked, not only the first rowCount.
-                            for (int i = 0; i < tmp0.Length; ++i)
+                            for (int i = 0; i < oldItems.Length; ++i)
                             {
-                                var t = tmp0[i];
-                                if (t is not null)
+                                var row = oldItems[i];
+                                if (row is not null)
                                 {
                                     // Rows go back to the shared pool cleared, so the next renter
                                     // never sees readers that were cached for this buffer.
-                                    ArrayPool<global::FlatSharp.Compiler.Generated.N4A36CCD33E1799C11CFD96E3F206321E429F9F4B415D42B4CFB7F3B46182F0A9.Helpers.tableReader_e448d3dfb651468789fd94a9f5abf6a1_Progressive<TInputBuffer>>.Shared.Return(t, clearArray: true);
+                                    ArrayPool<global::FlatSharp.Compiler.Generated.N4A36CCD33E1799C11CFD96E3F206321E429F9F4B415D42B4CFB7F3B46182F0A9.Helpers.tableReader_e448d3dfb651468789fd94a9f5abf6a1_Progressive<TInputBuffer>>.Shared.Return(row, clearArray: true);
                                     // Each slot is nulled by hand because the outer array goes
                                     // back uncleared. GetOrCreateRow treats a null slot as a row
                                     // that has not been rented yet.
-                                    tmp0[i] = null;
+                                    oldItems[i] = null;
                                 }
                             }
 
-                            ArrayPool<global::FlatSharp.Compiler.Generated.N4A36CCD33E1799C11CFD96E3F206321E429F9F4B415D42B4CFB7F3B46182F0A9.Helpers.tableReader_e448d3dfb651468789fd94a9f5abf6a1_Progressive<TInputBuffer>[]>.Shared.Return(tmp0, clearArray: false);
+                            ArrayPool<global::FlatSharp.Compiler.Generated.N4A36CCD33E1799C11CFD96E3F206321E429F9F4B415D42B4CFB7F3B46182F0A9.Helpers.tableReader_e448d3dfb651468789fd94a9f5abf6a1_Progressive<TInputBuffer>[]>.Shared.Return(oldItems, clearArray: false);
 
                             ObjectPool.Return(this);
                         }
@@ -456,9 +453,9 @@ namespace FlatSharp.Compiler.Generated.NF6B7E39E29AAD1BE304F9F3D3EA2C16E85597DE8
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 private global::FlatSharp.Compiler.Generated.N4A36CCD33E1799C11CFD96E3F206321E429F9F4B415D42B4CFB7F3B46182F0A9.Helpers.tableReader_e448d3dfb651468789fd94a9f5abf6a1_Progressive<TInputBuffer>[] CreateRow(global::FlatSharp.Compiler.Generated.N4A36CCD33E1799C11CFD96E3F206321E429F9F4B415D42B4CFB7F3B46182F0A9.Helpers.tableReader_e448d3dfb651468789fd94a9f5abf6a1_Progressive<TInputBuffer>[][] items, uint rowIndex)
                 {
-                    // Rent(32) may return a longer array. Only columns 0 to 31 are used, because
+                    // Rent(ChunkSize) may return a longer array. Only columns 0 to 31 are used, because
                     // colIndex is always index % 32.
-                    var row = ArrayPool<global::FlatSharp.Compiler.Generated.N4A36CCD33E1799C11CFD96E3F206321E429F9F4B415D42B4CFB7F3B46182F0A9.Helpers.tableReader_e448d3dfb651468789fd94a9f5abf6a1_Progressive<TInputBuffer>>.Shared.Rent(32);
+                    var row = ArrayPool<global::FlatSharp.Compiler.Generated.N4A36CCD33E1799C11CFD96E3F206321E429F9F4B415D42B4CFB7F3B46182F0A9.Helpers.tableReader_e448d3dfb651468789fd94a9f5abf6a1_Progressive<TInputBuffer>>.Shared.Rent((int)ChunkSize);
                     items[rowIndex] = row;
                     return row;
                 }
@@ -506,19 +503,17 @@ namespace FlatSharp.Compiler.Generated.NF6B7E39E29AAD1BE304F9F3D3EA2C16E85597DE8
                 [MethodImpl(MethodImplOptions.AggressiveInlining)]
                 private global::FlatSharp.Compiler.Generated.N4A36CCD33E1799C11CFD96E3F206321E429F9F4B415D42B4CFB7F3B46182F0A9.Helpers.tableReader_e448d3dfb651468789fd94a9f5abf6a1_Progressive<TInputBuffer> UnsafeParseItem(int index)
                 {
-                    int vo = this.offset + (index * 4);
-                    return UnsafeParseFromOffset(vo);
+                    int itemOffset = this.offset + (index * 4);
+                    return UnsafeParseFromOffset(itemOffset);
                 }
 
                 [MethodImpl(MethodImplOptions.AggressiveInlining)]
                 private global::FlatSharp.Compiler.Generated.N4A36CCD33E1799C11CFD96E3F206321E429F9F4B415D42B4CFB7F3B46182F0A9.Helpers.tableReader_e448d3dfb651468789fd94a9f5abf6a1_Progressive<TInputBuffer> UnsafeParseFromOffset(int offset)
                 {
-                    var item = global::FlatSharp.Compiler.Generated.N4A36CCD33E1799C11CFD96E3F206321E429F9F4B415D42B4CFB7F3B46182F0A9.Helpers.Parse_Progressive<TInputBuffer>(
+                    return global::FlatSharp.Compiler.Generated.N4A36CCD33E1799C11CFD96E3F206321E429F9F4B415D42B4CFB7F3B46182F0A9.Helpers.Parse_Progressive<TInputBuffer>(
                         this.buffer,
                         offset,
                         this.remainingDepth);
-
-                    return item;
                 }
 
                 [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -561,8 +556,7 @@ namespace FlatSharp.Compiler.Generated.NF6B7E39E29AAD1BE304F9F3D3EA2C16E85597DE8
                 {
                     VectorUtilities.CheckIndex(index, Count);
 
-                    int baseOffset = this.offset + (index * 4);
-                    return baseOffset;
+                    return this.offset + (index * 4);
                 }
             }
 
@@ -606,12 +600,12 @@ namespace FlatSharp.Compiler.Generated.NF6B7E39E29AAD1BE304F9F3D3EA2C16E85597DE8
                     // item.
                     for (int i = 0; i < count; ++i)
                     {
-                        var vtable = global::FlatSharp.Compiler.Generated.N4A36CCD33E1799C11CFD96E3F206321E429F9F4B415D42B4CFB7F3B46182F0A9.Helpers.Parse_Greedy<TInputBuffer>(
+                        var item = global::FlatSharp.Compiler.Generated.N4A36CCD33E1799C11CFD96E3F206321E429F9F4B415D42B4CFB7F3B46182F0A9.Helpers.Parse_Greedy<TInputBuffer>(
                             buffer,
                             offset,
                             remainingDepth);
 
-                        list.Add(vtable);
+                        list.Add(item);
                         offset += 4;
                     }
 
@@ -706,14 +700,12 @@ namespace FlatSharp.Compiler.Generated.NF6B7E39E29AAD1BE304F9F3D3EA2C16E85597DE8
                     var list = result.list;
                     for (int i = 0; i < count; ++i)
                     {
-                        var vtable = global::FlatSharp.Compiler.Generated.N4A36CCD33E1799C11CFD96E3F206321E429F9F4B415D42B4CFB7F3B46182F0A9.Helpers.Parse_GreedyMutable<TInputBuffer>(
+                        var item = global::FlatSharp.Compiler.Generated.N4A36CCD33E1799C11CFD96E3F206321E429F9F4B415D42B4CFB7F3B46182F0A9.Helpers.Parse_GreedyMutable<TInputBuffer>(
                             buffer,
                             offset,
                             remainingDepth);
                         
-                        // Items are stored as TextureMapInfo, so any TextureMapInfo can later be
-                        // set, inserted or added next to them.
-                        list.Add((TextureMapInfo)vtable);
+                        list.Add(item);
                         offset += 4;
                     }
 

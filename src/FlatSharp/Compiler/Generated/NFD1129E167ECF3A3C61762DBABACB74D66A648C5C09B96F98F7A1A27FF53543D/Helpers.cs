@@ -54,7 +54,7 @@ namespace FlatSharp.Compiler.Generated.NFD1129E167ECF3A3C61762DBABACB74D66A648C5
             var item_1_item = value.Bbox;
             // Starting at tableOffset means an absent field ends up with a vtable entry of 0.
             // Readers treat 0 as "not present".
-            var previousItem_0_item = tableOffset;
+            var nameSlotOffset = tableOffset;
 
             if (item_0_item != null)
             {
@@ -62,7 +62,7 @@ namespace FlatSharp.Compiler.Generated.NFD1129E167ECF3A3C61762DBABACB74D66A648C5
                 absoluteLocation += global::FlatSharp.Internal.SerializationHelpers.GetAlignmentError(absoluteLocation, 4);
                 // Only the 4-byte slot is placed here. The string bytes themselves are written
                 // after the table is finished.
-                previousItem_0_item = absoluteLocation;
+                nameSlotOffset = absoluteLocation;
                 absoluteLocation += 4;
                 // Math.Max keeps the length from shrinking if a later field has already set it.
                 // With only a name present, the vtable is 6 bytes.
@@ -71,15 +71,15 @@ namespace FlatSharp.Compiler.Generated.NFD1129E167ECF3A3C61762DBABACB74D66A648C5
 
             // The entry is relative to the table start, for example 4 when Name sits right after
             // the vtable offset. It is 0 when Name is null.
-            spanWriter.WriteUShort(vtableBytes, (ushort)(previousItem_0_item - tableOffset), 4);
+            spanWriter.WriteUShort(vtableBytes, (ushort)(nameSlotOffset - tableOffset), 4);
 
-            var previousItem_1_item = tableOffset;
+            var bboxSlotOffset = tableOffset;
 
             if (item_1_item != null)
             {
                 // Pads the slot so the 24-byte Bbox struct is 4-aligned.
                 absoluteLocation += global::FlatSharp.Internal.SerializationHelpers.GetAlignmentError(absoluteLocation, 4);
-                previousItem_1_item = absoluteLocation;
+                bboxSlotOffset = absoluteLocation;
                 absoluteLocation += 24;
                 // Bbox is a struct, so it is written inline into the table slot. It needs no
                 // context allocation and no deferred pass.
@@ -87,14 +87,14 @@ namespace FlatSharp.Compiler.Generated.NFD1129E167ECF3A3C61762DBABACB74D66A648C5
                     spanWriter,
                     span,
                     item_1_item,
-                    previousItem_1_item
+                    bboxSlotOffset
                  );
                 // Bbox is the last field, so its presence always makes the vtable its full 8
                 // bytes.
                 vtableLength = 8;
             }
 
-            spanWriter.WriteUShort(vtableBytes, (ushort)(previousItem_1_item - tableOffset), 6);
+            spanWriter.WriteUShort(vtableBytes, (ushort)(bboxSlotOffset - tableOffset), 6);
 
             // the bytes used for this table.
             var objectSize = absoluteLocation - tableOffset;
@@ -120,13 +120,13 @@ namespace FlatSharp.Compiler.Generated.NFD1129E167ECF3A3C61762DBABACB74D66A648C5
             // Its bytes are allocated separately, and its offset is patched into the slot reserved
             // above. Skipping this step when the slot equals tableOffset avoids writing for a null
             // Name.
-            if (previousItem_0_item != tableOffset)
+            if (nameSlotOffset != tableOffset)
             {
                 FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Serialize<TSpanWriter>(
                     spanWriter,
                     span,
                     item_0_item,
-                    previousItem_0_item,
+                    nameSlotOffset,
                       context,
                     tableMetadata_106c0a650c424c569a1277a945158dfb.Name
                  );
