@@ -20,22 +20,22 @@ namespace FlatSharp.Compiler.Generated.N09680406A3AB41BBD950382F564CF42313A9163E
             // X, Y, Z, W at relative offsets 0, 4, 8 and 12. Slicing first means each component
             // write is bounded to this 16-byte window, and a span shorter than offset + 16 throws
             // here before anything is written.
-            System.Span<byte> spanCopy = span.Slice(offset, 16);
+            System.Span<byte> structSpan = span.Slice(offset, 16);
             // A null value still consumes its 16 bytes; they are zeroed so the buffer reads back
             // as a quaternion of four 0.0f components rather than leftover bytes.
             if (value == null)
             {
-                spanCopy.Clear();
+                structSpan.Clear();
                 return;
             }
 
             // Component order and offsets here must match ReadIndex0Value through ReadIndex3Value
             // in every reader class below; changing one side without the other swaps or corrupts
             // components on round trip.
-            FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Serialize(spanWriter, spanCopy, value.X, 0);
-            FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Serialize(spanWriter, spanCopy, value.Y, 4);
-            FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Serialize(spanWriter, spanCopy, value.Z, 8);
-            FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Serialize(spanWriter, spanCopy, value.W, 12);
+            FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Serialize(spanWriter, structSpan, value.X, 0);
+            FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Serialize(spanWriter, structSpan, value.Y, 4);
+            FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Serialize(spanWriter, structSpan, value.Z, 8);
+            FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Serialize(spanWriter, structSpan, value.W, 12);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

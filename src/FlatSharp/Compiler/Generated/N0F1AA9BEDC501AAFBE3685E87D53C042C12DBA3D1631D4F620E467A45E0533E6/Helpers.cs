@@ -311,8 +311,8 @@ namespace FlatSharp.Compiler.Generated.N0F1AA9BEDC501AAFBE3685E87D53C042C12DBA3D
             {
                 VectorUtilities.CheckIndex(index, count);
                 GetAddress((uint)index, out var rowIndex, out var colIndex);
-                var row = this.items;
-                return this.GetOrCreateRow(row, rowIndex)[colIndex];
+                var items = this.items;
+                return this.GetOrCreateRow(items, rowIndex)[colIndex];
             }
 
             private void ProgressiveSet(int index, global::System.UInt16 value)

@@ -404,26 +404,26 @@ namespace FlatSharp.Compiler.Generated.N10D7E7D2F44E14E9F53A1AB56BA39CC4BA6E04EA
                     this.fieldContext = default;
                     this.remainingDepth = -1;
 
-                    var buffer = this.items;
+                    var items = this.items;
                     this.items = null!;
-                    if (buffer != null)
+                    if (items != null)
                     {
-                        for (int i = 0; i < buffer.Length; ++i)
+                        for (int i = 0; i < items.Length; ++i)
                         {
-                            var el = buffer[i];
-                            if (el != null)
+                            var row = items[i];
+                            if (row != null)
                             {
                                 // Rows are cleared on return so the pool hands no old values to
                                 // the next renter.
-                                System.Buffers.ArrayPool<GBFRDataTools.FlatBuffers.ShaderMapTypeHash>.Shared.Return(el, true);
+                                System.Buffers.ArrayPool<GBFRDataTools.FlatBuffers.ShaderMapTypeHash>.Shared.Return(row, true);
                                 // Slots are nulled here because the outer table goes back without
                                 // clearing, and the next owner's GetOrCreateRow reads null as a
                                 // row not yet parsed.
-                                buffer[i] = null!;
+                                items[i] = null!;
                             }
                         }
 
-                        System.Buffers.ArrayPool<GBFRDataTools.FlatBuffers.ShaderMapTypeHash[]>.Shared.Return(buffer);
+                        System.Buffers.ArrayPool<GBFRDataTools.FlatBuffers.ShaderMapTypeHash[]>.Shared.Return(items);
                     }
 
                     ObjectPool.Return(this);
@@ -452,11 +452,11 @@ namespace FlatSharp.Compiler.Generated.N10D7E7D2F44E14E9F53A1AB56BA39CC4BA6E04EA
             private GBFRDataTools.FlatBuffers.ShaderMapTypeHash[] CreateRow(GBFRDataTools.FlatBuffers.ShaderMapTypeHash[][] items, uint rowIndex)
             {
                 // Rent can hand back an array longer than 32; only the first 32 slots are used.
-                var row = System.Buffers.ArrayPool<GBFRDataTools.FlatBuffers.ShaderMapTypeHash>.Shared.Rent(32);
+                var row = System.Buffers.ArrayPool<GBFRDataTools.FlatBuffers.ShaderMapTypeHash>.Shared.Rent((int)ChunkSize);
 
                 items[rowIndex] = row;
 
-                int itemsInRow = 32;
+                int itemsInRow = (int)ChunkSize;
                 // Row rowIndex holds items rowIndex * 32 through rowIndex * 32 + 31; the shift by
                 // 5 is the multiply by 32.
                 int startIndex = (int)rowIndex << 5;

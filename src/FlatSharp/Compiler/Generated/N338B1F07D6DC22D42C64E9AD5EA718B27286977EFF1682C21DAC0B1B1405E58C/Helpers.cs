@@ -160,18 +160,18 @@ internal static class Helpers
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         static uint ReadIndex0Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTable4 vtable, short remainingDepth)
         {
-            int o, __vtLen = vtable.OffsetOf(buffer, 0);
-            if (__vtLen == 0) return default;
-            o = offset + __vtLen;
-            return global::FlatSharp.Compiler.Generated.N545AE763FCB09A83BCE26918943ECB13F299E8BBD30EBC1FE03FA871EC94C291.Helpers.Parse(buffer, o, remainingDepth);
+            int absolute, relative = vtable.OffsetOf(buffer, 0);
+            if (relative == 0) return default;
+            absolute = offset + relative;
+            return global::FlatSharp.Compiler.Generated.N545AE763FCB09A83BCE26918943ECB13F299E8BBD30EBC1FE03FA871EC94C291.Helpers.Parse(buffer, absolute, remainingDepth);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         static sbyte ReadIndex1Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTable4 vtable, short remainingDepth)
         {
-            int o, __vtLen = vtable.OffsetOf(buffer, 1);
-            if (__vtLen == 0) return default;
-            o = offset + __vtLen;
-            return global::FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, o, remainingDepth);
+            int absolute, relative = vtable.OffsetOf(buffer, 1);
+            if (relative == 0) return default;
+            absolute = offset + relative;
+            return global::FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, absolute, remainingDepth);
         }
     }
 
@@ -257,18 +257,18 @@ internal static class Helpers
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         static uint ReadIndex0Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTable4 vtable, short remainingDepth)
         {
-            int o, __vtLen = vtable.OffsetOf(buffer, 0);
-            if (__vtLen == 0) return default;
-            o = offset + __vtLen;
-            return global::FlatSharp.Compiler.Generated.N545AE763FCB09A83BCE26918943ECB13F299E8BBD30EBC1FE03FA871EC94C291.Helpers.Parse(buffer, o, remainingDepth);
+            int absolute, relative = vtable.OffsetOf(buffer, 0);
+            if (relative == 0) return default;
+            absolute = offset + relative;
+            return global::FlatSharp.Compiler.Generated.N545AE763FCB09A83BCE26918943ECB13F299E8BBD30EBC1FE03FA871EC94C291.Helpers.Parse(buffer, absolute, remainingDepth);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         static sbyte ReadIndex1Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTable4 vtable, short remainingDepth)
         {
-            int o, __vtLen = vtable.OffsetOf(buffer, 1);
-            if (__vtLen == 0) return default;
-            o = offset + __vtLen;
-            return global::FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, o, remainingDepth);
+            int absolute, relative = vtable.OffsetOf(buffer, 1);
+            if (relative == 0) return default;
+            absolute = offset + relative;
+            return global::FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, absolute, remainingDepth);
         }
     }
 
@@ -332,18 +332,18 @@ internal static class Helpers
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         static uint ReadIndex0Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTable4 vtable, short remainingDepth)
         {
-            int o, __vtLen = vtable.OffsetOf(buffer, 0);
-            if (__vtLen == 0) return default;
-            o = offset + __vtLen;
-            return global::FlatSharp.Compiler.Generated.N545AE763FCB09A83BCE26918943ECB13F299E8BBD30EBC1FE03FA871EC94C291.Helpers.Parse(buffer, o, remainingDepth);
+            int absolute, relative = vtable.OffsetOf(buffer, 0);
+            if (relative == 0) return default;
+            absolute = offset + relative;
+            return global::FlatSharp.Compiler.Generated.N545AE763FCB09A83BCE26918943ECB13F299E8BBD30EBC1FE03FA871EC94C291.Helpers.Parse(buffer, absolute, remainingDepth);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         static sbyte ReadIndex1Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTable4 vtable, short remainingDepth)
         {
-            int o, __vtLen = vtable.OffsetOf(buffer, 1);
-            if (__vtLen == 0) return default;
-            o = offset + __vtLen;
-            return global::FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, o, remainingDepth);
+            int absolute, relative = vtable.OffsetOf(buffer, 1);
+            if (relative == 0) return default;
+            absolute = offset + relative;
+            return global::FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, absolute, remainingDepth);
         }
     }
 
@@ -407,18 +407,18 @@ internal static class Helpers
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         static uint ReadIndex0Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTable4 vtable, short remainingDepth)
         {
-            int o, __vtLen = vtable.OffsetOf(buffer, 0);
-            if (__vtLen == 0) return default;
-            o = offset + __vtLen;
-            return global::FlatSharp.Compiler.Generated.N545AE763FCB09A83BCE26918943ECB13F299E8BBD30EBC1FE03FA871EC94C291.Helpers.Parse(buffer, o, remainingDepth);
+            int absolute, relative = vtable.OffsetOf(buffer, 0);
+            if (relative == 0) return default;
+            absolute = offset + relative;
+            return global::FlatSharp.Compiler.Generated.N545AE763FCB09A83BCE26918943ECB13F299E8BBD30EBC1FE03FA871EC94C291.Helpers.Parse(buffer, absolute, remainingDepth);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         static sbyte ReadIndex1Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTable4 vtable, short remainingDepth)
         {
-            int o, __vtLen = vtable.OffsetOf(buffer, 1);
-            if (__vtLen == 0) return default;
-            o = offset + __vtLen;
-            return global::FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, o, remainingDepth);
+            int absolute, relative = vtable.OffsetOf(buffer, 1);
+            if (relative == 0) return default;
+            absolute = offset + relative;
+            return global::FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, absolute, remainingDepth);
         }
     }
 

@@ -171,18 +171,18 @@ internal static class Helpers
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         static global::GBFRDataTools.FlatBuffers.ShaderMapTypeHash ReadIndex0Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTable4 vtable, short remainingDepth)
         {
-            int o, __vtLen = vtable.OffsetOf(buffer, 0);
-            if (__vtLen == 0) return default;
-            o = offset + __vtLen;
-            return global::FlatSharp.Compiler.Generated.N5AC871EDCDDA36F414BF01EB4F85E780F96C4BF5389D85F83F9BC3E3FE165D9E.Helpers.Parse(buffer, o, remainingDepth);
+            int absolute, relative = vtable.OffsetOf(buffer, 0);
+            if (relative == 0) return default;
+            absolute = offset + relative;
+            return global::FlatSharp.Compiler.Generated.N5AC871EDCDDA36F414BF01EB4F85E780F96C4BF5389D85F83F9BC3E3FE165D9E.Helpers.Parse(buffer, absolute, remainingDepth);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         static string ReadIndex1Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTable4 vtable, short remainingDepth)
         {
-            int o, __vtLen = vtable.OffsetOf(buffer, 1);
-            if (__vtLen == 0) return default;
-            o = offset + __vtLen;
-            return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse(buffer, o, remainingDepth);
+            int absolute, relative = vtable.OffsetOf(buffer, 1);
+            if (relative == 0) return default;
+            absolute = offset + relative;
+            return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse(buffer, absolute, remainingDepth);
         }
     }
 
@@ -268,18 +268,18 @@ internal static class Helpers
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         static global::GBFRDataTools.FlatBuffers.ShaderMapTypeHash ReadIndex0Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTable4 vtable, short remainingDepth)
         {
-            int o, __vtLen = vtable.OffsetOf(buffer, 0);
-            if (__vtLen == 0) return default;
-            o = offset + __vtLen;
-            return global::FlatSharp.Compiler.Generated.N5AC871EDCDDA36F414BF01EB4F85E780F96C4BF5389D85F83F9BC3E3FE165D9E.Helpers.Parse(buffer, o, remainingDepth);
+            int absolute, relative = vtable.OffsetOf(buffer, 0);
+            if (relative == 0) return default;
+            absolute = offset + relative;
+            return global::FlatSharp.Compiler.Generated.N5AC871EDCDDA36F414BF01EB4F85E780F96C4BF5389D85F83F9BC3E3FE165D9E.Helpers.Parse(buffer, absolute, remainingDepth);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         static string ReadIndex1Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTable4 vtable, short remainingDepth)
         {
-            int o, __vtLen = vtable.OffsetOf(buffer, 1);
-            if (__vtLen == 0) return default;
-            o = offset + __vtLen;
-            return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse(buffer, o, remainingDepth);
+            int absolute, relative = vtable.OffsetOf(buffer, 1);
+            if (relative == 0) return default;
+            absolute = offset + relative;
+            return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse(buffer, absolute, remainingDepth);
         }
     }
 
@@ -343,18 +343,18 @@ internal static class Helpers
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         static global::GBFRDataTools.FlatBuffers.ShaderMapTypeHash ReadIndex0Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTable4 vtable, short remainingDepth)
         {
-            int o, __vtLen = vtable.OffsetOf(buffer, 0);
-            if (__vtLen == 0) return default;
-            o = offset + __vtLen;
-            return global::FlatSharp.Compiler.Generated.N5AC871EDCDDA36F414BF01EB4F85E780F96C4BF5389D85F83F9BC3E3FE165D9E.Helpers.Parse(buffer, o, remainingDepth);
+            int absolute, relative = vtable.OffsetOf(buffer, 0);
+            if (relative == 0) return default;
+            absolute = offset + relative;
+            return global::FlatSharp.Compiler.Generated.N5AC871EDCDDA36F414BF01EB4F85E780F96C4BF5389D85F83F9BC3E3FE165D9E.Helpers.Parse(buffer, absolute, remainingDepth);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         static string ReadIndex1Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTable4 vtable, short remainingDepth)
         {
-            int o, __vtLen = vtable.OffsetOf(buffer, 1);
-            if (__vtLen == 0) return default;
-            o = offset + __vtLen;
-            return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse(buffer, o, remainingDepth);
+            int absolute, relative = vtable.OffsetOf(buffer, 1);
+            if (relative == 0) return default;
+            absolute = offset + relative;
+            return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse(buffer, absolute, remainingDepth);
         }
     }
 
@@ -418,18 +418,18 @@ internal static class Helpers
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         static global::GBFRDataTools.FlatBuffers.ShaderMapTypeHash ReadIndex0Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTable4 vtable, short remainingDepth)
         {
-            int o, __vtLen = vtable.OffsetOf(buffer, 0);
-            if (__vtLen == 0) return default;
-            o = offset + __vtLen;
-            return global::FlatSharp.Compiler.Generated.N5AC871EDCDDA36F414BF01EB4F85E780F96C4BF5389D85F83F9BC3E3FE165D9E.Helpers.Parse(buffer, o, remainingDepth);
+            int absolute, relative = vtable.OffsetOf(buffer, 0);
+            if (relative == 0) return default;
+            absolute = offset + relative;
+            return global::FlatSharp.Compiler.Generated.N5AC871EDCDDA36F414BF01EB4F85E780F96C4BF5389D85F83F9BC3E3FE165D9E.Helpers.Parse(buffer, absolute, remainingDepth);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         static string ReadIndex1Value(TInputBuffer buffer, int offset, global::FlatSharp.Internal.VTable4 vtable, short remainingDepth)
         {
-            int o, __vtLen = vtable.OffsetOf(buffer, 1);
-            if (__vtLen == 0) return default;
-            o = offset + __vtLen;
-            return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse(buffer, o, remainingDepth);
+            int absolute, relative = vtable.OffsetOf(buffer, 1);
+            if (relative == 0) return default;
+            absolute = offset + relative;
+            return global::FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse(buffer, absolute, remainingDepth);
         }
     }
 

@@ -32,13 +32,13 @@ namespace FlatSharp.Compiler.Generated.N4D6A35D5191FF7F98B91F8DCF9E98DD27DA10369
         {
             // Slicing once bounds every later write to this struct's 16 bytes, so the field
             // offsets below are relative to the struct and not to the whole buffer.
-            Span<byte> span0 = span.Slice(offset, 16);
+            Span<byte> structSpan = span.Slice(offset, 16);
 
             // A struct stored inline has no way to mark itself absent, so a null vector is written
             // as all-zero bytes. When read back it gives a vector of four zeros, not null.
             if (value == null)
             {
-                span0.Clear();
+                structSpan.Clear();
                 // Returning here keeps the field writes below from dereferencing a null value.
                 return;
             }
@@ -46,10 +46,10 @@ namespace FlatSharp.Compiler.Generated.N4D6A35D5191FF7F98B91F8DCF9E98DD27DA10369
             // Field order and offsets must match the ReadIndexNValue readers in every reader class
             // below. If one side moves a field, values come back swapped or read from the wrong
             // bytes.
-            global::FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Serialize(spanWriter, span0, value.X, 0);
-            global::FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Serialize(spanWriter, span0, value.Y, 4);
-            global::FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Serialize(spanWriter, span0, value.Z, 8);
-            global::FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Serialize(spanWriter, span0, value.R, 12);
+            global::FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Serialize(spanWriter, structSpan, value.X, 0);
+            global::FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Serialize(spanWriter, structSpan, value.Y, 4);
+            global::FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Serialize(spanWriter, structSpan, value.Z, 8);
+            global::FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Serialize(spanWriter, structSpan, value.R, 12);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

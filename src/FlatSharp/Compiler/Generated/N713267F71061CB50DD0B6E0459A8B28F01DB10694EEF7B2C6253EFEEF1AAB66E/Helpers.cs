@@ -17,7 +17,7 @@ namespace FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB1069
 
         /// <summary>
         /// NoInlining keeps this one write routine out of every generated caller. The fieldContext
-        /// and remainingDepth parameters are accepted but never used here.
+        /// parameter is accepted but never used here.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, System.Span<byte> span, string value, int offset, FlatSharp.Internal.SerializationContext context, FlatSharp.Internal.TableFieldContext fieldContext)

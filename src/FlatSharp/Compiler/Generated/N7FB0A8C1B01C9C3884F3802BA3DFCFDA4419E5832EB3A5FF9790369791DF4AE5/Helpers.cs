@@ -22,7 +22,7 @@ namespace FlatSharp.Compiler.Generated.N7FB0A8C1B01C9C3884F3802BA3DFCFDA4419E583
         /// <param name="spanWriter">The generated SpanWriter for high-speed serialization.</param>
         /// <param name="span">The span to write the value onto.</param>
         /// <param name="value">The input value.</param>
-        /// <param name="offset">Absolute offset of the table in the underlying buffer.</param>
+        /// <param name="offset">Absolute offset where the value is written.</param>
         internal static void Serialize<TSpanWriter>(
             TSpanWriter spanWriter,
             global::System.Span<byte> span,

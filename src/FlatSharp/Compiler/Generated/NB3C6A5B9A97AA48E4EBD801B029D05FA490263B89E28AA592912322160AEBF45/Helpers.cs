@@ -12,11 +12,7 @@ namespace FlatSharp.Compiler.Generated.NB3C6A5B9A97AA48E4EBD801B029D05FA490263B8
         #region Object
         internal static int GetMaxSize(GBFRDataTools.FlatBuffers.ConstantBuffer value)
         {
-            int bufferSize = 27;
-            
-            
-
-            return bufferSize;
+            return 27;
         }
         #endregion
 
@@ -198,31 +194,31 @@ namespace FlatSharp.Compiler.Generated.NB3C6A5B9A97AA48E4EBD801B029D05FA490263B8
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private static System.SByte ReadIndex0Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
             {
-                int index = vtable.OffsetOf(buffer, 0);
-                if (index == 0) return 0;
-                index += offset;
+                int position = vtable.OffsetOf(buffer, 0);
+                if (position == 0) return 0;
+                position += offset;
 
-                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
+                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private static System.SByte ReadIndex1Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
             {
-                int index = vtable.OffsetOf(buffer, 1);
-                if (index == 0) return 0;
-                index += offset;
+                int position = vtable.OffsetOf(buffer, 1);
+                if (position == 0) return 0;
+                position += offset;
 
-                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
+                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private static System.Int32 ReadIndex2Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
             {
-                int index = vtable.OffsetOf(buffer, 2);
-                if (index == 0) return 0;
-                index += offset;
+                int position = vtable.OffsetOf(buffer, 2);
+                if (position == 0) return 0;
+                position += offset;
 
-                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
+                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
             #endregion
 
@@ -356,31 +352,31 @@ namespace FlatSharp.Compiler.Generated.NB3C6A5B9A97AA48E4EBD801B029D05FA490263B8
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private static System.SByte ReadIndex0Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
             {
-                int index = vtable.OffsetOf(buffer, 0);
-                if (index == 0) return 0;
-                index += offset;
+                int position = vtable.OffsetOf(buffer, 0);
+                if (position == 0) return 0;
+                position += offset;
 
-                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
+                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private static System.SByte ReadIndex1Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
             {
-                int index = vtable.OffsetOf(buffer, 1);
-                if (index == 0) return 0;
-                index += offset;
+                int position = vtable.OffsetOf(buffer, 1);
+                if (position == 0) return 0;
+                position += offset;
 
-                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
+                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private static System.Int32 ReadIndex2Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
             {
-                int index = vtable.OffsetOf(buffer, 2);
-                if (index == 0) return 0;
-                index += offset;
+                int position = vtable.OffsetOf(buffer, 2);
+                if (position == 0) return 0;
+                position += offset;
 
-                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
+                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
             #endregion
 
@@ -465,31 +461,31 @@ namespace FlatSharp.Compiler.Generated.NB3C6A5B9A97AA48E4EBD801B029D05FA490263B8
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private static System.SByte ReadIndex0Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
             {
-                int index = vtable.OffsetOf(buffer, 0);
-                if (index == 0) return 0;
-                index += offset;
+                int position = vtable.OffsetOf(buffer, 0);
+                if (position == 0) return 0;
+                position += offset;
 
-                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
+                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private static System.SByte ReadIndex1Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
             {
-                int index = vtable.OffsetOf(buffer, 1);
-                if (index == 0) return 0;
-                index += offset;
+                int position = vtable.OffsetOf(buffer, 1);
+                if (position == 0) return 0;
+                position += offset;
 
-                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
+                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private static System.Int32 ReadIndex2Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
             {
-                int index = vtable.OffsetOf(buffer, 2);
-                if (index == 0) return 0;
-                index += offset;
+                int position = vtable.OffsetOf(buffer, 2);
+                if (position == 0) return 0;
+                position += offset;
 
-                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
+                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
             #endregion
 
@@ -572,31 +568,31 @@ namespace FlatSharp.Compiler.Generated.NB3C6A5B9A97AA48E4EBD801B029D05FA490263B8
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private static System.SByte ReadIndex0Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
             {
-                int index = vtable.OffsetOf(buffer, 0);
-                if (index == 0) return 0;
-                index += offset;
+                int position = vtable.OffsetOf(buffer, 0);
+                if (position == 0) return 0;
+                position += offset;
 
-                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
+                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private static System.SByte ReadIndex1Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
             {
-                int index = vtable.OffsetOf(buffer, 1);
-                if (index == 0) return 0;
-                index += offset;
+                int position = vtable.OffsetOf(buffer, 1);
+                if (position == 0) return 0;
+                position += offset;
 
-                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
+                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private static System.Int32 ReadIndex2Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
             {
-                int index = vtable.OffsetOf(buffer, 2);
-                if (index == 0) return 0;
-                index += offset;
+                int position = vtable.OffsetOf(buffer, 2);
+                if (position == 0) return 0;
+                position += offset;
 
-                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, index, remainingDepth);
+                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse<TInputBuffer>(buffer, position, remainingDepth);
             }
             #endregion
 

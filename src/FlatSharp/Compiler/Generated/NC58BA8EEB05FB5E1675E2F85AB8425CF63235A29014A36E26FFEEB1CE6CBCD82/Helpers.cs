@@ -9,7 +9,7 @@ namespace FlatSharp.Compiler.Generated.NC58BA8EEB05FB5E1675E2F85AB8425CF63235A29
 	using FlatSharp.Internal;
 
 	/// <summary>
-	/// Defines a fast and mutable uoffset vector serializer.
+	/// Sizes, writes and reads a vector of uint scalars stored inline.
 	/// </summary>
 	internal static class Helpers
 	{
@@ -19,9 +19,7 @@ namespace FlatSharp.Compiler.Generated.NC58BA8EEB05FB5E1675E2F85AB8425CF63235A29
 		/// </summary>
 		internal static int GetMaxSize(IList<uint> value)
 		{
-			int count = value.Count;
-
-			return 10 + checked(4 * count);
+			return 10 + checked(4 * value.Count);
 		}
 
 		internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, Span<byte> span, IList<uint> value, int offset, SerializationContext context) where TSpanWriter : ISpanWriter
@@ -324,11 +322,8 @@ namespace FlatSharp.Compiler.Generated.NC58BA8EEB05FB5E1675E2F85AB8425CF63235A29
             {
                 // Splits a flat index into a 32-item row and a column. Index 70 gives row 2,
                 // column 6.
-                uint rowMajorIndex = index / ChunkSize;
-                uint colMajorIndex = index % ChunkSize;
-
-                rowIndex = rowMajorIndex;
-                colIndex = colMajorIndex;
+                rowIndex = index / ChunkSize;
+                colIndex = index % ChunkSize;
             }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private uint[] GetOrCreateRow(uint[][] items, uint rowIndex)
@@ -343,16 +338,16 @@ namespace FlatSharp.Compiler.Generated.NC58BA8EEB05FB5E1675E2F85AB8425CF63235A29
             [MethodImpl(MethodImplOptions.NoInlining)]
             private uint [] CreateRow(uint[][] items, uint rowIndex)
             {
-                uint [] row = ArrayPool<uint>.Shared.Rent(32);
+                uint [] row = ArrayPool<uint>.Shared.Rent((int)ChunkSize);
                 items[rowIndex] = row;
 
                 // The last row may be short. With count 70, row 2 starts at item 64 and reads only
                 // 6 items; the rest of the rented row is never read, because CheckIndex rejects
                 // indexes at or past count.
-                int startIndex = (int)(rowIndex * 32);
-                int length = 32;
+                int startIndex = (int)(rowIndex * ChunkSize);
+                int length = (int)ChunkSize;
                 int lengthRemainingInVector = this.count - startIndex;
-                if (lengthRemainingInVector < 32)
+                if (lengthRemainingInVector < ChunkSize)
                 {
                     length = lengthRemainingInVector;
                 }

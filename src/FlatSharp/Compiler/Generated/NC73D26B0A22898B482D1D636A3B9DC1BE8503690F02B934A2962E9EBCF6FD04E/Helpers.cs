@@ -417,8 +417,8 @@ using FlatSharp.Internal;
                 items[rowIndex] = row;
 
                 // Fill the row in a tight loop.
-                int start = (int)((int)rowIndex * ChunkSize);
-                int numToWrite = 32;
+                int start = (int)(rowIndex * ChunkSize);
+                int numToWrite = (int)ChunkSize;
                 int remainingItems = this.count - start;
                 // The last row is partial. With 70 items, row 2 starts at 64 and parses only 6.
                 if (remainingItems < ChunkSize)

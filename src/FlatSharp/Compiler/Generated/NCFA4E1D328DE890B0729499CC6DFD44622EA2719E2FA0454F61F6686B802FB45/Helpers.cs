@@ -22,7 +22,7 @@ namespace FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719
         /// <param name="spanWriter">The generated SpanWriter for high-speed serialization.</param>
         /// <param name="span">The span to write the value onto.</param>
         /// <param name="value">The input value.</param>
-        /// <param name="offset">Absolute offset of the table in the underlying buffer.</param>
+        /// <param name="offset">Absolute offset where the value is written.</param>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         internal static void Serialize<TSpanWriter>(
             TSpanWriter spanWriter,
