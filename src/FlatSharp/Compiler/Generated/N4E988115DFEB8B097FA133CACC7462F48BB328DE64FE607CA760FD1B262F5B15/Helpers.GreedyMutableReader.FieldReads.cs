@@ -29,7 +29,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 // Field offsets are relative to the table start, not the buffer start. For
                 // example, a table at byte 100 with a field offset of 12 puts the field at byte
                 // 112.
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 // remainingDepth is forwarded unchanged, so the nested list draws on the same
                 // depth budget as the enclosing table.
                 return N0377DFB33E51BFAD5410E819996A490DCCDC618D79148B5423FC0AA925BF84E6.Helpers.Parse_GreedyMutable<TInputBuffer>(buffer, position, remainingDepth, tableMetadata_edf3bc4db75646a9af0cdd6374fac34d.DeformBoneBoundaryBox);
@@ -46,7 +46,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 int fieldOffset = vtable.OffsetOf(buffer, 8);
                 if (fieldOffset == 0) { return null; }
                 
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 return N2883AC64E797359D9F27ACE57629BA4EDEFB14FA91D06725CC555588742CC9FF.Helpers.Parse_GreedyMutable<TInputBuffer>(buffer, position, remainingDepth);
             }
             
@@ -60,7 +60,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 int fieldOffset = vtable.OffsetOf(buffer, 9);
                 if (fieldOffset == 0) { return null; }
                 
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 return NF6F2CD111688000285A5A2198F13E2482F47C65794A0FCF8B23965751A61B0E6.Helpers.Parse_GreedyMutable<TInputBuffer>(buffer, position, remainingDepth);
             }
             
@@ -74,7 +74,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 int fieldOffset = vtable.OffsetOf(buffer, 10);
                 if (fieldOffset == 0) { return null; }
                 
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 return N354987249C574233DB3769D4E30F627131A0A7F9CF1A0798BC48CB1DCBEFFFF1.Helpers.Parse_GreedyMutable<TInputBuffer>(buffer, position, remainingDepth);
             }
             
@@ -90,7 +90,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 // tell an unwritten distance or scale from an explicit zero.
                 if (fieldOffset == 0) { return 0f; }
                 
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 return NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Parse(buffer, position, remainingDepth);
             }
             
@@ -101,7 +101,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 // Same rule as slot 11: an absent value reads as 0f.
                 if (fieldOffset == 0) { return 0f; }
                 
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 return NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Parse(buffer, position, remainingDepth);
             }
             
@@ -112,7 +112,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 // Same rule as slot 11: an absent value reads as 0f.
                 if (fieldOffset == 0) { return 0f; }
                 
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 return NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Parse(buffer, position, remainingDepth);
             }
             
@@ -122,7 +122,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 int fieldOffset = vtable.OffsetOf(buffer, 14);
                 if (fieldOffset == 0) { return 0f; }
                 
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 return NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Parse(buffer, position, remainingDepth);
             }
             
@@ -132,7 +132,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 int fieldOffset = vtable.OffsetOf(buffer, 15);
                 if (fieldOffset == 0) { return 0f; }
                 
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 return NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Parse(buffer, position, remainingDepth);
             }
             
@@ -142,7 +142,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 int fieldOffset = vtable.OffsetOf(buffer, 16);
                 if (fieldOffset == 0) { return 0f; }
                 
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 return NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Parse(buffer, position, remainingDepth);
             }
             
@@ -152,7 +152,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 int fieldOffset = vtable.OffsetOf(buffer, 17);
                 if (fieldOffset == 0) { return 0f; }
                 
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 return NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Parse(buffer, position, remainingDepth);
             }
             
@@ -162,13 +162,13 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 int fieldOffset = vtable.OffsetOf(buffer, 18);
                 if (fieldOffset == 0) { return 0f; }
                 
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 return NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Parse(buffer, position, remainingDepth);
             }
             
             /// <summary>
-            /// Slot 19 is the only unsigned 32-bit field (U20). An absent value reads as 0u, the
-            /// same as a written zero.
+            /// Slot 19 (U20) is an unsigned 32-bit field, like slot 0 (Magic). An absent value
+            /// reads as 0u, the same as a written zero.
             /// </summary>
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static uint ReadIndex19Value(TInputBuffer buffer, int offset, VTableGeneric vtable, short remainingDepth)
@@ -176,7 +176,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 int fieldOffset = vtable.OffsetOf(buffer, 19);
                 if (fieldOffset == 0) { return 0u; }
                 
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 return N545AE763FCB09A83BCE26918943ECB13F299E8BBD30EBC1FE03FA871EC94C291.Helpers.Parse(buffer, position, remainingDepth);
             }
             
@@ -191,7 +191,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 // The literal 0 converts implicitly to sbyte because it is a constant in range.
                 if (fieldOffset == 0) { return 0; }
                 
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 return NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, position, remainingDepth);
             }
             
@@ -201,7 +201,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 int fieldOffset = vtable.OffsetOf(buffer, 21);
                 if (fieldOffset == 0) { return 0; }
                 
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 return NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, position, remainingDepth);
             }
             
@@ -215,7 +215,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 int fieldOffset = vtable.OffsetOf(buffer, 22);
                 if (fieldOffset == 0) { return false; }
                 
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 return N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF0FB7AF7AC68C941AE6659E72.Helpers.Parse(buffer, position, remainingDepth);
             }
             
@@ -225,7 +225,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 int fieldOffset = vtable.OffsetOf(buffer, 23);
                 if (fieldOffset == 0) { return false; }
                 
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 return N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF0FB7AF7AC68C941AE6659E72.Helpers.Parse(buffer, position, remainingDepth);
             }
             
@@ -236,7 +236,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 int fieldOffset = vtable.OffsetOf(buffer, 24);
                 if (fieldOffset == 0) { return false; }
                 
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 return N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF0FB7AF7AC68C941AE6659E72.Helpers.Parse(buffer, position, remainingDepth);
             }
             
@@ -246,7 +246,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 int fieldOffset = vtable.OffsetOf(buffer, 25);
                 if (fieldOffset == 0) { return false; }
                 
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 return N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF0FB7AF7AC68C941AE6659E72.Helpers.Parse(buffer, position, remainingDepth);
             }
             
@@ -258,7 +258,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 int fieldOffset = vtable.OffsetOf(buffer, 26);
                 if (fieldOffset == 0) { return false; }
                 
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 return N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF0FB7AF7AC68C941AE6659E72.Helpers.Parse(buffer, position, remainingDepth);
             }
             
@@ -268,7 +268,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 int fieldOffset = vtable.OffsetOf(buffer, 27);
                 if (fieldOffset == 0) { return false; }
                 
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 return N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF0FB7AF7AC68C941AE6659E72.Helpers.Parse(buffer, position, remainingDepth);
             }
             
@@ -278,7 +278,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 int fieldOffset = vtable.OffsetOf(buffer, 28);
                 if (fieldOffset == 0) { return false; }
                 
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 return N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF0FB7AF7AC68C941AE6659E72.Helpers.Parse(buffer, position, remainingDepth);
             }
             
@@ -289,7 +289,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 int fieldOffset = vtable.OffsetOf(buffer, 29);
                 if (fieldOffset == 0) { return false; }
                 
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 return N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF0FB7AF7AC68C941AE6659E72.Helpers.Parse(buffer, position, remainingDepth);
             }
             
@@ -303,7 +303,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 int fieldOffset = vtable.OffsetOf(buffer, 30);
                 if (fieldOffset == 0) { return 0; }
                 
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 return NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, position, remainingDepth);
             }
             
@@ -314,7 +314,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 int fieldOffset = vtable.OffsetOf(buffer, 31);
                 if (fieldOffset == 0) { return false; }
                 
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 return N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF0FB7AF7AC68C941AE6659E72.Helpers.Parse(buffer, position, remainingDepth);
             }
             
@@ -328,7 +328,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 int fieldOffset = vtable.OffsetOf(buffer, 32);
                 if (fieldOffset == 0) { return 0; }
                 
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 return NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, position, remainingDepth);
             }
             
@@ -341,7 +341,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 int fieldOffset = vtable.OffsetOf(buffer, 33);
                 if (fieldOffset == 0) { return 0f; }
                 
-                int position = (int)(offset + fieldOffset);
+                int position = offset + fieldOffset;
                 return NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Parse(buffer, position, remainingDepth);
             }
             

@@ -23,48 +23,48 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
         {
             // Starts from a fixed bound that covers the root offset and the inline part of the
             // table. Scalar and struct fields add nothing beyond that.
-            int num = 4 + 256;
+            int maxSize = 4 + 256;
             var item = value.Lods;
             if (item is not null)
             {
-                num += FlatSharp.Compiler.Generated.N504A4E0090CFAFD30F0E10AA9FEDEF78EA72D105B42766B70919F2D8E14DF8B3.Helpers.GetMaxSize(item);
+                maxSize += FlatSharp.Compiler.Generated.N504A4E0090CFAFD30F0E10AA9FEDEF78EA72D105B42766B70919F2D8E14DF8B3.Helpers.GetMaxSize(item);
             }
             var item1 = value.ShadowLods;
             if (item1 is not null)
             {
-                num += FlatSharp.Compiler.Generated.N504A4E0090CFAFD30F0E10AA9FEDEF78EA72D105B42766B70919F2D8E14DF8B3.Helpers.GetMaxSize(item1);
+                maxSize += FlatSharp.Compiler.Generated.N504A4E0090CFAFD30F0E10AA9FEDEF78EA72D105B42766B70919F2D8E14DF8B3.Helpers.GetMaxSize(item1);
             }
             var item2 = value.LodScreenSizeThresholds;
             if (item2 is not null)
             {
-                num += FlatSharp.Compiler.Generated.NC73D26B0A22898B482D1D636A3B9DC1BE8503690F02B934A2962E9EBCF6FD04E.Helpers.GetMaxSize(item2);
+                maxSize += FlatSharp.Compiler.Generated.NC73D26B0A22898B482D1D636A3B9DC1BE8503690F02B934A2962E9EBCF6FD04E.Helpers.GetMaxSize(item2);
             }
             var item3 = value.Meshes;
             if (item3 is not null)
             {
-                num += FlatSharp.Compiler.Generated.NF76D73179F1FB0E0681A24C874669619AD2DEEF2558B68110D45E55C4B60A92C.Helpers.GetMaxSize(item3);
+                maxSize += FlatSharp.Compiler.Generated.NF76D73179F1FB0E0681A24C874669619AD2DEEF2558B68110D45E55C4B60A92C.Helpers.GetMaxSize(item3);
             }
             var item4 = value.Materials;
             if (item4 is not null)
             {
-                num += FlatSharp.Compiler.Generated.N03C983F7B9DDA2B3F87E616D487F497F7BAC9F373D2B0A7BF202C97168715282.Helpers.GetMaxSize(item4);
+                maxSize += FlatSharp.Compiler.Generated.N03C983F7B9DDA2B3F87E616D487F497F7BAC9F373D2B0A7BF202C97168715282.Helpers.GetMaxSize(item4);
             }
             var item5 = value.DeformBoneToBoneIndexTable;
             if (item5 is not null)
             {
-                num += FlatSharp.Compiler.Generated.N0F1AA9BEDC501AAFBE3685E87D53C042C12DBA3D1631D4F620E467A45E0533E6.Helpers.GetMaxSize(item5);
+                maxSize += FlatSharp.Compiler.Generated.N0F1AA9BEDC501AAFBE3685E87D53C042C12DBA3D1631D4F620E467A45E0533E6.Helpers.GetMaxSize(item5);
             }
             var item6 = value.DeformBoneBoundaryBox;
             if (item6 is not null)
             {
-                num += FlatSharp.Compiler.Generated.N0377DFB33E51BFAD5410E819996A490DCCDC618D79148B5423FC0AA925BF84E6.Helpers.GetMaxSize(item6);
+                maxSize += FlatSharp.Compiler.Generated.N0377DFB33E51BFAD5410E819996A490DCCDC618D79148B5423FC0AA925BF84E6.Helpers.GetMaxSize(item6);
             }
             var item7 = value.BgReactionData;
             if (item7 is not null)
             {
-                num += FlatSharp.Compiler.Generated.NF6F2CD111688000285A5A2198F13E2482F47C65794A0FCF8B23965751A61B0E6.Helpers.GetMaxSize(item7);
+                maxSize += FlatSharp.Compiler.Generated.NF6F2CD111688000285A5A2198F13E2482F47C65794A0FCF8B23965751A61B0E6.Helpers.GetMaxSize(item7);
             }
-            return num;
+            return maxSize;
         }
 
         /// <summary>
@@ -80,14 +80,14 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
             // Writes, at the caller's offset, the unsigned offset that points from there to this
             // table.
             FlatSharp.Internal.SpanWriterExtensions.WriteUOffset<TSpanWriter>(spanWriter, span, offset, calculatedTableStart);
-            // The first 4 bytes of the table hold the vtable offset, which is written at line 578.
-            // Fields are placed after it.
+            // The first 4 bytes of the table hold the vtable offset, which is written by the
+            // WriteInt after the vtable is finished. Fields are placed after it.
             var nextObjectOffset = calculatedTableStart + 4;
-            // Despite the name, this tracks the vtable length in bytes. It is the end of the
+            // This tracks the vtable length in bytes. It is the end of the
             // highest slot used by a present field, and it starts at 4 so that a table with no
             // fields still has the 4-byte header. Example: if only Magic (slot at byte 4) is
             // present, the length becomes 6.
-            var highestAlignment = 4;
+            var vtableLength = 4;
             // Vtable layout: a 2-byte vtable length at byte 0, a 2-byte table size at byte 2, then
             // one 2-byte slot per field. There are 34 fields, so 4 + 34 * 2 = 72 bytes. Field n's
             // slot is at byte 4 + 2n.
@@ -141,7 +141,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 // The slot at byte 70 is the last one, so its presence alone fixes the vtable
                 // length at the full 72 bytes. The later branches only ever raise the value, so
                 // they cannot lower it.
-                highestAlignment = 72;
+                vtableLength = 72;
             }
             // Each slot stores the field position relative to the table start. This is 0 when the
             // field was not written.
@@ -156,9 +156,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 FlatSharp.Compiler.Generated.N545AE763FCB09A83BCE26918943ECB13F299E8BBD30EBC1FE03FA871EC94C291.Helpers.Serialize<TSpanWriter>(spanWriter, span, item19, relativeLocation1);
                 // The length only grows, so field order within this method does not affect the
                 // final vtable size.
-                if (44 > highestAlignment)
+                if (44 > vtableLength)
                 {
-                    highestAlignment = 44;
+                    vtableLength = 44;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation1 - calculatedTableStart), 42);
@@ -170,9 +170,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 relativeLocation2 = nextObjectOffset;
                 nextObjectOffset += 4;
                 FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Serialize<TSpanWriter>(spanWriter, span, item18, relativeLocation2);
-                if (42 > highestAlignment)
+                if (42 > vtableLength)
                 {
-                    highestAlignment = 42;
+                    vtableLength = 42;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation2 - calculatedTableStart), 40);
@@ -184,9 +184,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 relativeLocation3 = nextObjectOffset;
                 nextObjectOffset += 4;
                 FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Serialize<TSpanWriter>(spanWriter, span, item17, relativeLocation3);
-                if (40 > highestAlignment)
+                if (40 > vtableLength)
                 {
-                    highestAlignment = 40;
+                    vtableLength = 40;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation3 - calculatedTableStart), 38);
@@ -198,9 +198,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 relativeLocation4 = nextObjectOffset;
                 nextObjectOffset += 4;
                 FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Serialize<TSpanWriter>(spanWriter, span, item16, relativeLocation4);
-                if (38 > highestAlignment)
+                if (38 > vtableLength)
                 {
-                    highestAlignment = 38;
+                    vtableLength = 38;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation4 - calculatedTableStart), 36);
@@ -212,9 +212,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 relativeLocation5 = nextObjectOffset;
                 nextObjectOffset += 4;
                 FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Serialize<TSpanWriter>(spanWriter, span, item15, relativeLocation5);
-                if (36 > highestAlignment)
+                if (36 > vtableLength)
                 {
-                    highestAlignment = 36;
+                    vtableLength = 36;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation5 - calculatedTableStart), 34);
@@ -226,9 +226,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 relativeLocation6 = nextObjectOffset;
                 nextObjectOffset += 4;
                 FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Serialize<TSpanWriter>(spanWriter, span, item14, relativeLocation6);
-                if (34 > highestAlignment)
+                if (34 > vtableLength)
                 {
-                    highestAlignment = 34;
+                    vtableLength = 34;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation6 - calculatedTableStart), 32);
@@ -240,9 +240,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 relativeLocation7 = nextObjectOffset;
                 nextObjectOffset += 4;
                 FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Serialize<TSpanWriter>(spanWriter, span, item13, relativeLocation7);
-                if (32 > highestAlignment)
+                if (32 > vtableLength)
                 {
-                    highestAlignment = 32;
+                    vtableLength = 32;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation7 - calculatedTableStart), 30);
@@ -254,9 +254,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 relativeLocation8 = nextObjectOffset;
                 nextObjectOffset += 4;
                 FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Serialize<TSpanWriter>(spanWriter, span, item12, relativeLocation8);
-                if (30 > highestAlignment)
+                if (30 > vtableLength)
                 {
-                    highestAlignment = 30;
+                    vtableLength = 30;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation8 - calculatedTableStart), 28);
@@ -268,24 +268,25 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 relativeLocation9 = nextObjectOffset;
                 nextObjectOffset += 4;
                 FlatSharp.Compiler.Generated.NCFA4E1D328DE890B0729499CC6DFD44622EA2719E2FA0454F61F6686B802FB45.Helpers.Serialize<TSpanWriter>(spanWriter, span, item11, relativeLocation9);
-                if (28 > highestAlignment)
+                if (28 > vtableLength)
                 {
-                    highestAlignment = 28;
+                    vtableLength = 28;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation9 - calculatedTableStart), 26);
             var relativeLocation10 = calculatedTableStart;
 
             // For vectors and tables, only the 4-byte offset slot is reserved here. The referenced
-            // data is written at line 581 onward, once the table layout is final.
+            // data is written by the Serialize calls at the end of this method, once the table
+            // layout is final.
             if (item9 is not null)
             {
                 nextObjectOffset += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
                 relativeLocation10 = nextObjectOffset;
                 nextObjectOffset += 4;
-                if (24 > highestAlignment)
+                if (24 > vtableLength)
                 {
-                    highestAlignment = 24;
+                    vtableLength = 24;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation10 - calculatedTableStart), 22);
@@ -296,9 +297,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 nextObjectOffset += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
                 relativeLocation11 = nextObjectOffset;
                 nextObjectOffset += 4;
-                if (20 > highestAlignment)
+                if (20 > vtableLength)
                 {
-                    highestAlignment = 20;
+                    vtableLength = 20;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation11 - calculatedTableStart), 18);
@@ -309,9 +310,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 nextObjectOffset += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
                 relativeLocation12 = nextObjectOffset;
                 nextObjectOffset += 4;
-                if (18 > highestAlignment)
+                if (18 > vtableLength)
                 {
-                    highestAlignment = 18;
+                    vtableLength = 18;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation12 - calculatedTableStart), 16);
@@ -322,9 +323,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 nextObjectOffset += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
                 relativeLocation13 = nextObjectOffset;
                 nextObjectOffset += 4;
-                if (16 > highestAlignment)
+                if (16 > vtableLength)
                 {
-                    highestAlignment = 16;
+                    vtableLength = 16;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation13 - calculatedTableStart), 14);
@@ -335,9 +336,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 nextObjectOffset += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
                 relativeLocation14 = nextObjectOffset;
                 nextObjectOffset += 4;
-                if (14 > highestAlignment)
+                if (14 > vtableLength)
                 {
-                    highestAlignment = 14;
+                    vtableLength = 14;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation14 - calculatedTableStart), 12);
@@ -348,9 +349,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 nextObjectOffset += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
                 relativeLocation15 = nextObjectOffset;
                 nextObjectOffset += 4;
-                if (12 > highestAlignment)
+                if (12 > vtableLength)
                 {
-                    highestAlignment = 12;
+                    vtableLength = 12;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation15 - calculatedTableStart), 10);
@@ -361,9 +362,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 nextObjectOffset += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
                 relativeLocation16 = nextObjectOffset;
                 nextObjectOffset += 4;
-                if (10 > highestAlignment)
+                if (10 > vtableLength)
                 {
-                    highestAlignment = 10;
+                    vtableLength = 10;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation16 - calculatedTableStart), 8);
@@ -374,9 +375,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 nextObjectOffset += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
                 relativeLocation17 = nextObjectOffset;
                 nextObjectOffset += 4;
-                if (8 > highestAlignment)
+                if (8 > vtableLength)
                 {
-                    highestAlignment = 8;
+                    vtableLength = 8;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation17 - calculatedTableStart), 6);
@@ -388,25 +389,25 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 relativeLocation18 = nextObjectOffset;
                 nextObjectOffset += 4;
                 FlatSharp.Compiler.Generated.N545AE763FCB09A83BCE26918943ECB13F299E8BBD30EBC1FE03FA871EC94C291.Helpers.Serialize<TSpanWriter>(spanWriter, span, item, relativeLocation18);
-                if (6 > highestAlignment)
+                if (6 > vtableLength)
                 {
-                    highestAlignment = 6;
+                    vtableLength = 6;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation18 - calculatedTableStart), 4);
             var relativeLocation19 = calculatedTableStart;
 
-            // Structs are stored inline in the table. This one takes 12 bytes, and the one at line
-            // 378 takes 16. Both are placed with 4-byte alignment.
+            // Structs are stored inline in the table. This one takes 12 bytes, and the
+            // BoundingSphere one below takes 16. Both are placed with 4-byte alignment.
             if (item10 is not null)
             {
                 nextObjectOffset += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(nextObjectOffset, 4);
                 relativeLocation19 = nextObjectOffset;
                 nextObjectOffset += 12;
                 FlatSharp.Compiler.Generated.N354987249C574233DB3769D4E30F627131A0A7F9CF1A0798BC48CB1DCBEFFFF1.Helpers.Serialize<TSpanWriter>(spanWriter, span, item10, relativeLocation19);
-                if (26 > highestAlignment)
+                if (26 > vtableLength)
                 {
-                    highestAlignment = 26;
+                    vtableLength = 26;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation19 - calculatedTableStart), 24);
@@ -418,9 +419,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 relativeLocation20 = nextObjectOffset;
                 nextObjectOffset += 16;
                 FlatSharp.Compiler.Generated.N2883AC64E797359D9F27ACE57629BA4EDEFB14FA91D06725CC555588742CC9FF.Helpers.Serialize<TSpanWriter>(spanWriter, span, item8, relativeLocation20);
-                if (22 > highestAlignment)
+                if (22 > vtableLength)
                 {
-                    highestAlignment = 22;
+                    vtableLength = 22;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation20 - calculatedTableStart), 20);
@@ -434,9 +435,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 relativeLocation21 = nextObjectOffset;
                 nextObjectOffset += 1;
                 FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Serialize<TSpanWriter>(spanWriter, span, item32, relativeLocation21);
-                if (70 > highestAlignment)
+                if (70 > vtableLength)
                 {
-                    highestAlignment = 70;
+                    vtableLength = 70;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation21 - calculatedTableStart), 68);
@@ -448,9 +449,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 relativeLocation22 = nextObjectOffset;
                 nextObjectOffset += 1;
                 FlatSharp.Compiler.Generated.N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF0FB7AF7AC68C941AE6659E72.Helpers.Serialize<TSpanWriter>(spanWriter, span, item31, relativeLocation22);
-                if (68 > highestAlignment)
+                if (68 > vtableLength)
                 {
-                    highestAlignment = 68;
+                    vtableLength = 68;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation22 - calculatedTableStart), 66);
@@ -462,9 +463,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 relativeLocation23 = nextObjectOffset;
                 nextObjectOffset += 1;
                 FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Serialize<TSpanWriter>(spanWriter, span, item30, relativeLocation23);
-                if (66 > highestAlignment)
+                if (66 > vtableLength)
                 {
-                    highestAlignment = 66;
+                    vtableLength = 66;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation23 - calculatedTableStart), 64);
@@ -476,9 +477,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 relativeLocation24 = nextObjectOffset;
                 nextObjectOffset += 1;
                 FlatSharp.Compiler.Generated.N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF0FB7AF7AC68C941AE6659E72.Helpers.Serialize<TSpanWriter>(spanWriter, span, item29, relativeLocation24);
-                if (64 > highestAlignment)
+                if (64 > vtableLength)
                 {
-                    highestAlignment = 64;
+                    vtableLength = 64;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation24 - calculatedTableStart), 62);
@@ -490,9 +491,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 relativeLocation25 = nextObjectOffset;
                 nextObjectOffset += 1;
                 FlatSharp.Compiler.Generated.N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF0FB7AF7AC68C941AE6659E72.Helpers.Serialize<TSpanWriter>(spanWriter, span, item28, relativeLocation25);
-                if (62 > highestAlignment)
+                if (62 > vtableLength)
                 {
-                    highestAlignment = 62;
+                    vtableLength = 62;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation25 - calculatedTableStart), 60);
@@ -504,9 +505,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 relativeLocation26 = nextObjectOffset;
                 nextObjectOffset += 1;
                 FlatSharp.Compiler.Generated.N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF0FB7AF7AC68C941AE6659E72.Helpers.Serialize<TSpanWriter>(spanWriter, span, item27, relativeLocation26);
-                if (60 > highestAlignment)
+                if (60 > vtableLength)
                 {
-                    highestAlignment = 60;
+                    vtableLength = 60;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation26 - calculatedTableStart), 58);
@@ -518,9 +519,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 relativeLocation27 = nextObjectOffset;
                 nextObjectOffset += 1;
                 FlatSharp.Compiler.Generated.N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF0FB7AF7AC68C941AE6659E72.Helpers.Serialize<TSpanWriter>(spanWriter, span, item26, relativeLocation27);
-                if (58 > highestAlignment)
+                if (58 > vtableLength)
                 {
-                    highestAlignment = 58;
+                    vtableLength = 58;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation27 - calculatedTableStart), 56);
@@ -532,9 +533,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 relativeLocation28 = nextObjectOffset;
                 nextObjectOffset += 1;
                 FlatSharp.Compiler.Generated.N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF0FB7AF7AC68C941AE6659E72.Helpers.Serialize<TSpanWriter>(spanWriter, span, item25, relativeLocation28);
-                if (56 > highestAlignment)
+                if (56 > vtableLength)
                 {
-                    highestAlignment = 56;
+                    vtableLength = 56;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation28 - calculatedTableStart), 54);
@@ -546,9 +547,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 relativeLocation29 = nextObjectOffset;
                 nextObjectOffset += 1;
                 FlatSharp.Compiler.Generated.N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF0FB7AF7AC68C941AE6659E72.Helpers.Serialize<TSpanWriter>(spanWriter, span, item24, relativeLocation29);
-                if (54 > highestAlignment)
+                if (54 > vtableLength)
                 {
-                    highestAlignment = 54;
+                    vtableLength = 54;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation29 - calculatedTableStart), 52);
@@ -560,9 +561,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 relativeLocation30 = nextObjectOffset;
                 nextObjectOffset += 1;
                 FlatSharp.Compiler.Generated.N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF0FB7AF7AC68C941AE6659E72.Helpers.Serialize<TSpanWriter>(spanWriter, span, item23, relativeLocation30);
-                if (52 > highestAlignment)
+                if (52 > vtableLength)
                 {
-                    highestAlignment = 52;
+                    vtableLength = 52;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation30 - calculatedTableStart), 50);
@@ -574,9 +575,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 relativeLocation31 = nextObjectOffset;
                 nextObjectOffset += 1;
                 FlatSharp.Compiler.Generated.N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF0FB7AF7AC68C941AE6659E72.Helpers.Serialize<TSpanWriter>(spanWriter, span, item22, relativeLocation31);
-                if (50 > highestAlignment)
+                if (50 > vtableLength)
                 {
-                    highestAlignment = 50;
+                    vtableLength = 50;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation31 - calculatedTableStart), 48);
@@ -588,9 +589,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 relativeLocation32 = nextObjectOffset;
                 nextObjectOffset += 1;
                 FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Serialize<TSpanWriter>(spanWriter, span, item21, relativeLocation32);
-                if (48 > highestAlignment)
+                if (48 > vtableLength)
                 {
-                    highestAlignment = 48;
+                    vtableLength = 48;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation32 - calculatedTableStart), 46);
@@ -602,9 +603,9 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
                 relativeLocation33 = nextObjectOffset;
                 nextObjectOffset += 1;
                 FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Serialize<TSpanWriter>(spanWriter, span, item20, relativeLocation33);
-                if (46 > highestAlignment)
+                if (46 > vtableLength)
                 {
-                    highestAlignment = 46;
+                    vtableLength = 46;
                 }
             }
             spanWriter.WriteUShort(vtableBytes, (ushort)(relativeLocation33 - calculatedTableStart), 44);
@@ -614,25 +615,26 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
             int tableSize = nextObjectOffset - calculatedTableStart;
             // Hands back the part of the 184-byte reservation the table did not use. Example: with
             // only Magic set, tableSize is 4 + 4 = 8, so 176 bytes are returned. This relies on
-            // nothing else having been allocated from the context since line 69.
+            // nothing else having been allocated from the context since the AllocateSpace call.
             context.Offset -= 184 - tableSize;
             // The vtable length and the inline table size both have to fit in a ushort. The
             // largest values here are 72 and 121.
-            spanWriter.WriteUShort(vtableBytes, (ushort)highestAlignment, 0);
+            spanWriter.WriteUShort(vtableBytes, (ushort)vtableLength, 0);
             spanWriter.WriteUShort(vtableBytes, (ushort)tableSize, 2);
-            // Only the first highestAlignment bytes of the vtable are kept, so slots of absent
+            // Only the first vtableLength bytes of the vtable are kept, so slots of absent
             // fields after the last present one are cut off. A FlatBuffers reader treats a slot
             // past the vtable length the same as a zero slot, meaning the field is absent.
-            int vtableOffset = context.FinishVTable(span, vtableBytes.Slice(0, highestAlignment));
+            int vtableOffset = context.FinishVTable(span, vtableBytes.Slice(0, vtableLength));
             // The table starts with a signed offset to its vtable. A reader finds the vtable by
             // subtracting this value from the table position, so the value is the table start
             // minus the vtable offset.
             spanWriter.WriteInt(span, (calculatedTableStart - vtableOffset), calculatedTableStart);
             // Nested vectors and tables are written only now, after the unused reservation has
-            // been returned at line 574 and the vtable placed. They allocate from the same
-            // context, so writing them earlier would leave them inside the space that line 574
-            // hands back. Each slot was reserved only when the field was non-null, so a location
-            // different from the table start means the value exists.
+            // been returned by the `context.Offset -=` line and the vtable placed. They allocate
+            // from the same context, so writing them earlier would leave them inside the space
+            // that the `context.Offset -=` line hands back. Each slot was reserved only when the
+            // field was non-null, so a location different from the table start means the value
+            // exists.
             if (relativeLocation10 != calculatedTableStart)
             {
                 FlatSharp.Compiler.Generated.NF6F2CD111688000285A5A2198F13E2482F47C65794A0FCF8B23965751A61B0E6.Helpers.Serialize(spanWriter, span, item9, relativeLocation10, context);
@@ -703,7 +705,7 @@ namespace FlatSharp.Compiler.Generated.N4E988115DFEB8B097FA133CACC7462F48BB328DE
             private FlatSharp.Internal.VTableGeneric __vtable;
 
             /// <summary>
-            /// The attribute lets line 655 construct the reader without setting required members.
+            /// The attribute lets GetOrCreate construct the reader without setting required members.
             /// Values come from the buffer, and the setters throw.
             /// </summary>
             [System.Diagnostics.CodeAnalysis.SetsRequiredMembers]

@@ -41,7 +41,8 @@ namespace FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB
             FlatSharp.Internal.SerializationContext context) where TSpanWriter : ISpanWriter
         {
             // Reserves the worst-case table size aligned to 4 and points the parent's uoffset at
-            // it. Line 84 returns whatever part of the 38 bytes goes unused.
+            // it. The `context.Offset -=` line after the fields returns whatever part of the 38
+            // bytes goes unused.
             int nextOffset = context.AllocateSpace(38, 4);
             spanWriter.WriteUOffset(span, offset, nextOffset);
             
@@ -60,11 +61,11 @@ namespace FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB
 
             // A field offset equal to originalOffset means "absent". It turns into a vtable entry
             // of 0, which the readers treat as not present.
-            int item1Id = originalOffset;
+            int item1Offset = originalOffset;
             if (item1 != null)
             {
                 nextOffset += SerializationHelpers.GetAlignmentError(nextOffset, 4);
-                item1Id = nextOffset;
+                item1Offset = nextOffset;
                 
                 nextOffset = nextOffset + 4;
                 // The vtable is cut after the highest field that is present. With only Name set it
@@ -75,23 +76,23 @@ namespace FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB
                 }
             }
             
-            spanWriter.WriteUShort(vtable, (ushort)(item1Id - originalOffset), 4);
-            int item2Id = originalOffset;
+            spanWriter.WriteUShort(vtable, (ushort)(item1Offset - originalOffset), 4);
+            int item2Offset = originalOffset;
             if (item2 != null)
             {
                 nextOffset += SerializationHelpers.GetAlignmentError(nextOffset, 4);
-                item2Id = nextOffset;
+                item2Offset = nextOffset;
                 
                 // Bbox is an inline 24-byte struct written directly into the table. Name, by
                 // contrast, is only a 4-byte offset here, and its bytes are written later.
                 nextOffset = nextOffset + 24;
-                FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034CB9011CA867792356B14618C7.Helpers.Serialize(spanWriter, span, item2, item2Id);
+                FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034CB9011CA867792356B14618C7.Helpers.Serialize(spanWriter, span, item2, item2Offset);
                 // Bbox is the last slot, so when it is present the full 8-byte vtable is always
                 // needed, whatever Name is.
                 vtableLength = 8;
             }
 
-            spanWriter.WriteUShort(vtable, (ushort)(item2Id - originalOffset), 6);
+            spanWriter.WriteUShort(vtable, (ushort)(item2Offset - originalOffset), 6);
             int tableLength = nextOffset - originalOffset;
 
             // Trims the worst-case reservation back to what was used. For example, with both
@@ -114,9 +115,9 @@ namespace FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB
             // The string body goes out after the table and vtable are finished, so it does not
             // disturb the table allocation that was trimmed above. It is written only when Name is
             // non-null.
-            if (item1Id != originalOffset)
+            if (item1Offset != originalOffset)
             {
-                FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Serialize(spanWriter, span, item1, item1Id, context, tableMetadata_9a8a4c3e201747cab980e233ec94c55f.Name);
+                FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Serialize(spanWriter, span, item1, item1Offset, context, tableMetadata_9a8a4c3e201747cab980e233ec94c55f.Name);
             }
         }
 
@@ -246,35 +247,35 @@ namespace FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex0Value(TInputBuffer buffer, int offset, VTable4 vtable, short remainingDepth)
             {
-                int vOffset;
+                int fieldOffset;
                 
-                int nextOffset = vtable.OffsetOf(buffer, 0);
+                int vtableOffset = vtable.OffsetOf(buffer, 0);
                 // A zero vtable entry, or a slot beyond the vtable's length, means the field was
-                // not written. In that case Name is null and Bbox is null.
-                if (nextOffset == 0)
+                // not written. In that case the field reads as null.
+                if (vtableOffset == 0)
                 {
                     return default;
                 }
-                vOffset = offset + nextOffset;
+                fieldOffset = offset + vtableOffset;
 
-                return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse(buffer, vOffset, remainingDepth);
+                return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse(buffer, fieldOffset, remainingDepth);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private static GBFRDataTools.FlatBuffers.BoundaryBox ReadIndex1Value(TInputBuffer buffer, int offset, VTable4 vtable, short remainingDepth)
             {
-                int vOffset;
+                int fieldOffset;
                 
-                int nextOffset = vtable.OffsetOf(buffer, 1);
-                if (nextOffset == 0)
+                int vtableOffset = vtable.OffsetOf(buffer, 1);
+                if (vtableOffset == 0)
                 {
                     return default;
                 }
-                vOffset = offset + nextOffset;
+                fieldOffset = offset + vtableOffset;
 
                 // Bbox is parsed in the same mode as its parent, so a lazy record yields a lazy
                 // box.
-                return FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034CB9011CA867792356B14618C7.Helpers.Parse_Lazy(buffer, vOffset, remainingDepth);
+                return FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034CB9011CA867792356B14618C7.Helpers.Parse_Lazy(buffer, fieldOffset, remainingDepth);
             }
             
 
@@ -371,31 +372,31 @@ namespace FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex0Value(TInputBuffer buffer, int offset, VTable4 vtable, short remainingDepth)
             {
-                int vOffset;
+                int fieldOffset;
                 
-                int nextOffset = vtable.OffsetOf(buffer, 0);
-                if (nextOffset == 0)
+                int vtableOffset = vtable.OffsetOf(buffer, 0);
+                if (vtableOffset == 0)
                 {
                     return default;
                 }
-                vOffset = offset + nextOffset;
+                fieldOffset = offset + vtableOffset;
 
-                return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse(buffer, vOffset, remainingDepth);
+                return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse(buffer, fieldOffset, remainingDepth);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private static GBFRDataTools.FlatBuffers.BoundaryBox ReadIndex1Value(TInputBuffer buffer, int offset, VTable4 vtable, short remainingDepth)
             {
-                int vOffset;
+                int fieldOffset;
                 
-                int nextOffset = vtable.OffsetOf(buffer, 1);
-                if (nextOffset == 0)
+                int vtableOffset = vtable.OffsetOf(buffer, 1);
+                if (vtableOffset == 0)
                 {
                     return default;
                 }
-                vOffset = offset + nextOffset;
+                fieldOffset = offset + vtableOffset;
 
-                return FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034CB9011CA867792356B14618C7.Helpers.Parse_Progressive(buffer, vOffset, remainingDepth);
+                return FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034CB9011CA867792356B14618C7.Helpers.Parse_Progressive(buffer, fieldOffset, remainingDepth);
             }
             
 
@@ -474,31 +475,31 @@ namespace FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex0Value(TInputBuffer buffer, int offset, VTable4 vtable, short remainingDepth)
             {
-                int vOffset;
+                int fieldOffset;
                 
-                int nextOffset = vtable.OffsetOf(buffer, 0);
-                if (nextOffset == 0)
+                int vtableOffset = vtable.OffsetOf(buffer, 0);
+                if (vtableOffset == 0)
                 {
                     return default;
                 }
-                vOffset = offset + nextOffset;
+                fieldOffset = offset + vtableOffset;
 
-                return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse(buffer, vOffset, remainingDepth);
+                return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse(buffer, fieldOffset, remainingDepth);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private static GBFRDataTools.FlatBuffers.BoundaryBox ReadIndex1Value(TInputBuffer buffer, int offset, VTable4 vtable, short remainingDepth)
             {
-                int vOffset;
+                int fieldOffset;
                 
-                int nextOffset = vtable.OffsetOf(buffer, 1);
-                if (nextOffset == 0)
+                int vtableOffset = vtable.OffsetOf(buffer, 1);
+                if (vtableOffset == 0)
                 {
                     return default;
                 }
-                vOffset = offset + nextOffset;
+                fieldOffset = offset + vtableOffset;
 
-                return FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034CB9011CA867792356B14618C7.Helpers.Parse_Greedy(buffer, vOffset, remainingDepth);
+                return FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034CB9011CA867792356B14618C7.Helpers.Parse_Greedy(buffer, fieldOffset, remainingDepth);
             }
             
 
@@ -573,31 +574,31 @@ namespace FlatSharp.Compiler.Generated.N5845A167045037D6ADAF43BDAFEC9704F5481ADB
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private static string ReadIndex0Value(TInputBuffer buffer, int offset, VTable4 vtable, short remainingDepth)
             {
-                int vOffset;
+                int fieldOffset;
                 
-                int nextOffset = vtable.OffsetOf(buffer, 0);
-                if (nextOffset == 0)
+                int vtableOffset = vtable.OffsetOf(buffer, 0);
+                if (vtableOffset == 0)
                 {
                     return default;
                 }
-                vOffset = offset + nextOffset;
+                fieldOffset = offset + vtableOffset;
 
-                return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse(buffer, vOffset, remainingDepth);
+                return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse(buffer, fieldOffset, remainingDepth);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private static GBFRDataTools.FlatBuffers.BoundaryBox ReadIndex1Value(TInputBuffer buffer, int offset, VTable4 vtable, short remainingDepth)
             {
-                int vOffset;
+                int fieldOffset;
                 
-                int nextOffset = vtable.OffsetOf(buffer, 1);
-                if (nextOffset == 0)
+                int vtableOffset = vtable.OffsetOf(buffer, 1);
+                if (vtableOffset == 0)
                 {
                     return default;
                 }
-                vOffset = offset + nextOffset;
+                fieldOffset = offset + vtableOffset;
 
-                return FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034CB9011CA867792356B14618C7.Helpers.Parse_GreedyMutable(buffer, vOffset, remainingDepth);
+                return FlatSharp.Compiler.Generated.N54249E5A48A630E570C5E2FB77CA83CCFC04034CB9011CA867792356B14618C7.Helpers.Parse_GreedyMutable(buffer, fieldOffset, remainingDepth);
             }
 
             private static readonly FlatBufferDeserializationContext __CtorContext = new FlatBufferDeserializationContext(FlatBufferDeserializationOption.GreedyMutable);

@@ -24,12 +24,12 @@ internal static class Helpers
         int count = value.Count;
         // This reserves room, aligned to 4, for the 4-byte count plus count * 12 bytes of items.
         // It returns the position of the count.
-        int tail = context.AllocateVector(alignment: 4, itemCount: count, itemSize: 12);
-        // The slot at offset receives a uoffset to the length prefix at tail. Readers find the
-        // vector by adding the stored value to offset, as Parse_Lazy does.
-        FlatSharp.Internal.SpanWriterExtensions.WriteUOffset<TSpanWriter>(spanWriter, span, offset, tail);
-        spanWriter.WriteInt(span, count, tail);
-        tail += 4;
+        int vectorOffset = context.AllocateVector(alignment: 4, itemCount: count, itemSize: 12);
+        // The slot at offset receives a uoffset to the length prefix at vectorOffset. Readers find
+        // the vector by adding the stored value to offset, as Parse_Lazy does.
+        FlatSharp.Internal.SpanWriterExtensions.WriteUOffset<TSpanWriter>(spanWriter, span, offset, vectorOffset);
+        spanWriter.WriteInt(span, count, vectorOffset);
+        vectorOffset += 4;
 
         // The array and List branches index the concrete type directly, avoiding IList interface
         // calls. All three loops write the same layout, so a change to one must be made to all.
@@ -41,11 +41,11 @@ internal static class Helpers
                 // Entries are fixed 12-byte structs stored inline, so every element is passed
                 // through EnsureNonNull before it is written.
                 FlatSharp.Internal.SerializationHelpers.EnsureNonNull(item);
-                // The struct is written in place at tail, so tail must advance by exactly 12 bytes
-                // per item. For example, with 3 items and the count at position p, the items sit
-                // at p + 4, p + 16 and p + 28.
-                FlatSharp.Compiler.Generated.ND2B59743523E88BF41B7B87C74CF9A26BE66A880DD845E0EA9E6480B7D2CB40A.Helpers.Serialize<TSpanWriter>(spanWriter, span, item, tail);
-                tail += 12;
+                // The struct is written in place at vectorOffset, so vectorOffset must advance by
+                // exactly 12 bytes per item. For example, with 3 items and the count at position p,
+                // the items sit at p + 4, p + 16 and p + 28.
+                FlatSharp.Compiler.Generated.ND2B59743523E88BF41B7B87C74CF9A26BE66A880DD845E0EA9E6480B7D2CB40A.Helpers.Serialize<TSpanWriter>(spanWriter, span, item, vectorOffset);
+                vectorOffset += 12;
             }
         }
         else if (value is System.Collections.Generic.List<GBFRDataTools.FlatBuffers.FileToChunkIndexer> list)
@@ -54,8 +54,8 @@ internal static class Helpers
             {
                 GBFRDataTools.FlatBuffers.FileToChunkIndexer item = list[i];
                 FlatSharp.Internal.SerializationHelpers.EnsureNonNull(item);
-                FlatSharp.Compiler.Generated.ND2B59743523E88BF41B7B87C74CF9A26BE66A880DD845E0EA9E6480B7D2CB40A.Helpers.Serialize<TSpanWriter>(spanWriter, span, item, tail);
-                tail += 12;
+                FlatSharp.Compiler.Generated.ND2B59743523E88BF41B7B87C74CF9A26BE66A880DD845E0EA9E6480B7D2CB40A.Helpers.Serialize<TSpanWriter>(spanWriter, span, item, vectorOffset);
+                vectorOffset += 12;
             }
         }
         else
@@ -64,8 +64,8 @@ internal static class Helpers
             {
                 GBFRDataTools.FlatBuffers.FileToChunkIndexer item = value[i];
                 FlatSharp.Internal.SerializationHelpers.EnsureNonNull(item);
-                FlatSharp.Compiler.Generated.ND2B59743523E88BF41B7B87C74CF9A26BE66A880DD845E0EA9E6480B7D2CB40A.Helpers.Serialize<TSpanWriter>(spanWriter, span, item, tail);
-                tail += 12;
+                FlatSharp.Compiler.Generated.ND2B59743523E88BF41B7B87C74CF9A26BE66A880DD845E0EA9E6480B7D2CB40A.Helpers.Serialize<TSpanWriter>(spanWriter, span, item, vectorOffset);
+                vectorOffset += 12;
             }
         }
     }
@@ -439,7 +439,7 @@ internal static class Helpers
         {
             // The size 32 must match ChunkSize, because colIndex ranges over 0 to 31. Rent may
             // return a longer array, but only the first 32 slots are ever used.
-            var newRow = System.Buffers.ArrayPool<FlatSharp.Compiler.Generated.ND2B59743523E88BF41B7B87C74CF9A26BE66A880DD845E0EA9E6480B7D2CB40A.Helpers.structReader_51bfa28106c74ea9bad5e1b25740b44e_Progressive<TInputBuffer>>.Shared.Rent(32);
+            var newRow = System.Buffers.ArrayPool<FlatSharp.Compiler.Generated.ND2B59743523E88BF41B7B87C74CF9A26BE66A880DD845E0EA9E6480B7D2CB40A.Helpers.structReader_51bfa28106c74ea9bad5e1b25740b44e_Progressive<TInputBuffer>>.Shared.Rent((int)ChunkSize);
             items[rowIndex] = newRow;
             return newRow;
         }

@@ -31,12 +31,8 @@ namespace FlatSharp.Compiler.Generated.N708386B6EC62FF48190E39ED4A9D54E17842A142
 
             // Offset goes in the first 8 bytes (position 0) and Size in the next 8 (position 8);
             // the readers below depend on this layout.
-            var index0 = value.Offset;
-            var index0Pos = 0;
-            FlatSharp.Compiler.Generated.ND5802027154E3862E3DC1ECBFAC480E0946C1D3F83FAE1301753B92402055A9E.Helpers.Serialize<TSpanWriter>(spanWriter, structSpan, index0, index0Pos);
-            var index1 = value.Size;
-            var index1Pos = 8;
-            FlatSharp.Compiler.Generated.ND5802027154E3862E3DC1ECBFAC480E0946C1D3F83FAE1301753B92402055A9E.Helpers.Serialize<TSpanWriter>(spanWriter, structSpan, index1, index1Pos);
+            FlatSharp.Compiler.Generated.ND5802027154E3862E3DC1ECBFAC480E0946C1D3F83FAE1301753B92402055A9E.Helpers.Serialize<TSpanWriter>(spanWriter, structSpan, value.Offset, 0);
+            FlatSharp.Compiler.Generated.ND5802027154E3862E3DC1ECBFAC480E0946C1D3F83FAE1301753B92402055A9E.Helpers.Serialize<TSpanWriter>(spanWriter, structSpan, value.Size, 8);
 
             return;
         }
@@ -337,8 +333,8 @@ namespace FlatSharp.Compiler.Generated.N708386B6EC62FF48190E39ED4A9D54E17842A142
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private static ulong ReadIndex1Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
             {
-                // The +8 here must stay in step with index1Pos in Serialize; changing one without
-                // the other makes Size read the wrong half of the record.
+                // The +8 here must stay in step with the 8 passed for Size in Serialize; changing
+                // one without the other makes Size read the wrong half of the record.
                 return FlatSharp.Compiler.Generated.ND5802027154E3862E3DC1ECBFAC480E0946C1D3F83FAE1301753B92402055A9E.Helpers.Parse<TInputBuffer>(buffer, offset + 8, remainingDepth);
             }
         

@@ -30,7 +30,7 @@ namespace FlatSharp.Compiler.Generated.N7E65B062CB4E504FF5788EE681E9A7E01D3CBD88
         {
             // Fixed sized struct vector.
             int count = value.Count;
-            int itemOffset = context.AllocateVector(scalarSize: 4, itemCount: count, bytesPerItem: 12);
+            int itemOffset = context.AllocateVector(alignment: 4, itemCount: count, itemSize: 12);
 
             spanWriter.WriteUOffset(span, offset, itemOffset);
             spanWriter.WriteInt(span, count, itemOffset);
@@ -278,8 +278,8 @@ namespace FlatSharp.Compiler.Generated.N7E65B062CB4E504FF5788EE681E9A7E01D3CBD88
                 obj.fieldContext = fieldContext;
                 obj.remainingDepth = remainingDepth;
 
-                uint rowCount = (uint)(obj.count / ChunkSize) + 1;
-                obj.items = ArrayPool<global::FlatSharp.Compiler.Generated.N0AB384E47F47A93A25BCE16E8F218EFA0742C18FC85B422005BD2F0F4D44BAE2.Helpers.structReader_309189ee98324cdbb83d2cbdd983f8a0_Progressive<TInputBuffer>[]>.Shared.Rent((int)rowCount);
+                int rowCount = (int)(obj.count / ChunkSize) + 1;
+                obj.items = ArrayPool<global::FlatSharp.Compiler.Generated.N0AB384E47F47A93A25BCE16E8F218EFA0742C18FC85B422005BD2F0F4D44BAE2.Helpers.structReader_309189ee98324cdbb83d2cbdd983f8a0_Progressive<TInputBuffer>[]>.Shared.Rent(rowCount);
 
                 obj.inUse = 1;
                 return obj;
@@ -622,7 +622,7 @@ namespace FlatSharp.Compiler.Generated.N7E65B062CB4E504FF5788EE681E9A7E01D3CBD88
                 for (int i = 0; i < count; ++i)
                 {
                     var item = global::FlatSharp.Compiler.Generated.N0AB384E47F47A93A25BCE16E8F218EFA0742C18FC85B422005BD2F0F4D44BAE2.Helpers.Parse_GreedyMutable(buffer, offset, remainingDepth);
-                    list.Add((global::GBFRDataTools.FlatBuffers.LODChunk)item);
+                    list.Add(item);
                     offset += 12;
                 }
 

@@ -418,7 +418,7 @@ namespace FlatSharp.Compiler.Generated.NCE5C0DC57B4AC5CAFEEA07D8D51D8067F08CE98E
             {
                 // Rent may return more than 32 slots. Columns never go past 31, so the extra slots
                 // stay unused.
-                var row = global::System.Buffers.ArrayPool<global::FlatSharp.Compiler.Generated.N708386B6EC62FF48190E39ED4A9D54E17842A14270F18919AE95B12ECC61B013.Helpers.structReader_c481186dfef8409bb267d0d5afc2e6bc_Progressive<TInputBuffer>>.Shared.Rent(32);
+                var row = global::System.Buffers.ArrayPool<global::FlatSharp.Compiler.Generated.N708386B6EC62FF48190E39ED4A9D54E17842A14270F18919AE95B12ECC61B013.Helpers.structReader_c481186dfef8409bb267d0d5afc2e6bc_Progressive<TInputBuffer>>.Shared.Rent((int)ChunkSize);
                 items[rowIndex] = row;
                 return row;
             }
@@ -708,8 +708,7 @@ namespace FlatSharp.Compiler.Generated.NCE5C0DC57B4AC5CAFEEA07D8D51D8067F08CE98E
             private global::GBFRDataTools.FlatBuffers.BufferLocator GetItem(int index)
             {
                 
-                global::GBFRDataTools.FlatBuffers.BufferLocator result = this.list[index];
-                return result;
+                return this.list[index];
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]

@@ -24,20 +24,20 @@ namespace FlatSharp.Compiler.Generated.ND5FEAE8589467354FAEB94739D4D9E5A9323C4C9
         /// </summary>
         internal static int GetMaxSize(global::GBFRDataTools.FlatBuffers.StreamLOD value)
         {
-            int sizeOfNested = 54;
+            int maxSize = 54;
             var field0_Buffers = value.Buffers;
             if (field0_Buffers is not null)
             {
-                sizeOfNested += FlatSharp.Compiler.Generated.NCE5C0DC57B4AC5CAFEEA07D8D51D8067F08CE98E16527CF5ECEFAF0FB6B6F454.Helpers.GetMaxSize(field0_Buffers);
+                maxSize += FlatSharp.Compiler.Generated.NCE5C0DC57B4AC5CAFEEA07D8D51D8067F08CE98E16527CF5ECEFAF0FB6B6F454.Helpers.GetMaxSize(field0_Buffers);
             }
 
             var field1_Chunks = value.Chunks;
             if (field1_Chunks is not null)
             {
-                sizeOfNested += FlatSharp.Compiler.Generated.N7E65B062CB4E504FF5788EE681E9A7E01D3CBD882D558D0F1837C9DE237914E2.Helpers.GetMaxSize(field1_Chunks);
+                maxSize += FlatSharp.Compiler.Generated.N7E65B062CB4E504FF5788EE681E9A7E01D3CBD882D558D0F1837C9DE237914E2.Helpers.GetMaxSize(field1_Chunks);
             }
 
-            return sizeOfNested;
+            return maxSize;
         }
 
         /// <summary>
@@ -49,16 +49,16 @@ namespace FlatSharp.Compiler.Generated.ND5FEAE8589467354FAEB94739D4D9E5A9323C4C9
         internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, System.Span<byte> span, GBFRDataTools.FlatBuffers.StreamLOD value, int offset, FlatSharp.Internal.SerializationContext context) where TSpanWriter : ISpanWriter
         {
             // Allocate table space and write table offset
-            int vtableOffset = context.AllocateSpace(34, 4);
-            spanWriter.WriteUOffset(span, offset, vtableOffset);
+            int tableStart = context.AllocateSpace(34, 4);
+            spanWriter.WriteUOffset(span, offset, tableStart);
 
             // The first 4 bytes of the table hold the signed offset to the vtable, so field data
             // starts right after them.
-            int curPos = vtableOffset + 4;
-            // vTableIdx is the vtable length in bytes. 4 covers the two header ushorts. It only
+            int curPos = tableStart + 4;
+            // vtableLength is in bytes. 4 covers the two header ushorts. It only
             // grows to the end of the highest slot that holds a present field, so trailing absent
             // fields are cut from the vtable.
-            int vTableIdx = 4;
+            int vtableLength = 4;
             // 16 bytes = 4 header bytes plus six 2-byte slots. Field index i lives at byte 4 +
             // 2*i: Buffers 4, Chunks 6, VertexCount 8, IndexCount 10, BufferTypes 12, A6 14.
             Span<byte> vTable = stackalloc byte[16];
@@ -78,7 +78,7 @@ namespace FlatSharp.Compiler.Generated.ND5FEAE8589467354FAEB94739D4D9E5A9323C4C9
             byte localvalue5 = value.A6;
 
             // Write Scalar Table IndexCount
-            int field3_IndexCount = vtableOffset;
+            int field3_IndexCount = tableStart;
 
             // Zero is not written at all. A reader sees the same 0 through the absent-slot path.
             if (localvalue3 != default)
@@ -90,17 +90,17 @@ namespace FlatSharp.Compiler.Generated.ND5FEAE8589467354FAEB94739D4D9E5A9323C4C9
 
                 // The IndexCount slot is at bytes 10..11, so the vtable must be at least 12 bytes
                 // long to include it.
-                if (12 > vTableIdx)
+                if (12 > vtableLength)
                 {
-                    vTableIdx = 12;
+                    vtableLength = 12;
                 }
             }
 
             // Stores the field's distance from the table start into slot 3. That is 0 when absent.
             // The value must fit in a ushort, which the 34-byte bound ensures.
-            spanWriter.WriteUShort(vTable, (ushort)((int)field3_IndexCount - vtableOffset), 10);
+            spanWriter.WriteUShort(vTable, (ushort)(field3_IndexCount - tableStart), 10);
             // Write Scalar Table VertexCount
-            int field2_VertexCount = vtableOffset;
+            int field2_VertexCount = tableStart;
 
             if (localvalue2 != default)
             {
@@ -110,15 +110,15 @@ namespace FlatSharp.Compiler.Generated.ND5FEAE8589467354FAEB94739D4D9E5A9323C4C9
                 FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Serialize(spanWriter, span, localvalue2, field2_VertexCount);
 
                 // The VertexCount slot is at bytes 8..9, so the vtable needs length 10.
-                if (10 > vTableIdx)
+                if (10 > vtableLength)
                 {
-                    vTableIdx = 10;
+                    vtableLength = 10;
                 }
             }
 
-            spanWriter.WriteUShort(vTable, (ushort)((int)field2_VertexCount - vtableOffset), 8);
+            spanWriter.WriteUShort(vTable, (ushort)(field2_VertexCount - tableStart), 8);
             // Reserve offset for Chunks
-            int field1_Chunks = vtableOffset;
+            int field1_Chunks = tableStart;
 
             // A null list gets no slot, which differs from an empty list. An empty list still
             // reserves 4 bytes here and is written as a zero-length vector, so a reader gets back
@@ -132,15 +132,15 @@ namespace FlatSharp.Compiler.Generated.ND5FEAE8589467354FAEB94739D4D9E5A9323C4C9
                 curPos += 4;
 
                 // The Chunks slot is at bytes 6..7, so the vtable needs length 8.
-                if (8 > vTableIdx)
+                if (8 > vtableLength)
                 {
-                    vTableIdx = 8;
+                    vtableLength = 8;
                 }
             }
 
-            spanWriter.WriteUShort(vTable, (ushort)((int)field1_Chunks - vtableOffset), 6);
+            spanWriter.WriteUShort(vTable, (ushort)(field1_Chunks - tableStart), 6);
             // Reserve offset for Buffers
-            int field0_Buffers = vtableOffset;
+            int field0_Buffers = tableStart;
 
             // Same reservation rule as Chunks: null is left out, empty is kept.
             if (localvalue0 is not null)
@@ -150,16 +150,16 @@ namespace FlatSharp.Compiler.Generated.ND5FEAE8589467354FAEB94739D4D9E5A9323C4C9
                 curPos += 4;
 
                 // The Buffers slot is at bytes 4..5, so the vtable needs length 6.
-                if (6 > vTableIdx)
+                if (6 > vtableLength)
                 {
-                    vTableIdx = 6;
+                    vtableLength = 6;
                 }
             }
 
-            spanWriter.WriteUShort(vTable, (ushort)((int)field0_Buffers - vtableOffset), 4);
+            spanWriter.WriteUShort(vTable, (ushort)(field0_Buffers - tableStart), 4);
             // Write Scalar Table A6
 
-            int field5_A6 = vtableOffset;
+            int field5_A6 = tableStart;
 
             // The 1-byte fields are placed after all 4-byte fields, so their alignment step never
             // adds padding. Reordering them before the 4-byte fields would add padding and change
@@ -172,16 +172,16 @@ namespace FlatSharp.Compiler.Generated.ND5FEAE8589467354FAEB94739D4D9E5A9323C4C9
                 FlatSharp.Compiler.Generated.NC274CD218E9DE0B3BDF675849D0907EA99BEB976F56808C38D86E7FB2E35311B.Helpers.Serialize(spanWriter, span, localvalue5, field5_A6);
                 // A6 is the last slot, at bytes 14..15, so when it is present the vtable takes its
                 // full 16 bytes. A plain assignment is enough because no slot lies beyond it.
-                vTableIdx = 16;
+                vtableLength = 16;
             }
 
             // A6 is slot 5, so its offset goes to vtable byte 14 even though it is written before
             // BufferTypes.
-            spanWriter.WriteUShort(vTable, (ushort)(field5_A6 - vtableOffset), 14);
+            spanWriter.WriteUShort(vTable, (ushort)(field5_A6 - tableStart), 14);
 
             // Write Scalar Table BufferTypes
 
-            int field4_BufferTypes = vtableOffset;
+            int field4_BufferTypes = tableStart;
 
             // The enum is compared through its byte value. A value of 0 is left out and reads back
             // as the enum's default.
@@ -194,42 +194,42 @@ namespace FlatSharp.Compiler.Generated.ND5FEAE8589467354FAEB94739D4D9E5A9323C4C9
 
                 // The BufferTypes slot is at bytes 12..13, so the vtable needs length 14. If A6
                 // already set 16, this check keeps it at 16.
-                if (14 > vTableIdx)
+                if (14 > vtableLength)
                 {
-                    vTableIdx = 14;
+                    vtableLength = 14;
                 }
             }
 
             // BufferTypes is slot 4, so its offset goes to vtable byte 12.
-            spanWriter.WriteUShort(vTable, (ushort)(field4_BufferTypes - vtableOffset), 12);
+            spanWriter.WriteUShort(vTable, (ushort)(field4_BufferTypes - tableStart), 12);
             // Determine object size
-            int tableSize = curPos - vtableOffset;
+            int tableSize = curPos - tableStart;
 
             // Revert the allocation of the unused segment of the table.
             context.Offset -= 34 - tableSize;
 
             // Write vTable
-            spanWriter.WriteUShort(vTable, (ushort)vTableIdx, 0);
+            spanWriter.WriteUShort(vTable, (ushort)vtableLength, 0);
             // Header: byte 0 is the vtable length and byte 2 is the table length. With every field
             // present, tableSize = 4 + 16 + 1 + 1 = 22, so 12 of the 34 bytes are returned. With
-            // only IndexCount set, tableSize = 8, and vTableIdx = 12.
+            // only IndexCount set, tableSize = 8, and vtableLength = 12.
             spanWriter.WriteUShort(vTable, (ushort)tableSize, 2);
 
             // Copy or find the vTable location
-            int vtablePosition = context.FinishVTable(span, vTable[..vTableIdx]);
+            int vtablePosition = context.FinishVTable(span, vTable[..vtableLength]);
 
             // Link the vtable.
-            spanWriter.WriteInt(span, vtableOffset - vtablePosition, vtableOffset);
+            spanWriter.WriteInt(span, tableStart - vtablePosition, tableStart);
 
             // Serialize offset vectors and strings
-            if (field1_Chunks != vtableOffset)
+            if (field1_Chunks != tableStart)
             {
                 // Fills the uoffset slot reserved earlier. This must run after FinishVTable,
                 // because the table's bytes and size are already fixed at that point.
                 FlatSharp.Compiler.Generated.N7E65B062CB4E504FF5788EE681E9A7E01D3CBD882D558D0F1837C9DE237914E2.Helpers.Serialize(spanWriter, span, localvalue1, field1_Chunks, context);
             }
 
-            if (field0_Buffers != vtableOffset)
+            if (field0_Buffers != tableStart)
             {
                 // Buffers is written after Chunks, so the Chunks vector sits earlier in the span.
                 FlatSharp.Compiler.Generated.NCE5C0DC57B4AC5CAFEEA07D8D51D8067F08CE98E16527CF5ECEFAF0FB6B6F454.Helpers.Serialize(spanWriter, span, localvalue0, field0_Buffers, context);

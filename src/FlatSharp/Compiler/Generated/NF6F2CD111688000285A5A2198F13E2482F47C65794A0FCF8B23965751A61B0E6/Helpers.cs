@@ -118,13 +118,13 @@ namespace FlatSharp.Compiler.Generated.NF6F2CD111688000285A5A2198F13E2482F47C657
             }
             spanWriter.WriteUShort(vtable, (ushort) (index_ParticleType - originalOffset), 8);
 
-            // Write the table size
+            // Measure the table
             int runtimeLength = currentOffset - originalOffset;
             // Gives back the reserved bytes that were not used. With every field set,
             // runtimeLength is 4+4+4+1+1 = 14, so 6 bytes are returned. With every field at its
             // default it is 4, so 16 are returned. This only works because nothing else was
             // allocated after this table.
-            context.Offset -= 20 - runtimeLength;
+            context.Offset -= tableSize - runtimeLength;
 
             // The vtable header is filled last because both sizes depend on which fields were
             // present.
@@ -134,7 +134,8 @@ namespace FlatSharp.Compiler.Generated.NF6F2CD111688000285A5A2198F13E2482F47C657
             // reach the output.
             int vtableLocation = context.FinishVTable(span, vtable.Slice(0, currentVtableMaxSize));
             // The value stored is table position minus vtable position, so it is negative when the
-            // vtable lies after the table. Readers add it back to find the vtable.
+            // vtable lies after the table. Readers subtract it from the table position to find the
+            // vtable.
             spanWriter.WriteInt(span, originalOffset - vtableLocation, originalOffset);
         }
 
