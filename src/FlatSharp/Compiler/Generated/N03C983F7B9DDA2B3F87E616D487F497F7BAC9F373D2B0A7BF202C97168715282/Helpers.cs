@@ -11,11 +11,11 @@ namespace FlatSharp.Compiler.Generated.N03C983F7B9DDA2B3F87E616D487F497F7BAC9F37
         /// Sums an estimate for the whole vector from each item's own GetMaxSize.
         /// </summary>
         internal static int GetMaxSize(System.Collections.Generic.IList<GBFRDataTools.FlatBuffers.MaterialInfo> value) {
-            // e bounds only the default loop. The array and List cases use their own length.
-            int e = value.Count;
+            // count bounds only the default loop. The array and List cases use their own length.
+            int count = value.Count;
             // The sum starts from a fixed 14 plus 4 bytes per item slot, so an empty list still
             // reports 14. Two items that each report 40 give 14 + 8 + 80 = 102.
-            int __fbs_max_size = 14 + checked(4 * value.Count);
+            int __fbs_max_size = 14 + checked(4 * count);
             // The array and List cases index the concrete type instead of going through IList. All
             // three branches add the same amounts.
             switch(value) {
@@ -38,7 +38,7 @@ namespace FlatSharp.Compiler.Generated.N03C983F7B9DDA2B3F87E616D487F497F7BAC9F37
                     break;
                 }
                 default: {
-                    for (int a = 0; a < e; a++) {
+                    for (int a = 0; a < count; a++) {
                         var item = value[a];
                         global::FlatSharp.Internal.SerializationHelpers.EnsureNonNull(item);
                         __fbs_max_size += global::FlatSharp.Compiler.Generated.N338B1F07D6DC22D42C64E9AD5EA718B27286977EFF1682C21DAC0B1B1405E58C.Helpers.GetMaxSize(item);
@@ -713,7 +713,7 @@ namespace FlatSharp.Compiler.Generated.N03C983F7B9DDA2B3F87E616D487F497F7BAC9F37
                 for (int i = 0; i < count; ++i) {
                     // Items are stored as MaterialInfo, so edits can put any MaterialInfo into the
                     // list, not only parsed readers.
-                    var item = (GBFRDataTools.FlatBuffers.MaterialInfo)global::FlatSharp.Compiler.Generated.N338B1F07D6DC22D42C64E9AD5EA718B27286977EFF1682C21DAC0B1B1405E58C.Helpers.Parse_GreedyMutable<TInputBuffer>(buffer, offset, remainingDepth);
+                    var item = global::FlatSharp.Compiler.Generated.N338B1F07D6DC22D42C64E9AD5EA718B27286977EFF1682C21DAC0B1B1405E58C.Helpers.Parse_GreedyMutable<TInputBuffer>(buffer, offset, remainingDepth);
                     target.Add(item);
                     offset += 4;
                 }

@@ -22,7 +22,7 @@ namespace FlatSharp.Compiler.Generated.N6ED5F5E8C9372D6B60785DBC8F29C3CE8581B4D6
             // The record is always exactly 24 bytes: an 8-byte FileOffset at 0, three 4-byte
             // values at 8, 12 and 16, then four single bytes at 20 to 23. The field offsets below
             // must stay in step with this slice and with the offsets in every ReadIndexNValue.
-            var vtableSpan = span.Slice(offset, 24);
+            var structSpan = span.Slice(offset, 24);
             // A null record is still written as 24 zero bytes, because a fixed-size struct must
             // fill its slot. A null record therefore reads back as all fields zero or false, not
             // as null.
@@ -30,7 +30,7 @@ namespace FlatSharp.Compiler.Generated.N6ED5F5E8C9372D6B60785DBC8F29C3CE8581B4D6
             {
                 // Clearing matters because the span may hold leftover bytes. Without it, a null
                 // record would read back with stale values.
-                vtableSpan.Clear();
+                structSpan.Clear();
                 return;
             }
 
@@ -38,16 +38,16 @@ namespace FlatSharp.Compiler.Generated.N6ED5F5E8C9372D6B60785DBC8F29C3CE8581B4D6
             // Each field is written into the 24-byte slice at its fixed offset, so the order of
             // these calls does not matter. Only the offsets do, and they must not overlap: 0 to 7,
             // 8 to 11, 12 to 15, 16 to 19, and then 20, 21, 22 and 23.
-            global::FlatSharp.Compiler.Generated.ND5802027154E3862E3DC1ECBFAC480E0946C1D3F83FAE1301753B92402055A9E.Helpers.Serialize<TSpanWriter>(spanWriter, vtableSpan, value.FileOffset, 0);
-            global::FlatSharp.Compiler.Generated.N545AE763FCB09A83BCE26918943ECB13F299E8BBD30EBC1FE03FA871EC94C291.Helpers.Serialize<TSpanWriter>(spanWriter, vtableSpan, value.Size, 8);
-            global::FlatSharp.Compiler.Generated.N545AE763FCB09A83BCE26918943ECB13F299E8BBD30EBC1FE03FA871EC94C291.Helpers.Serialize<TSpanWriter>(spanWriter, vtableSpan, value.UncompressedSize, 12);
-            global::FlatSharp.Compiler.Generated.N545AE763FCB09A83BCE26918943ECB13F299E8BBD30EBC1FE03FA871EC94C291.Helpers.Serialize<TSpanWriter>(spanWriter, vtableSpan, value.AllocAlignment, 16);
+            global::FlatSharp.Compiler.Generated.ND5802027154E3862E3DC1ECBFAC480E0946C1D3F83FAE1301753B92402055A9E.Helpers.Serialize<TSpanWriter>(spanWriter, structSpan, value.FileOffset, 0);
+            global::FlatSharp.Compiler.Generated.N545AE763FCB09A83BCE26918943ECB13F299E8BBD30EBC1FE03FA871EC94C291.Helpers.Serialize<TSpanWriter>(spanWriter, structSpan, value.Size, 8);
+            global::FlatSharp.Compiler.Generated.N545AE763FCB09A83BCE26918943ECB13F299E8BBD30EBC1FE03FA871EC94C291.Helpers.Serialize<TSpanWriter>(spanWriter, structSpan, value.UncompressedSize, 12);
+            global::FlatSharp.Compiler.Generated.N545AE763FCB09A83BCE26918943ECB13F299E8BBD30EBC1FE03FA871EC94C291.Helpers.Serialize<TSpanWriter>(spanWriter, structSpan, value.AllocAlignment, 16);
             // UnkBool takes one byte at offset 20. The three signed bytes that follow fill offsets
             // 21 to 23, so the record ends exactly at 24 with no tail padding.
-            global::FlatSharp.Compiler.Generated.N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF0FB7AF7AC68C941AE6659E72.Helpers.Serialize<TSpanWriter>(spanWriter, vtableSpan, value.UnkBool, 20);
-            global::FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Serialize<TSpanWriter>(spanWriter, vtableSpan, value.Pad, 21);
-            global::FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Serialize<TSpanWriter>(spanWriter, vtableSpan, value.DataFileNumber, 22);
-            global::FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Serialize<TSpanWriter>(spanWriter, vtableSpan, value.Pad2, 23);
+            global::FlatSharp.Compiler.Generated.N1B56312394AAA84E32CA7EDCB7D07A5B2E64E1AF0FB7AF7AC68C941AE6659E72.Helpers.Serialize<TSpanWriter>(spanWriter, structSpan, value.UnkBool, 20);
+            global::FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Serialize<TSpanWriter>(spanWriter, structSpan, value.Pad, 21);
+            global::FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Serialize<TSpanWriter>(spanWriter, structSpan, value.DataFileNumber, 22);
+            global::FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Serialize<TSpanWriter>(spanWriter, structSpan, value.Pad2, 23);
         }
 
 

@@ -235,8 +235,8 @@ namespace FlatSharp.Compiler.Generated.N8CCF97CDBC5A430E111C4DDD9D9DE1A1E8573C42
                 // Each element is a 4-byte offset slot after the length prefix, so index 3 reads
                 // at offset + 12. Nothing is cached, so every indexer call parses the element
                 // again.
-                var itemsOffset = this.offset + (index << 2);
-                return FlatSharp.Compiler.Generated.NA03DDBF9EAC5E60EFA9F5705C90DDC3CC6F50D3DAB16C9497749BD09B327CA9C.Helpers.Parse_Lazy<TInputBuffer>(buffer, itemsOffset, remainingDepth);
+                var itemOffset = this.offset + (index << 2);
+                return FlatSharp.Compiler.Generated.NA03DDBF9EAC5E60EFA9F5705C90DDC3CC6F50D3DAB16C9497749BD09B327CA9C.Helpers.Parse_Lazy<TInputBuffer>(buffer, itemOffset, remainingDepth);
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -358,8 +358,8 @@ namespace FlatSharp.Compiler.Generated.N8CCF97CDBC5A430E111C4DDD9D9DE1A1E8573C42
                 // count 64 needs rows 0 and 1 and still gets 3, and count 0 gets 1. Rent may hand
                 // back a longer array, so items.Length can exceed this number, and ReturnToPool
                 // walks every slot of it.
-                var itemCount = ((vector.count / ChunkSize) + 1);
-                vector.items = global::System.Buffers.ArrayPool<global::FlatSharp.Compiler.Generated.NA03DDBF9EAC5E60EFA9F5705C90DDC3CC6F50D3DAB16C9497749BD09B327CA9C.Helpers.tableReader_c32b042ccbda48bf84607d9e362d077f_Progressive<TInputBuffer>[]>.Shared.Rent((int)itemCount);
+                var rowCount = ((vector.count / ChunkSize) + 1);
+                vector.items = global::System.Buffers.ArrayPool<global::FlatSharp.Compiler.Generated.NA03DDBF9EAC5E60EFA9F5705C90DDC3CC6F50D3DAB16C9497749BD09B327CA9C.Helpers.tableReader_c32b042ccbda48bf84607d9e362d077f_Progressive<TInputBuffer>[]>.Shared.Rent((int)rowCount);
 
                 // The pool hands instances back with inUse at 0. Setting it to 1 here lets this
                 // use return it once more.
@@ -743,7 +743,7 @@ namespace FlatSharp.Compiler.Generated.N8CCF97CDBC5A430E111C4DDD9D9DE1A1E8573C42
                 for (int i = 0; i < count; i++)
                 {
                     var item = FlatSharp.Compiler.Generated.NA03DDBF9EAC5E60EFA9F5705C90DDC3CC6F50D3DAB16C9497749BD09B327CA9C.Helpers.Parse_GreedyMutable<TInputBuffer>(buffer, offset, remainingDepth);
-                    list.Add((GBFRDataTools.Entities.Material)item);
+                    list.Add(item);
                     offset += 4;
                 }
 
@@ -793,7 +793,7 @@ namespace FlatSharp.Compiler.Generated.N8CCF97CDBC5A430E111C4DDD9D9DE1A1E8573C42
             {
                 // Writes only to the in-memory list. List<T> rejects index == Count here, so the
                 // setter cannot append.
-                this.list[index] = (GBFRDataTools.Entities.Material)value;
+                this.list[index] = value;
             }
 
             public void Add(GBFRDataTools.Entities.Material item)

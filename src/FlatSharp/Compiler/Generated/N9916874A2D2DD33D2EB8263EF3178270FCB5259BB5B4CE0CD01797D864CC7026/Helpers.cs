@@ -69,19 +69,19 @@ namespace FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259B
             sbyte field4 = value.BufferTypes;
             sbyte field5 = value.A6;
 
-            // Each indexN starts equal to tableStart, so an absent field produces entry 0 (index -
-            // tableStart = 0). The later vector checks use the same equality to tell present from
-            // absent.
-            int index0 = tableStart;
+            // Each fieldNOffset starts equal to tableStart, so an absent field produces entry 0
+            // (fieldNOffset - tableStart = 0). The later vector checks use the same equality to
+            // tell present from absent.
+            int field3Offset = tableStart;
             if (field3 != 0)
             {
                 // Pads pos to 4-byte alignment. The table start is 4-aligned and every earlier
                 // field here is 4 bytes long, so this padding is 0 for the 4-byte fields.
                 pos += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(pos, 4);
-                index0 = pos;
+                field3Offset = pos;
                 pos += 4;
 
-                FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Serialize(spanWriter, span, field3, index0);
+                FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Serialize(spanWriter, span, field3, field3Offset);
 
                 // PolyCountX3 is field 3, entry at byte 10, so a vtable holding it must be 12
                 // bytes long.
@@ -92,25 +92,25 @@ namespace FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259B
             }
             // The entry is written even when the field is absent, so every byte of the stack
             // vtable buffer is set and no leftover data ends up in the output.
-            spanWriter.WriteUShort(vtableBuffer, (ushort)(index0 - tableStart), 10);
+            spanWriter.WriteUShort(vtableBuffer, (ushort)(field3Offset - tableStart), 10);
 
-            int index1 = tableStart;
+            int field2Offset = tableStart;
             if (field2 != 0)
             {
                 pos += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(pos, 4);
-                index1 = pos;
+                field2Offset = pos;
                 pos += 4;
 
-                FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Serialize(spanWriter, span, field2, index1);
+                FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Serialize(spanWriter, span, field2, field2Offset);
 
                 if (10 > maxVtableIndex)
                 {
                     maxVtableIndex = 10;
                 }
             }
-            spanWriter.WriteUShort(vtableBuffer, (ushort)(index1 - tableStart), 8);
+            spanWriter.WriteUShort(vtableBuffer, (ushort)(field2Offset - tableStart), 8);
 
-            int index2 = tableStart;
+            int field1Offset = tableStart;
             // Only a 4-byte slot is reserved here. The vector body is written after the vtable is
             // finished, because writing it allocates more space from context and would otherwise
             // land inside the table region being shrunk below.
@@ -119,7 +119,7 @@ namespace FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259B
                 // Null lists are left out entirely, but an empty non-null list still gets a slot
                 // and an empty vector.
                 pos += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(pos, 4);
-                index2 = pos;
+                field1Offset = pos;
                 pos += 4;
 
                 if (8 > maxVtableIndex)
@@ -127,13 +127,13 @@ namespace FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259B
                     maxVtableIndex = 8;
                 }
             }
-            spanWriter.WriteUShort(vtableBuffer, (ushort)(index2 - tableStart), 6);
+            spanWriter.WriteUShort(vtableBuffer, (ushort)(field1Offset - tableStart), 6);
 
-            int index3 = tableStart;
+            int field0Offset = tableStart;
             if (field0 is not null)
             {
                 pos += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(pos, 4);
-                index3 = pos;
+                field0Offset = pos;
                 pos += 4;
 
                 if (6 > maxVtableIndex)
@@ -141,41 +141,41 @@ namespace FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259B
                     maxVtableIndex = 6;
                 }
             }
-            spanWriter.WriteUShort(vtableBuffer, (ushort)(index3 - tableStart), 4);
+            spanWriter.WriteUShort(vtableBuffer, (ushort)(field0Offset - tableStart), 4);
 
-            int index4 = tableStart;
+            int field5Offset = tableStart;
             // A6 is field 5, which has the last entry (byte 14), so its presence always makes the
             // vtable its full 16 bytes. No comparison is needed.
             if (field5 != 0)
             {
                 // One-byte fields need no padding; this call always adds 0.
                 pos += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(pos, 1);
-                index4 = pos;
+                field5Offset = pos;
                 pos += 1;
 
-                FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Serialize(spanWriter, span, field5, index4);
+                FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Serialize(spanWriter, span, field5, field5Offset);
 
                 maxVtableIndex = 16;
             }
-            spanWriter.WriteUShort(vtableBuffer, (ushort)(index4 - tableStart), 14);
+            spanWriter.WriteUShort(vtableBuffer, (ushort)(field5Offset - tableStart), 14);
 
-            int index5 = tableStart;
+            int field4Offset = tableStart;
             // BufferTypes is handled after A6 even though it is the earlier field. Placement order
             // in the table is independent of slot order, since the vtable records each position.
             if (field4 != 0)
             {
                 pos += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(pos, 1);
-                index5 = pos;
+                field4Offset = pos;
                 pos += 1;
 
-                FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Serialize(spanWriter, span, field4, index5);
+                FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Serialize(spanWriter, span, field4, field4Offset);
 
                 if (14 > maxVtableIndex)
                 {
                     maxVtableIndex = 14;
                 }
             }
-            spanWriter.WriteUShort(vtableBuffer, (ushort)(index5 - tableStart), 12);
+            spanWriter.WriteUShort(vtableBuffer, (ushort)(field4Offset - tableStart), 12);
 
             // Example: only VertexCount and BufferTypes set. VertexCount fills bytes 4..7 and
             // BufferTypes byte 8, so tableSize is 9. The 25 unused reserved bytes are released,
@@ -200,13 +200,13 @@ namespace FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259B
 
             // Vectors are serialized last, into the slots reserved above. Chunks goes before
             // MeshBuffers, mirroring the order in which the slots were filled.
-            if (index2 != tableStart)
+            if (field1Offset != tableStart)
             {
-                FlatSharp.Compiler.Generated.NE0460B408BAFDF5886F305C1CDE4BFC3362B7DAC68C5760BC6C3A593F3415B10.Helpers.Serialize(spanWriter, span, field1, index2, context);
+                FlatSharp.Compiler.Generated.NE0460B408BAFDF5886F305C1CDE4BFC3362B7DAC68C5760BC6C3A593F3415B10.Helpers.Serialize(spanWriter, span, field1, field1Offset, context);
             }
-            if (index3 != tableStart)
+            if (field0Offset != tableStart)
             {
-                FlatSharp.Compiler.Generated.N2C70DAB2E742D8D3EF5227F5D42A0C7ECEB669C6D6B8B6CE683D57FADBDBEEA2.Helpers.Serialize(spanWriter, span, field0, index3, context);
+                FlatSharp.Compiler.Generated.N2C70DAB2E742D8D3EF5227F5D42A0C7ECEB669C6D6B8B6CE683D57FADBDBEEA2.Helpers.Serialize(spanWriter, span, field0, field0Offset, context);
             }
         }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -392,84 +392,84 @@ namespace FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259B
             {
                 // OffsetOf gives 0 when the field has no entry or its entry is 0. The field is
                 // then absent and reads as null, never as an empty list.
-                int vIndex = vtable.OffsetOf(buffer, 0);
-                if (vIndex is 0)
+                int relativeOffset = vtable.OffsetOf(buffer, 0);
+                if (relativeOffset is 0)
                 {
                     return default;
                 }
 
                 // Field positions in the vtable are relative to the table start, not to the
                 // vtable.
-                int index = offset + vIndex;
+                int absoluteOffset = offset + relativeOffset;
                 // The vector reader gets the remaining depth and this field's metadata, which
                 // names the field if parsing it fails.
-                return FlatSharp.Compiler.Generated.N2C70DAB2E742D8D3EF5227F5D42A0C7ECEB669C6D6B8B6CE683D57FADBDBEEA2.Helpers.Parse_Lazy(buffer, index, remainingDepth, tableMetadata_702d3f44691240ebbd0f6032e7c28d2e.MeshBuffers);
+                return FlatSharp.Compiler.Generated.N2C70DAB2E742D8D3EF5227F5D42A0C7ECEB669C6D6B8B6CE683D57FADBDBEEA2.Helpers.Parse_Lazy(buffer, absoluteOffset, remainingDepth, tableMetadata_702d3f44691240ebbd0f6032e7c28d2e.MeshBuffers);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static System.Collections.Generic.IList<GBFRDataTools.Entities.LODChunk>? ReadIndex1Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable8 vtable, short remainingDepth)
             {
-                int vIndex = vtable.OffsetOf(buffer, 1);
-                if (vIndex is 0)
+                int relativeOffset = vtable.OffsetOf(buffer, 1);
+                if (relativeOffset is 0)
                 {
                     return default;
                 }
 
-                int index = offset + vIndex;
-                return FlatSharp.Compiler.Generated.NE0460B408BAFDF5886F305C1CDE4BFC3362B7DAC68C5760BC6C3A593F3415B10.Helpers.Parse_Lazy(buffer, index, remainingDepth, tableMetadata_702d3f44691240ebbd0f6032e7c28d2e.Chunks);
+                int absoluteOffset = offset + relativeOffset;
+                return FlatSharp.Compiler.Generated.NE0460B408BAFDF5886F305C1CDE4BFC3362B7DAC68C5760BC6C3A593F3415B10.Helpers.Parse_Lazy(buffer, absoluteOffset, remainingDepth, tableMetadata_702d3f44691240ebbd0f6032e7c28d2e.Chunks);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static int ReadIndex2Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable8 vtable, short remainingDepth)
             {
-                int vIndex = vtable.OffsetOf(buffer, 2);
-                if (vIndex is 0)
+                int relativeOffset = vtable.OffsetOf(buffer, 2);
+                if (relativeOffset is 0)
                 {
                     // An absent VertexCount reads as 0, matching the serializer, which omits zero.
                     return default;
                 }
 
-                int index = offset + vIndex;
-                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse(buffer, index, remainingDepth);
+                int absoluteOffset = offset + relativeOffset;
+                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse(buffer, absoluteOffset, remainingDepth);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static int ReadIndex3Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable8 vtable, short remainingDepth)
             {
-                int vIndex = vtable.OffsetOf(buffer, 3);
-                if (vIndex is 0)
+                int relativeOffset = vtable.OffsetOf(buffer, 3);
+                if (relativeOffset is 0)
                 {
                     return default;
                 }
 
-                int index = offset + vIndex;
-                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse(buffer, index, remainingDepth);
+                int absoluteOffset = offset + relativeOffset;
+                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse(buffer, absoluteOffset, remainingDepth);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static sbyte ReadIndex4Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable8 vtable, short remainingDepth)
             {
-                int vIndex = vtable.OffsetOf(buffer, 4);
-                if (vIndex is 0)
+                int relativeOffset = vtable.OffsetOf(buffer, 4);
+                if (relativeOffset is 0)
                 {
                     return default;
                 }
 
-                int index = offset + vIndex;
-                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, index, remainingDepth);
+                int absoluteOffset = offset + relativeOffset;
+                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, absoluteOffset, remainingDepth);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static sbyte ReadIndex5Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable8 vtable, short remainingDepth)
             {
-                int vIndex = vtable.OffsetOf(buffer, 5);
-                if (vIndex is 0)
+                int relativeOffset = vtable.OffsetOf(buffer, 5);
+                if (relativeOffset is 0)
                 {
                     return default;
                 }
 
-                int index = offset + vIndex;
-                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, index, remainingDepth);
+                int absoluteOffset = offset + relativeOffset;
+                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, absoluteOffset, remainingDepth);
             }
         }
 
@@ -662,79 +662,79 @@ namespace FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259B
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static System.Collections.Generic.IList<GBFRDataTools.Entities.MeshBufferLocator>? ReadIndex0Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable8 vtable, short remainingDepth)
             {
-                int vIndex = vtable.OffsetOf(buffer, 0);
-                if (vIndex is 0)
+                int relativeOffset = vtable.OffsetOf(buffer, 0);
+                if (relativeOffset is 0)
                 {
                     return default;
                 }
 
-                int index = offset + vIndex;
-                return FlatSharp.Compiler.Generated.N2C70DAB2E742D8D3EF5227F5D42A0C7ECEB669C6D6B8B6CE683D57FADBDBEEA2.Helpers.Parse_Progressive(buffer, index, remainingDepth, tableMetadata_702d3f44691240ebbd0f6032e7c28d2e.MeshBuffers);
+                int absoluteOffset = offset + relativeOffset;
+                return FlatSharp.Compiler.Generated.N2C70DAB2E742D8D3EF5227F5D42A0C7ECEB669C6D6B8B6CE683D57FADBDBEEA2.Helpers.Parse_Progressive(buffer, absoluteOffset, remainingDepth, tableMetadata_702d3f44691240ebbd0f6032e7c28d2e.MeshBuffers);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static System.Collections.Generic.IList<GBFRDataTools.Entities.LODChunk>? ReadIndex1Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable8 vtable, short remainingDepth)
             {
-                int vIndex = vtable.OffsetOf(buffer, 1);
-                if (vIndex is 0)
+                int relativeOffset = vtable.OffsetOf(buffer, 1);
+                if (relativeOffset is 0)
                 {
                     return default;
                 }
 
-                int index = offset + vIndex;
-                return FlatSharp.Compiler.Generated.NE0460B408BAFDF5886F305C1CDE4BFC3362B7DAC68C5760BC6C3A593F3415B10.Helpers.Parse_Progressive(buffer, index, remainingDepth, tableMetadata_702d3f44691240ebbd0f6032e7c28d2e.Chunks);
+                int absoluteOffset = offset + relativeOffset;
+                return FlatSharp.Compiler.Generated.NE0460B408BAFDF5886F305C1CDE4BFC3362B7DAC68C5760BC6C3A593F3415B10.Helpers.Parse_Progressive(buffer, absoluteOffset, remainingDepth, tableMetadata_702d3f44691240ebbd0f6032e7c28d2e.Chunks);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static int ReadIndex2Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable8 vtable, short remainingDepth)
             {
-                int vIndex = vtable.OffsetOf(buffer, 2);
-                if (vIndex is 0)
+                int relativeOffset = vtable.OffsetOf(buffer, 2);
+                if (relativeOffset is 0)
                 {
                     return default;
                 }
 
-                int index = offset + vIndex;
-                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse(buffer, index, remainingDepth);
+                int absoluteOffset = offset + relativeOffset;
+                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse(buffer, absoluteOffset, remainingDepth);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static int ReadIndex3Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable8 vtable, short remainingDepth)
             {
-                int vIndex = vtable.OffsetOf(buffer, 3);
-                if (vIndex is 0)
+                int relativeOffset = vtable.OffsetOf(buffer, 3);
+                if (relativeOffset is 0)
                 {
                     return default;
                 }
 
-                int index = offset + vIndex;
-                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse(buffer, index, remainingDepth);
+                int absoluteOffset = offset + relativeOffset;
+                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse(buffer, absoluteOffset, remainingDepth);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static sbyte ReadIndex4Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable8 vtable, short remainingDepth)
             {
-                int vIndex = vtable.OffsetOf(buffer, 4);
-                if (vIndex is 0)
+                int relativeOffset = vtable.OffsetOf(buffer, 4);
+                if (relativeOffset is 0)
                 {
                     return default;
                 }
 
-                int index = offset + vIndex;
-                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, index, remainingDepth);
+                int absoluteOffset = offset + relativeOffset;
+                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, absoluteOffset, remainingDepth);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static sbyte ReadIndex5Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable8 vtable, short remainingDepth)
             {
-                int vIndex = vtable.OffsetOf(buffer, 5);
-                if (vIndex is 0)
+                int relativeOffset = vtable.OffsetOf(buffer, 5);
+                if (relativeOffset is 0)
                 {
                     return default;
                 }
 
-                int index = offset + vIndex;
-                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, index, remainingDepth);
+                int absoluteOffset = offset + relativeOffset;
+                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, absoluteOffset, remainingDepth);
             }
         }
 
@@ -889,79 +889,79 @@ namespace FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259B
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static System.Collections.Generic.IList<GBFRDataTools.Entities.MeshBufferLocator>? ReadIndex0Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable8 vtable, short remainingDepth)
             {
-                int vIndex = vtable.OffsetOf(buffer, 0);
-                if (vIndex is 0)
+                int relativeOffset = vtable.OffsetOf(buffer, 0);
+                if (relativeOffset is 0)
                 {
                     return default;
                 }
 
-                int index = offset + vIndex;
-                return FlatSharp.Compiler.Generated.N2C70DAB2E742D8D3EF5227F5D42A0C7ECEB669C6D6B8B6CE683D57FADBDBEEA2.Helpers.Parse_Greedy(buffer, index, remainingDepth, tableMetadata_702d3f44691240ebbd0f6032e7c28d2e.MeshBuffers);
+                int absoluteOffset = offset + relativeOffset;
+                return FlatSharp.Compiler.Generated.N2C70DAB2E742D8D3EF5227F5D42A0C7ECEB669C6D6B8B6CE683D57FADBDBEEA2.Helpers.Parse_Greedy(buffer, absoluteOffset, remainingDepth, tableMetadata_702d3f44691240ebbd0f6032e7c28d2e.MeshBuffers);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static System.Collections.Generic.IList<GBFRDataTools.Entities.LODChunk>? ReadIndex1Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable8 vtable, short remainingDepth)
             {
-                int vIndex = vtable.OffsetOf(buffer, 1);
-                if (vIndex is 0)
+                int relativeOffset = vtable.OffsetOf(buffer, 1);
+                if (relativeOffset is 0)
                 {
                     return default;
                 }
 
-                int index = offset + vIndex;
-                return FlatSharp.Compiler.Generated.NE0460B408BAFDF5886F305C1CDE4BFC3362B7DAC68C5760BC6C3A593F3415B10.Helpers.Parse_Greedy(buffer, index, remainingDepth, tableMetadata_702d3f44691240ebbd0f6032e7c28d2e.Chunks);
+                int absoluteOffset = offset + relativeOffset;
+                return FlatSharp.Compiler.Generated.NE0460B408BAFDF5886F305C1CDE4BFC3362B7DAC68C5760BC6C3A593F3415B10.Helpers.Parse_Greedy(buffer, absoluteOffset, remainingDepth, tableMetadata_702d3f44691240ebbd0f6032e7c28d2e.Chunks);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static int ReadIndex2Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable8 vtable, short remainingDepth)
             {
-                int vIndex = vtable.OffsetOf(buffer, 2);
-                if (vIndex is 0)
+                int relativeOffset = vtable.OffsetOf(buffer, 2);
+                if (relativeOffset is 0)
                 {
                     return default;
                 }
 
-                int index = offset + vIndex;
-                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse(buffer, index, remainingDepth);
+                int absoluteOffset = offset + relativeOffset;
+                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse(buffer, absoluteOffset, remainingDepth);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static int ReadIndex3Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable8 vtable, short remainingDepth)
             {
-                int vIndex = vtable.OffsetOf(buffer, 3);
-                if (vIndex is 0)
+                int relativeOffset = vtable.OffsetOf(buffer, 3);
+                if (relativeOffset is 0)
                 {
                     return default;
                 }
 
-                int index = offset + vIndex;
-                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse(buffer, index, remainingDepth);
+                int absoluteOffset = offset + relativeOffset;
+                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse(buffer, absoluteOffset, remainingDepth);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static sbyte ReadIndex4Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable8 vtable, short remainingDepth)
             {
-                int vIndex = vtable.OffsetOf(buffer, 4);
-                if (vIndex is 0)
+                int relativeOffset = vtable.OffsetOf(buffer, 4);
+                if (relativeOffset is 0)
                 {
                     return default;
                 }
 
-                int index = offset + vIndex;
-                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, index, remainingDepth);
+                int absoluteOffset = offset + relativeOffset;
+                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, absoluteOffset, remainingDepth);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static sbyte ReadIndex5Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable8 vtable, short remainingDepth)
             {
-                int vIndex = vtable.OffsetOf(buffer, 5);
-                if (vIndex is 0)
+                int relativeOffset = vtable.OffsetOf(buffer, 5);
+                if (relativeOffset is 0)
                 {
                     return default;
                 }
 
-                int index = offset + vIndex;
-                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, index, remainingDepth);
+                int absoluteOffset = offset + relativeOffset;
+                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, absoluteOffset, remainingDepth);
             }
         }
 
@@ -1045,7 +1045,7 @@ namespace FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259B
                 {
                     // Assigning null here makes MeshBuffers absent when it is written again, since
                     // Serialize skips null lists.
-                    this.__index0Value = (System.Collections.Generic.IList<GBFRDataTools.Entities.MeshBufferLocator>?)value;
+                    this.__index0Value = value;
                 }
             }
 
@@ -1057,7 +1057,7 @@ namespace FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259B
                 }
                 set
                 {
-                    this.__index1Value = (System.Collections.Generic.IList<GBFRDataTools.Entities.LODChunk>?)value;
+                    this.__index1Value = value;
                 }
             }
 
@@ -1071,7 +1071,7 @@ namespace FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259B
                 {
                     // Setting 0 here drops VertexCount from the next serialization, and it then
                     // reads back as 0 from the vtable's absent entry.
-                    this.__index2Value = (System.Int32)value;
+                    this.__index2Value = value;
                 }
             }
 
@@ -1083,7 +1083,7 @@ namespace FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259B
                 }
                 set
                 {
-                    this.__index3Value = (System.Int32)value;
+                    this.__index3Value = value;
                 }
             }
 
@@ -1095,7 +1095,7 @@ namespace FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259B
                 }
                 set
                 {
-                    this.__index4Value = (System.SByte)value;
+                    this.__index4Value = value;
                 }
             }
 
@@ -1107,86 +1107,86 @@ namespace FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259B
                 }
                 set
                 {
-                    this.__index5Value = (System.SByte)value;
+                    this.__index5Value = value;
                 }
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static System.Collections.Generic.IList<GBFRDataTools.Entities.MeshBufferLocator>? ReadIndex0Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable8 vtable, short remainingDepth)
             {
-                int vIndex = vtable.OffsetOf(buffer, 0);
-                if (vIndex is 0)
+                int relativeOffset = vtable.OffsetOf(buffer, 0);
+                if (relativeOffset is 0)
                 {
                     return default;
                 }
 
-                int index = offset + vIndex;
-                return FlatSharp.Compiler.Generated.N2C70DAB2E742D8D3EF5227F5D42A0C7ECEB669C6D6B8B6CE683D57FADBDBEEA2.Helpers.Parse_GreedyMutable(buffer, index, remainingDepth, tableMetadata_702d3f44691240ebbd0f6032e7c28d2e.MeshBuffers);
+                int absoluteOffset = offset + relativeOffset;
+                return FlatSharp.Compiler.Generated.N2C70DAB2E742D8D3EF5227F5D42A0C7ECEB669C6D6B8B6CE683D57FADBDBEEA2.Helpers.Parse_GreedyMutable(buffer, absoluteOffset, remainingDepth, tableMetadata_702d3f44691240ebbd0f6032e7c28d2e.MeshBuffers);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static System.Collections.Generic.IList<GBFRDataTools.Entities.LODChunk>? ReadIndex1Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable8 vtable, short remainingDepth)
             {
-                int vIndex = vtable.OffsetOf(buffer, 1);
-                if (vIndex is 0)
+                int relativeOffset = vtable.OffsetOf(buffer, 1);
+                if (relativeOffset is 0)
                 {
                     return default;
                 }
 
-                int index = offset + vIndex;
-                return FlatSharp.Compiler.Generated.NE0460B408BAFDF5886F305C1CDE4BFC3362B7DAC68C5760BC6C3A593F3415B10.Helpers.Parse_GreedyMutable(buffer, index, remainingDepth, tableMetadata_702d3f44691240ebbd0f6032e7c28d2e.Chunks);
+                int absoluteOffset = offset + relativeOffset;
+                return FlatSharp.Compiler.Generated.NE0460B408BAFDF5886F305C1CDE4BFC3362B7DAC68C5760BC6C3A593F3415B10.Helpers.Parse_GreedyMutable(buffer, absoluteOffset, remainingDepth, tableMetadata_702d3f44691240ebbd0f6032e7c28d2e.Chunks);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static int ReadIndex2Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable8 vtable, short remainingDepth)
             {
-                int vIndex = vtable.OffsetOf(buffer, 2);
-                if (vIndex is 0)
+                int relativeOffset = vtable.OffsetOf(buffer, 2);
+                if (relativeOffset is 0)
                 {
                     return default;
                 }
 
-                int index = offset + vIndex;
-                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse(buffer, index, remainingDepth);
+                int absoluteOffset = offset + relativeOffset;
+                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse(buffer, absoluteOffset, remainingDepth);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static int ReadIndex3Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable8 vtable, short remainingDepth)
             {
-                int vIndex = vtable.OffsetOf(buffer, 3);
-                if (vIndex is 0)
+                int relativeOffset = vtable.OffsetOf(buffer, 3);
+                if (relativeOffset is 0)
                 {
                     return default;
                 }
 
-                int index = offset + vIndex;
-                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse(buffer, index, remainingDepth);
+                int absoluteOffset = offset + relativeOffset;
+                return FlatSharp.Compiler.Generated.N1E4AF840DA947508D3AF090D2CC25201F558B3154B0351D91A6670A9ABEA40CB.Helpers.Parse(buffer, absoluteOffset, remainingDepth);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static sbyte ReadIndex4Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable8 vtable, short remainingDepth)
             {
-                int vIndex = vtable.OffsetOf(buffer, 4);
-                if (vIndex is 0)
+                int relativeOffset = vtable.OffsetOf(buffer, 4);
+                if (relativeOffset is 0)
                 {
                     return default;
                 }
 
-                int index = offset + vIndex;
-                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, index, remainingDepth);
+                int absoluteOffset = offset + relativeOffset;
+                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, absoluteOffset, remainingDepth);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static sbyte ReadIndex5Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable8 vtable, short remainingDepth)
             {
-                int vIndex = vtable.OffsetOf(buffer, 5);
-                if (vIndex is 0)
+                int relativeOffset = vtable.OffsetOf(buffer, 5);
+                if (relativeOffset is 0)
                 {
                     return default;
                 }
 
-                int index = offset + vIndex;
-                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, index, remainingDepth);
+                int absoluteOffset = offset + relativeOffset;
+                return FlatSharp.Compiler.Generated.NF791D2E6738D8D71C1ED7ED9BDD6F7BD5F9764E8D74B3B291F9458C27ED6DFDB.Helpers.Parse(buffer, absoluteOffset, remainingDepth);
             }
         }
 

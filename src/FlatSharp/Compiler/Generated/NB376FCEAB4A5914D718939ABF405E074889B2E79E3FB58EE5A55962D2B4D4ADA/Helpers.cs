@@ -443,7 +443,8 @@ namespace FlatSharp.Compiler.Generated.NB376FCEAB4A5914D718939ABF405E074889B2E79
             [MethodImpl(MethodImplOptions.NoInlining)]
             private FlatSharp.Compiler.Generated.NB3C6A5B9A97AA48E4EBD801B029D05FA490263B89E28AA592912322160AEBF45.Helpers.tableReader_d32b7b1e3d484cbba7da4033c4a52550_Progressive<TInputBuffer>[] CreateRow(FlatSharp.Compiler.Generated.NB3C6A5B9A97AA48E4EBD801B029D05FA490263B89E28AA592912322160AEBF45.Helpers.tableReader_d32b7b1e3d484cbba7da4033c4a52550_Progressive<TInputBuffer>[][] items, uint rowIndex)
             {
-                // Since we never hand this out to callers, we can just return it when we destroy the vector, rather than clear.
+                // Rows are never handed to callers, so ReturnToPool gives each one back to the
+                // pool, cleared, when the vector is destroyed.
                 // This reduces allocations to near-zero, even when progressively loading vectors.
                 var newRow = System.Buffers.ArrayPool<FlatSharp.Compiler.Generated.NB3C6A5B9A97AA48E4EBD801B029D05FA490263B89E28AA592912322160AEBF45.Helpers.tableReader_d32b7b1e3d484cbba7da4033c4a52550_Progressive<TInputBuffer>>.Shared.Rent((int)ChunkSize);
                 items[rowIndex] = newRow;

@@ -68,24 +68,24 @@ internal static class Helpers
                 // The arguments are alignment 4, count items and 4 bytes per item, because each
                 // element is stored as a 4-byte offset to its table. The returned position is
                 // where the length prefix goes, and the element slots follow it.
-                int sansPrefix = context.AllocateVector(4, count, 4);
+                int pos = context.AllocateVector(4, count, 4);
                 // The field at offset receives a relative uoffset to the vector's length prefix.
                 // Parse_* adds the two back together when reading.
-                spanWriter.WriteUOffset(span, offset, sansPrefix);
-                spanWriter.WriteInt(span, count, sansPrefix);
+                spanWriter.WriteUOffset(span, offset, pos);
+                spanWriter.WriteInt(span, count, pos);
                 // Worked example: if the prefix is at 100, the count is written at 100 and the
                 // element slots start at 104, 108, 112 and so on.
-                sansPrefix += 4;
+                pos += 4;
                 if (value is GBFRDataTools.Entities.StreamLOD[] items)
                 {
                     for (int i = 0; i < items.Length; ++i)
                     {
                         GBFRDataTools.Entities.StreamLOD item = items[i];
                         FlatSharp.Internal.SerializationHelpers.EnsureNonNull(item);
-                        FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.Serialize(spanWriter, span, item, sansPrefix, context);
+                        FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.Serialize(spanWriter, span, item, pos, context);
                         // Each element owns exactly one 4-byte slot, so the position advances by 4
                         // whether or not the nested call writes more data elsewhere.
-                        sansPrefix += 4;
+                        pos += 4;
                     }
                 }
                 else if (value is System.Collections.Generic.List<GBFRDataTools.Entities.StreamLOD> list)
@@ -94,8 +94,8 @@ internal static class Helpers
                     {
                         GBFRDataTools.Entities.StreamLOD item = list[i];
                         FlatSharp.Internal.SerializationHelpers.EnsureNonNull(item);
-                        FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.Serialize(spanWriter, span, item, sansPrefix, context);
-                        sansPrefix += 4;
+                        FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.Serialize(spanWriter, span, item, pos, context);
+                        pos += 4;
                     }
                 }
                 else
@@ -104,8 +104,8 @@ internal static class Helpers
                     {
                         GBFRDataTools.Entities.StreamLOD item = value[i];
                         FlatSharp.Internal.SerializationHelpers.EnsureNonNull(item);
-                        FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.Serialize(spanWriter, span, item, sansPrefix, context);
-                        sansPrefix += 4;
+                        FlatSharp.Compiler.Generated.N9916874A2D2DD33D2EB8263EF3178270FCB5259BB5B4CE0CD01797D864CC7026.Helpers.Serialize(spanWriter, span, item, pos, context);
+                        pos += 4;
                     }
                 }
             }
@@ -232,7 +232,7 @@ internal static class Helpers
                 public int Count => this.count;
                 #endregion
 
-                public FlatBufferDeserializationOption DeserializationOption => default(FlatBufferDeserializationOption);
+                public FlatBufferDeserializationOption DeserializationOption => FlatBufferDeserializationOption.Lazy;
 
                 public void ReturnToPool(bool force = false)
                 {

@@ -443,7 +443,8 @@ namespace FlatSharp.Compiler.Generated.NF9B054E7E47B801702A1FCC38CCA24F32349E263
             [MethodImpl(MethodImplOptions.NoInlining)]
             private FlatSharp.Compiler.Generated.NEBDC994149253B932708237C120C3BBD824362B06E9FC758D35CE47FC69E330F.Helpers.tableReader_c2a96531132e468598d0d4823a4851d3_Progressive<TInputBuffer>[] CreateRow(FlatSharp.Compiler.Generated.NEBDC994149253B932708237C120C3BBD824362B06E9FC758D35CE47FC69E330F.Helpers.tableReader_c2a96531132e468598d0d4823a4851d3_Progressive<TInputBuffer>[][] items, uint rowIndex)
             {
-                // Since we never hand this out to callers, we can just return it when we destroy the vector, rather than clear.
+                // Rows are never handed to callers, so ReturnToPool gives each one back to the
+                // pool, cleared, when the vector is destroyed.
                 // This reduces allocations to near-zero, even when progressively loading vectors.
                 var newRow = System.Buffers.ArrayPool<FlatSharp.Compiler.Generated.NEBDC994149253B932708237C120C3BBD824362B06E9FC758D35CE47FC69E330F.Helpers.tableReader_c2a96531132e468598d0d4823a4851d3_Progressive<TInputBuffer>>.Shared.Rent((int)ChunkSize);
                 items[rowIndex] = newRow;
